@@ -1,0 +1,6 @@
+namespace BellaRex
+{
+    public partial class MainForm
+    {
+    }
+}
