@@ -12,16 +12,16 @@ static class Program
     /// Der Haupteinstiegspunkt für die Anwendung.
     /// </summary>
     [STAThread]
-    static void Main()
+    static void Main(string[] args)
     {
        
         // The configuration is read synchronously before the viewer is built, so the first
         // UpdateView already sees parsed items.
         theConfig = new EvsaVio.SCX.SCXConfigurator();
         _dataeReceived = new AutoResetEvent(false);
-        theConfig.UpdateFromDevice("172.19.103.3");
+        theConfig.UpdateFromDevice(args.Length > 0 ? args[0] : "172.19.103.3");
 
-        WTXConfigurtionViewer view = new WTXConfigurtionViewer(theConfig);
+        VELBENOConfigurtionViewer view = new VELBENOConfigurtionViewer(theConfig);
         view.UpdateView();
 
         // Waits for a key so the console window stays open after the view is printed.
@@ -35,7 +35,7 @@ static class Program
     private static void DataReceved(object sender, EventArgs e)
     {
 
-        WTXConfigurtionViewer view = new WTXConfigurtionViewer(theConfig);
+        VELBENOConfigurtionViewer view = new VELBENOConfigurtionViewer(theConfig);
         view.UpdateView();
         _dataeReceived.Set();
     }
