@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using EvsaVio.SCX;
+using SCXDevice;
+using Xunit;
+
+namespace SCX.Tests
+{
+    /// <summary>The device port 1999 is fixed in SCXConfigurator, so tests that use it run one at a time.</summary>
+    [CollectionDefinition("device port 1999", DisableParallelization = true)]
+    public class DevicePortCollection { }
+
+    [Collection("device port 1999")]
+    public class SCXConfiguratorTests
+    {
+        internal static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample.xml");
+
+        [Fact]
+        public void ReadsTheSettingsTreeFromTheDeviceAndPrintsIt()
+        {
+            var device = new ScxDeviceStandIn(Sample, IPAddress.Loopback, 1999);
+            device.Start();
+            var config = new SCXConfigurator();
+            try
+            {
+                Assert.True(config.UpdateFromDevice("127.0.0.1").Item2);
+            }
+            finally
+            {
+                device.Stop();
+            }
+
+            var root = (SCXGroup)config.Items["system"];
+            Assert.Equal(new[] { "devicename", "mode", "steps", "autotare", "factor", "filling" }, root.Items.Keys);
+            Assert.Equal("WTX-Lab", ((SCXInputString)root.Items["devicename"]).Value);
+            var mode = (SCXInputSelection)root.Items["mode"];
+            Assert.Equal(2, mode.ValueInteger);
+            Assert.Equal("Filling", mode.Options["2"]);
+            var steps = (SCXInputInteger)root.Items["steps"];
+            Assert.Equal(new[] { 5, 1, 9 }, new[] { steps.ValueInteger, steps.Minimum, steps.Maximum });
+            Assert.True(((SCXInputBoolean)root.Items["autotare"]).ValueBoolean);
+            var factor = (SCXInputDecimal)root.Items["factor"];
+            Assert.Equal(1.25, factor.ValueDouble);
+            Assert.True(factor.ReadOnly);
+            var filling = (SCXGroup)root.Items["filling"];
+            Assert.Equal(SCXType.InputDecimal, filling.Items["target"].Type);
+
+            new VELBENOConfigurtionViewer(config).UpdateView();
+            string[] lines = File.ReadAllLines("TestOut.txt").Select(l => System.Text.RegularExpressions.Regex.Replace(l, @" \d+ms", "")).ToArray();
+            Assert.Equal(new[]
+            {
+                "  GROUP: system (_none_) ",
+                "    STR: devicename: WTX-Lab",
+                "    SEL: mode: 2",
+                "    INT: steps: 5",
+                "    BOO: autotare: 1 (mode.value == 2) ",
+                "    DEC: factor: " + 1.25,
+                "    GROUP: filling (_none_) ",
+                "      DEC: target: " + 500.5,
+                "      STR: unit: kg",
+            }, lines);
+        }
+
+        [Fact]
+        public void ExcludedNamesAreLeftOutOfTheTree()
+        {
+            var config = new SCXConfigurator();
+            config.LoadConfigFile("<group name=\"system\"><input name=\"com3\" type=\"string\" value=\"x\"/><group name=\"licenses\"/><input name=\"unit\" type=\"string\" value=\"kg\"/></group>");
+
+            Assert.Equal(new[] { "unit" }, ((SCXGroup)config.Items["system"]).Items.Keys);
+        }
+    }
+}
