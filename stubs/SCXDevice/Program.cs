@@ -1,23 +1,27 @@
 // Stand-in for the SCX settings service of a WTX weighing device (not the device's own code).
 // It serves an SCX XML settings tree, read from a file, over TCP the way EvsaVio.SCX.SCXConfigurator
 // expects: a greeting, the request line "send scale request system", a 4-byte header, the XML, close.
+// The write-back "send scale set system ... seqno=N" changes the values it serves and answers OK, or NOK
+// (changing nothing) when it names an input the document doesn't have.
 using System;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 
 namespace SCXDevice
 {
     public class ScxDeviceStandIn
     {
         private readonly TcpListener _listener;
-        private readonly string _xmlPath;
+        private string _document;
 
         public ScxDeviceStandIn(string xmlPath, IPAddress address, int port)
         {
-            _xmlPath = xmlPath;
+            _document = File.ReadAllText(xmlPath);
             _listener = new TcpListener(address, port);
         }
 
@@ -52,15 +56,47 @@ namespace SCXDevice
                 NetworkStream stream = client.GetStream();
                 Send(stream, "SCX device stand-in ready\r\n");
                 string request = ReadLine(stream);
-                if (request.Trim() == "send scale request system")
+                if (request.StartsWith("send scale set system"))
                 {
-                    string body = File.ReadAllText(_xmlPath);
+                    while (!request.Contains("seqno="))
+                        request += "\n" + ReadLine(stream);
+                    Send(stream, Apply(request) ? "OK\r\n" : "NOK\r\n");
+                }
+                else if (request.Trim() == "send scale request system")
+                {
+                    string body;
+                    lock (this)
+                        body = _document;
                     // The client takes a last read of exactly 4 bytes for an end marker.
                     if (body.Length % 1024 == 4)
                         body += "\n";
                     Send(stream, "OK\r\n");
                     Send(stream, body);
                 }
+            }
+        }
+
+        /// <summary>Sets each input named by a set element inside its group; all or none.</summary>
+        private bool Apply(string command)
+        {
+            string xml = command.Replace("\\", "");
+            xml = xml.Substring(xml.IndexOf('<'), xml.LastIndexOf('>') - xml.IndexOf('<') + 1);
+            lock (this)
+            {
+                XDocument document = XDocument.Parse(_document);
+                var changes = XDocument.Parse(xml).Descendants("set").Select(set => new
+                {
+                    Value = (string)set.Attribute("value"),
+                    Input = document.Descendants("input").FirstOrDefault(input =>
+                        (string)input.Attribute("name") == (string)set.Attribute("name") &&
+                        (string)input.Parent.Attribute("name") == (string)set.Parent.Attribute("name"))
+                }).ToList();
+                if (changes.Any(change => change.Input == null))
+                    return false;
+                foreach (var change in changes)
+                    change.Input.SetAttributeValue("value", change.Value);
+                _document = document.ToString();
+                return true;
             }
         }
 

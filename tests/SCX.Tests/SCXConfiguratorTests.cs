@@ -64,6 +64,58 @@ namespace SCX.Tests
         }
 
         [Fact]
+        public void ChangedValuesAreWrittenBackToTheDeviceAndReadBackChanged()
+        {
+            var device = new ScxDeviceStandIn(Sample, IPAddress.Loopback, 1999);
+            device.Start();
+            try
+            {
+                var config = new SCXConfigurator();
+                config.UpdateFromDevice("127.0.0.1");
+                var root = (SCXGroup)config.Items["system"];
+                ((SCXInputInteger)root.Items["steps"]).ValueInteger = 7;
+                ((SCXInputString)((SCXGroup)root.Items["filling"]).Items["unit"]).Value = "t";
+                Assert.True(config.UpdateDevice("127.0.0.1").Item3);
+
+                var reread = new SCXConfigurator();
+                reread.UpdateFromDevice("127.0.0.1");
+                root = (SCXGroup)reread.Items["system"];
+                Assert.Equal(7, ((SCXInputInteger)root.Items["steps"]).ValueInteger);
+                Assert.Equal("t", ((SCXInputString)((SCXGroup)root.Items["filling"]).Items["unit"]).Value);
+
+                // The device refuses a name it doesn't have.
+                var unknown = new SCXConfigurator();
+                unknown.LoadConfigFile("<group name=\"system\"><input name=\"nosuch\" type=\"string\" value=\"x\"/></group>");
+                Assert.False(unknown.UpdateDevice("127.0.0.1").Item3);
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+
+        [Fact]
+        public void DependenciesDecideVisibility()
+        {
+            var config = new SCXConfigurator();
+            config.LoadConfigFile("<group name=\"system\">" +
+                "<input name=\"mode\" type=\"selection\" value=\"1\"><option value=\"2\" description=\"Filling\"/></input>" +
+                "<input name=\"steps\" type=\"integer\" value=\"5\"/>" +
+                "<input name=\"either\" type=\"string\" value=\"\" dependency=\"mode.value == 1 or steps.value &gt; 3\"/>" +
+                "<input name=\"both\" type=\"string\" value=\"\" dependency=\"mode.value == 2 and steps.value &gt; 9\"/>" +
+                "<input name=\"leftToRight\" type=\"string\" value=\"\" dependency=\"mode.value == 9 or steps.value == 5 and mode.value == 2\"/>" +
+                "<group name=\"bracketed\" dependency=\"(mode.value == 1 or mode.value == 2)\"/>" +
+                "<group name=\"few\" dependency=\"(steps.value &lt; 3)\"/>" +
+                "</group>");
+            var root = (SCXGroup)config.Items["system"];
+
+            ((SCXInputSelection)root.Items["mode"]).ValueInteger = 2;
+
+            Assert.Equal(new[] { true, false, true, true, false },
+                new[] { "either", "both", "leftToRight", "bracketed", "few" }.Select(name => root.Items[name].Visible));
+        }
+
+        [Fact]
         public void ExcludedNamesAreLeftOutOfTheTree()
         {
             var config = new SCXConfigurator();

@@ -321,8 +321,8 @@ namespace EvsaVio.SCX
                 stream.ReadTimeout = 2000;
                 bytes = stream.Read(data, 0, 4);
                 string OK = System.Text.Encoding.ASCII.GetString(data);
-                // Accepted only if the 4-byte reply contains "OK".
-                deviceAccepted = OK.Contains("OK");
+                // Accepted only if the 4-byte reply starts with "OK" ("NOK" is a refusal).
+                deviceAccepted = OK.StartsWith("OK");
                 if (!deviceAccepted)
                     result = new Tuple<string, string, bool>("Invalid Data. Device returned an error.!", "Error - Update failed", false);
                 Console.Write(OK);

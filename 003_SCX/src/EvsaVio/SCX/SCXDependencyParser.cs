@@ -57,13 +57,13 @@ namespace EvsaVio.SCX
 
                 parts = expr.Split(SCXDependencyParser.operators, StringSplitOptions.RemoveEmptyEntries);
 
-                // Item names are looked up without the ".value" suffix, e.g. "ranges.value"
-                // becomes "ranges".
-                string name = parts[0].Replace(valueCheck, "").Trim();
+                // Item names are looked up without the ".value" suffix and the brackets around
+                // the expression, e.g. "(ranges.value" becomes "ranges".
+                string name = parts[0].Replace(valueCheck, "").Trim(' ', '(', ')');
 
                 if (parts.Length > 1)
                 {
-                    parts[1] = parts[1].Trim();
+                    parts[1] = parts[1].Trim(' ', '(', ')');
                 }
 
                 // Terms naming an unknown item are skipped and leave the running result unchanged.
@@ -104,7 +104,7 @@ namespace EvsaVio.SCX
 
                     // Combined strictly left to right with no precedence: a or b and c means (a or
                     // b) and c.
-                    if ((ix == 0) || !operators[ix - 1])
+                    if ((ix == 0) || operators[ix - 1])
                     {
                         groupvisibility &= singleContent;
                     }
