@@ -3,10 +3,6 @@ namespace BellaRex
 {
     partial class FillingControl
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Component Designer generated code
 

@@ -488,31 +488,6 @@ namespace BellaRex
             }
         }
 
-        //Color management
-        enum ColorTarget
-        {
-            ChartBackground,
-            Cursor1,
-            Cursor2,
-            CursorF,
-            CursorAnnotation,
-            SeriesMeas,
-            SeriesMeasAnalysis,
-            SeriesFrequency,
-            SeriesFrequencyAnalysis,
-            SeriesPointFreqency,
-            SeriesPointMeas,
-            SeriesIO,
-            Axis,
-            MajorGrid,
-            MinorGrid,
-            ScaleNibsMeas,
-            ScaleNibsFreq,
-            ChartStatistic,
-            ZoomRect,
-            ZoomRectLine,
-            OVFL
-        };
 
         private Color GetColor(ColorTarget target, int index = 0)
         {

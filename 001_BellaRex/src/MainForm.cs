@@ -53,19 +53,6 @@ namespace BellaRex
 
       private const int PEAK_VALUES_TIME_FACTOR = 50;
 
-      /// <summary>
-      /// This hides Control.Enabled and has only a setter. Only the direct child controls are
-      /// switched, and the form itself stays enabled. Code holding the form as a plain Form reads
-      /// and writes the base property instead.
-      /// </summary>
-      public new bool Enabled 
-      { 
-        set 
-        { 
-            Controls.Cast<Control>().ToList().ForEach(c => c.Enabled = value); 
-        } 
-      }
-
       private HomeControl _ctlHome;
       private GraphicControl _ctlScope;
       private ServiceControl _ctlService;
