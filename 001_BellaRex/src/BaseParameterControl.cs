@@ -11,22 +11,8 @@ using System.Windows.Forms;
 using BellaRex.Properties;
 using BellaRex.View;
 using BellaRex.Components;
-using BellaRex.Control;
-using BellaRex.Model;
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Framework.Definitions;
-using SELDAVIK.WT.Framework.Layout;
-using SELDAVIK.WT.Accumulator;
-using SELDAVIK.WT.Communication;
-using SELDAVIK.WT.Framework.Layout.Definitions;
-using SELDAVIK.WT.Framework.Model;
-using SELDAVIK.WT.Framework.Model.Definitions;
-using SELDAVIK.WT.Mathematics;
-using SELDAVIK.WT.Operation;
-using SELDAVIK.WT.Resources;
-using SELDAVIK.WT.SignalStore;
 using SELDAVIK.WT.Utilitys;
-using SELDAVIK.WT.Utilitys.Log;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
@@ -42,8 +28,7 @@ using Infragistics.Win.UltraWinTree;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Dock = System.Windows.Forms.DockStyle;
-using BellaRex.Control.Io;
-using BellaRex.Service;
+using PanelView = BellaRex.View.PanelView;
 
 #endregion
 
@@ -125,7 +110,7 @@ namespace BellaRex
                     // A fresh default session is built on every read while none is set, and it is
                     // not stored, so two reads never return the same instance and changes made to
                     // it are not kept.
-                    return new DeviceSession(InterfaceProtocol.Wtx, 1);
+                    return new DeviceSession(InterfaceProtocol.Ethernet, 1);
                 }
 
                 return deviceSession;

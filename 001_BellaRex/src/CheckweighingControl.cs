@@ -9,6 +9,7 @@ using System.Reflection;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BellaRex.View;
+using PanelView = BellaRex.View.PanelView;
 
 
 namespace BellaRex

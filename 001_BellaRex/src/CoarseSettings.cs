@@ -6,7 +6,8 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using PanelControl;
+using SELDAVIK.WT.Framework;
+using static BellaRex.PanelControl;
 
 namespace BellaRex
 {
@@ -54,21 +55,21 @@ namespace BellaRex
         {
             InitializeComponent();
             _owner = owner;
-            ControlManager.RegisterControl(cmdWrite, ParameterFactory.LDW, true);
-            ControlManager.RegisterControl(txtCFD, ParameterFactory.CFD, ConversionType.MeasurementUnit_ENU, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboVCT, ParameterFactory.VCT, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtFFL, ParameterFactory.FFL, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(lblCFDUnit, ParameterFactory.ENU, ConversionType.Direct, cmdRead);
-            ControlManager.RegisterControl(cboVCT, ParameterFactory.VCT, ConversionType.Handler, cmdRead, cmdWrite, _owner.IOGraphic_Update, ControlValve_Write);
-            ControlManager.RegisterControl(txtFFL, ParameterFactory.FFL, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite, _owner.IOGraphic_Update, ControlValve_Write);
+            PanelControl.ControlManager.RegisterControl(cmdWrite, ParameterFactory.LDW, true);
+            PanelControl.ControlManager.RegisterControl(txtCFD, ParameterFactory.CFD, ConversionType.MeasurementUnit_ENU, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboVCT, ParameterFactory.VCT, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtFFL, ParameterFactory.FFL, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(lblCFDUnit, ParameterFactory.ENU, ConversionType.Direct, cmdRead);
+            PanelControl.ControlManager.RegisterControl(cboVCT, ParameterFactory.VCT, ConversionType.Handler, cmdRead, cmdWrite, _owner.IOGraphic_Update, ControlValve_Write);
+            PanelControl.ControlManager.RegisterControl(txtFFL, ParameterFactory.FFL, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite, _owner.IOGraphic_Update, ControlValve_Write);
 
             //--- Control
-            ControlManager.RegisterControl(chkSDF1, ParameterFactory.SDF, ConversionType.Handler, cmdRead, cmdWrite, ControlSDF1_Read, ControlSDF1_Write);
-            ControlManager.RegisterControl(chkATP, ParameterFactory.ATP, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtCBK, ParameterFactory.CBK, ConversionType.MeasurementUnit_ENU, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtCBT, ParameterFactory.CBT, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtLTC, ParameterFactory.LTC, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(lblCBKUnit, ParameterFactory.ENU, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(chkSDF1, ParameterFactory.SDF, ConversionType.Handler, cmdRead, cmdWrite, ControlSDF1_Read, ControlSDF1_Write);
+            PanelControl.ControlManager.RegisterControl(chkATP, ParameterFactory.ATP, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtCBK, ParameterFactory.CBK, ConversionType.MeasurementUnit_ENU, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtCBT, ParameterFactory.CBT, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtLTC, ParameterFactory.LTC, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(lblCBKUnit, ParameterFactory.ENU, ConversionType.Direct, cmdRead, cmdWrite);
 
             // Changes to these fields redraw the coarse diagram.
             txtFFL.ValueChanged += ControlsCoarse_Update;

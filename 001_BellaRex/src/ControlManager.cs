@@ -38,8 +38,8 @@ namespace BellaRex
         /// </summary>
         private Dictionary<UltraButton, int> _paramDiffCounter = new Dictionary<UltraButton, int>();
         private Dictionary<ParameterMember, EventHandler> _eventList = new Dictionary<ParameterMember, EventHandler>();
-		private DeviceSession _deviceSession = new DeviceSession(InterfaceProtocol.WTXUSB, 63);
-		private UserLevel _userLevel = UserLevel.Standard;
+		private DeviceSession _deviceSession = new DeviceSession(InterfaceProtocol.Ethernet, 63);
+		private UserLevel _userLevel = UserLevel.Operator;
 		private DataChangingEventHandler dataChangingMethod;
 		private ChagingResetEventHandler changingResetMethod;
 		private ValidErrorEventHandler validateErrorMethod;
@@ -642,7 +642,7 @@ namespace BellaRex
                     // The store instruction goes last, after all parameter writes, and it is
                     // appended even when no control produced a write. USBX uses _1010_01; every
                     // other protocol uses TDD.
-                    if (DeviceSession.Protocol == InterfaceProtocol.USBX)
+                    if (DeviceSession.Protocol == InterfaceProtocol.CANOpen)
                     {
                         paramlist.Add(new ParameterWriteINT(ParameterFactory._1010_01, 1));
                     }
@@ -709,7 +709,7 @@ namespace BellaRex
 				// The store instruction is appended only on request, and after all group writes.
 				if (StoreSettings_TDD1)
                 {
-                    if (DeviceSession.Protocol == InterfaceProtocol.USBX)
+                    if (DeviceSession.Protocol == InterfaceProtocol.CANOpen)
                     {
                         paramlist.Add(new ParameterWriteINT(ParameterFactory._1010_01, 1));
                     }

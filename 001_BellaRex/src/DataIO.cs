@@ -126,7 +126,7 @@ namespace BellaRex
                                 }
                                 else
                                 {
-                                    set.Add(new ParameterWriteINT(member, int.Parse(item.Value)));
+                                    set.Add(new ParameterWriteINT(member, int.Parse((string)item.Value)));
                                 }
                             }
                             else
@@ -142,7 +142,7 @@ namespace BellaRex
                         // file.
                         if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.Offline)
                         {
-                            PanelControl.Buffer_Set(member, item.Value);
+                            PanelControl.Buffer_Set(member, (dynamic)item.Value);
                         }
                     }
                 }
@@ -152,7 +152,7 @@ namespace BellaRex
             // more than once, only the last deferred item is written.
             if (dptTMPstorage != null)
             {
-                set.Add(new ParameterWriteINT(ParameterFactory.DPT, dptTMPstorage.Value));
+                set.Add(new ParameterWriteINT(ParameterFactory.DPT, Convert.ToInt32(dptTMPstorage.Value)));
             }
 
             // TDD is always written with 1 as the last instruction, after all parameters and the
@@ -272,7 +272,7 @@ namespace BellaRex
             int csm = 0;
             int dg = 0;
             double nominalValue = 1000000;   //default value for reverse compability
-            InterfaceProtocol _protocol = InterfaceProtocol.RS232;
+            InterfaceProtocol _protocol = InterfaceProtocol.UART;
 
             StreamReader sr = null;
             MeasPointValues _values = null;
@@ -382,7 +382,7 @@ namespace BellaRex
                     }
                     else
                     {
-                        _protocol = InterfaceProtocol.RS232;
+                        _protocol = InterfaceProtocol.UART;
                     }
 
                     splitVal = sr.ReadLine().Split(FILE_SCOPE_SEPARATOR);
@@ -410,7 +410,7 @@ namespace BellaRex
                         measurementList.Add(0.0);
                     }
                 }
-                _values = new MeasPointValues(sizeOfResultArray: measurementList.ToArray(), sizeOfResultArray2: statusList.ToArray(), sizeOfResultArray3: timeList.ToArray(), decimals: dec, nominalValue: nominalValue, tfColumnIndicator: tfc, IMDIndicator: imd, CSMIndicator: csm, diagnosismode: dg, protocol: _protocol);
+                _values = new MeasPointValues(Measurements: measurementList.ToArray(), Status: statusList.ToArray(), Time: timeList.ToArray(), Decimals: dec, NominalValue: nominalValue, tfc: tfc, imd: imd, csm: csm, DiagMode: dg, protocol: _protocol);
                 _values.Mode = _mode;
             }
             catch

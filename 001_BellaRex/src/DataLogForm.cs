@@ -6,7 +6,6 @@ using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Resources;
 using SELDAVIK.WT.Globals;
-using SELDAVIK.WT.Core;
 using SELDAVIK.WT.Framework;
 using BellaRex.View.PanelView;
 using System.Collections.Generic;
@@ -22,7 +21,6 @@ using SELDAVIK.WT.Utilitys;
 using System.Drawing;
 using System.Data;
 using BellaRex;
-using SELDAVIK.WT.Framework.Common.Toolbox;
 using Infragistics.UltraChart.Data.Series;
 
 namespace BellaRex
@@ -360,7 +358,7 @@ namespace BellaRex
                 //Check if previously selected devices are still online
                 foreach (DeviceInfo device in PanelControl.HardwareController.DeviceDetails)
                 {
-                    if(device.State == DeviceState.Online)
+                    if(device.State == DeviceState.online)
                     {
                         DeviceSelectCheckButton deviceSelectionBtn = new DeviceSelectCheckButton(device.Address, SELECT_BUTTON_BASE_NAME + device.Address, device.Address.ToString(), false, 34, 32);
                         pnlDeviceSelect.Controls.Add(deviceSelectionBtn);
@@ -388,7 +386,7 @@ namespace BellaRex
                 }
 
                 //Select current device, if it is not removed from data log already
-                if (PanelControl.DeviceSession != null && PanelControl.DeviceSession.DeviceInfo.State == DeviceState.Online && !_itemsOfDataLog.DataLogAddr.Contains(PanelControl.DeviceSession.Address))
+                if (PanelControl.DeviceSession != null && PanelControl.DeviceSession.DeviceInfo.State == DeviceState.online && !_itemsOfDataLog.DataLogAddr.Contains(PanelControl.DeviceSession.Address))
                 {
                     // The current device is checked after its handler is attached, so
                     // AddDeviceAddr builds its columns. This happens only if it is online and not
@@ -1226,7 +1224,7 @@ namespace BellaRex
                     }
                     ,
                     false);
-                if (PanelControl.HardwareController.CurrentBusSession.Protocol  == InterfaceProtocol.ModbusRTU)
+                if (PanelControl.HardwareController.CurrentBusSession.Protocol  == InterfaceProtocol.ModbusTCP)
                 {
                     preInter.Instructions.Add(new ParameterReadINT(ParameterFactory.COF));
                     // Under ModbusRTU COF is read first and then overwritten with 8. The read must
@@ -1270,7 +1268,7 @@ namespace BellaRex
             // With ModbusRTU, result[1] is the COF read made before COF is overwritten. Only the
             // first value per address is kept, so a later start before the write-back cannot
             // replace the stored value with the one written here.
-            if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusRTU)
+            if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusTCP)
             {
                 if (!_cofBuffer.ContainsKey(result[1].Addr))
                     _cofBuffer.Add(result[1].Addr, (int)result[1].Result);
@@ -1325,7 +1323,7 @@ namespace BellaRex
 
                 if (PanelControl.HardwareController != null)
                 {
-                    if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusRTU)
+                    if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusTCP)
                     {
                         //write back old COF setting
                         foreach (int deviceaddr in _itemsOfDataLog.DataLogAddr)
@@ -1340,7 +1338,7 @@ namespace BellaRex
                                         new ParameterWriteINT(ParameterFactory.COF, _cofBuffer[deviceaddr]),
                                     }
                                     , false);
-                                PanelControl.HardwareController.Run(cof, deviceaddr);
+                                PanelControl.HardwareController.Run(cof, deviceaddr, null);
                                 _cofBuffer.Remove(deviceaddr);
                             }
                         }
@@ -1422,7 +1420,7 @@ namespace BellaRex
                     {
                         InstructionSet getDPT = new InstructionSet(new ParameterMember[] { ParameterFactory.DPT }, false);
                         int DPT = (int)PanelControl.HardwareController.Buffer(getDPT, result.Addr).First().Result;
-                        double value = MUtil.DigitsToDouble(result.Result, DPT);
+                        double value = MUtil.DigitsToDouble((int)result.Result, DPT);
                         // The cell is found by the key parameter name plus "&" plus address, e.g.
                         // "MSV1&5". It must match the DataColumn name exactly, or the lookup
                         // throws and the catch below writes "ERR".

@@ -1,4 +1,3 @@
-using BellaRex.Old;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Globals;
 using SELDAVIK.WT.Utilitys;
@@ -11,8 +10,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using BellaRex.View;
-using SELDAVIK.WT.Framework.Interfaces;
 using BellaRex.Components;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {
@@ -336,14 +335,14 @@ namespace BellaRex
             {
                 switch (state)
                 {
-                    case DeviceState.Offline:
+                    case DeviceState.offline:
                         _devicelist[DeviceAddress].StyleSetName = "CheckEditorOffline";
                         _devicelist[DeviceAddress].Checked = false;
                         break;
-                    case DeviceState.Online:
+                    case DeviceState.online:
                         _devicelist[DeviceAddress].StyleSetName = "CheckEditorOnline";
                         break;
-                    case DeviceState.Connecting:
+                    case DeviceState.connecting:
                         _devicelist[DeviceAddress].StyleSetName = "CheckEditorConnecting";
                         break;
                     default:
@@ -396,7 +395,7 @@ namespace BellaRex
             PanelControl.DataStorage.DefaultAddress = _selectedDevice;
 
             //In case of WTX connection, abort current test
-            if (PanelControl.HardwareController.CurrentDeviceSession !=null && DeviceSession.Protocol == InterfaceProtocol.WiFi)
+            if (PanelControl.HardwareController.CurrentDeviceSession !=null && DeviceSession.Protocol == InterfaceProtocol.Ethernet)
                 SELDAVIK_WTX.AbortHW();
 
             // Without an owner the selection is stored, but no device change happens.

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using BellaRex;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
-using Misc;
 using Newtonsoft.Json.Linq;
 
-using WTXLib;
 
 namespace BellaRex
 {
@@ -132,7 +130,7 @@ namespace BellaRex
 
             private void cmdAddAddress_Click(object sender, EventArgs e)
             {
-                _owner.AddDeviceIfExist(InterfaceProtocol.ethernet, MUtil.IPToAddress(txtIPAddress.Text), true);
+                _owner.AddDeviceIfExist(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtIPAddress.Text), true);
                 // Unchecking the toggle runs its handler, which hides the flyout again.
                 ckbAddDevice.Checked = false;
             }
@@ -190,7 +188,7 @@ namespace BellaRex
             {
                 // Kept in a field so EvalResult can reach the same session when it retries
                 // authentication.
-                ds = new DeviceSession(InterfaceProtocol.ethernet, MUtil.IPToAddress(txtOldIP.Text));
+                ds = new DeviceSession(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtOldIP.Text));
                 try
                 {
                     ds.InitDevice();
@@ -566,7 +564,7 @@ namespace BellaRex
         
             public InterfaceProtocol Protocol
             {
-                get { return InterfaceProtocol.ethernet; }
+                get { return InterfaceProtocol.Ethernet; }
             }
         }
     }

@@ -11,8 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Framework.Controls;
-using WTXPresenter;
 
 namespace BellaRex
 {

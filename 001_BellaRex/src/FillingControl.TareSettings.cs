@@ -80,7 +80,7 @@ namespace BellaRex
             chkRDS.Text      = PanelControl.TextForControls.RDS.Caption;
             
             // WTXperience devices use a different list of tare mode entries in the same combo.
-            if (_owner.DeviceSession.Protocol == InterfaceProtocol.WTXperience)
+            if (_owner.DeviceSession.Protocol == InterfaceProtocol.Ethernet)
                 VUtil.InitUltraComboBox(cboTMD, PanelControl.TextForControls.WTXTareMode);
             else
                 VUtil.InitUltraComboBox(cboTMD, PanelControl.TextForControls.TMD);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RDPParamInfo;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
@@ -9,10 +8,10 @@ using Infragistics.Win.Misc;
 using System.Drawing;
 using System.Text;
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Framework.Emy.TransferModel;
 using Infragistics.Win.UltraWinEditors;
 using BellaRex.View;
 using BellaRex.Components;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex {
     public partial class FillingControl : BaseParameterControl {

@@ -4,11 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using SELDAVIK.Framework.Controls;
 using SELDAVIK.WT.Globals;
 using Infragistics.Win.UltraWinEditors;
 using System.Threading;
-using SELDAVIK.Text;
 using SELDAVIK.WT.Framework;
 
 using System.Drawing;
@@ -21,9 +19,10 @@ using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinScrollBar;
-using SELDAVIK.Text.Common;
 using BellaRex.View;
 using System.Timers;
+using PanelView = BellaRex.View.PanelView;
+using static BellaRex.PanelControl;
 
 
 #endregion
@@ -45,57 +44,57 @@ namespace BellaRex {
 
         private void InitializeUserComponent() {
 
-            ControlManager.RegisterControl(cmdWrite, ParameterFactory.LDW, true);
+            PanelControl.ControlManager.RegisterControl(cmdWrite, ParameterFactory.LDW, true);
 
             // These panels are registered with their parameter alone and no editor.
-            ControlManager.RegisterControl(pnlADF, ParameterFactory.ADF, false);
-            ControlManager.RegisterControl(pnlTMA, ParameterFactory.TMA, false);
-            ControlManager.RegisterControl(pnlMAC, ParameterFactory.MAC, false);
-            ControlManager.RegisterControl(pnlNTF1, ParameterFactory.NTF1, false);
-            ControlManager.RegisterControl(pnlNTF2, ParameterFactory.NTF2, false);
-            ControlManager.RegisterControl(pnlNFA, ParameterFactory.NFA, false);
+            PanelControl.ControlManager.RegisterControl(pnlADF, ParameterFactory.ADF, false);
+            PanelControl.ControlManager.RegisterControl(pnlTMA, ParameterFactory.TMA, false);
+            PanelControl.ControlManager.RegisterControl(pnlMAC, ParameterFactory.MAC, false);
+            PanelControl.ControlManager.RegisterControl(pnlNTF1, ParameterFactory.NTF1, false);
+            PanelControl.ControlManager.RegisterControl(pnlNTF2, ParameterFactory.NTF2, false);
+            PanelControl.ControlManager.RegisterControl(pnlNFA, ParameterFactory.NFA, false);
 
-            ControlManager.RegisterControl(pnlTMA, ParameterFactory.TMA, false);
-            ControlManager.RegisterControl(pnlFTL, ParameterFactory.FTL, false);
-            ControlManager.RegisterControl(pnlFTM, ParameterFactory.FTM, false);
+            PanelControl.ControlManager.RegisterControl(pnlTMA, ParameterFactory.TMA, false);
+            PanelControl.ControlManager.RegisterControl(pnlFTL, ParameterFactory.FTL, false);
+            PanelControl.ControlManager.RegisterControl(pnlFTM, ParameterFactory.FTM, false);
 
-            ControlManager.RegisterControl(pnlBMW, ParameterFactory.BMW, false);
-            ControlManager.RegisterControl(lblFTLunit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(pnlBMW, ParameterFactory.BMW, false);
+            PanelControl.ControlManager.RegisterControl(lblFTLunit, ParameterFactory.ENU, false);
 
-            ControlManager.RegisterControl(pnlFST, ParameterFactory.FST, false);
+            PanelControl.ControlManager.RegisterControl(pnlFST, ParameterFactory.FST, false);
 
 
 
             // Each editor is tied to its parameter, a value conversion and the Read/Write buttons
             // that transfer it. The MI*, MAX and FRF fields use the separate configuration
             // buttons.
-            ControlManager.RegisterControl(chkHSM, ParameterFactory.HSM, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboICR, ParameterFactory.ICR, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(chkBMW, ParameterFactory.BMW, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboFMD, ParameterFactory.FMD, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboADF, ParameterFactory.ADF, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtTMA, ParameterFactory.TMA, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtFST, ParameterFactory.FST, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboNTF1, ParameterFactory.NTF1, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboNTF2, ParameterFactory.NTF2, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtFTL, ParameterFactory.FTL, ConversionType.MeasurementUnit_ENU, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtFTM, ParameterFactory.FTM, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(cboMAC, ParameterFactory.MAC, ConversionType.Direct, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtNFA, ParameterFactory.NFA, ConversionType.Divide10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(chkHSM, ParameterFactory.HSM, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboICR, ParameterFactory.ICR, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(chkBMW, ParameterFactory.BMW, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboFMD, ParameterFactory.FMD, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboADF, ParameterFactory.ADF, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtTMA, ParameterFactory.TMA, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtFST, ParameterFactory.FST, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboNTF1, ParameterFactory.NTF1, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboNTF2, ParameterFactory.NTF2, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtFTL, ParameterFactory.FTL, ConversionType.MeasurementUnit_ENU, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtFTM, ParameterFactory.FTM, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(cboMAC, ParameterFactory.MAC, ConversionType.Direct, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtNFA, ParameterFactory.NFA, ConversionType.Divide10, cmdRead, cmdWrite);
 
-            ControlManager.RegisterControl(txtMIL, ParameterFactory.MIL, ConversionType.d_dB, cmdReadConfig, cmdWriteConfig);
-            ControlManager.RegisterControl(txtMIS, ParameterFactory.MIS, ConversionType.Divide10, cmdReadConfig, cmdWriteConfig);
-            ControlManager.RegisterControl(txtMIF, ParameterFactory.MIF, ConversionType.Divide10, cmdReadConfig, cmdWriteConfig);
-            ControlManager.RegisterControl(txtMIM, ParameterFactory.MIM, ConversionType.Direct, cmdReadConfig, cmdWriteConfig);
-            ControlManager.RegisterControl(txtMAX, ParameterFactory.MAX, ConversionType.Direct, cmdReadConfig, cmdWriteConfig);
-            ControlManager.RegisterControl(cboFRF, ParameterFactory.FRF, ConversionType.Direct, cmdReadConfig, cmdWriteConfig);
+            PanelControl.ControlManager.RegisterControl(txtMIL, ParameterFactory.MIL, ConversionType.d_dB, cmdReadConfig, cmdWriteConfig);
+            PanelControl.ControlManager.RegisterControl(txtMIS, ParameterFactory.MIS, ConversionType.Divide10, cmdReadConfig, cmdWriteConfig);
+            PanelControl.ControlManager.RegisterControl(txtMIF, ParameterFactory.MIF, ConversionType.Divide10, cmdReadConfig, cmdWriteConfig);
+            PanelControl.ControlManager.RegisterControl(txtMIM, ParameterFactory.MIM, ConversionType.Direct, cmdReadConfig, cmdWriteConfig);
+            PanelControl.ControlManager.RegisterControl(txtMAX, ParameterFactory.MAX, ConversionType.Direct, cmdReadConfig, cmdWriteConfig);
+            PanelControl.ControlManager.RegisterControl(cboFRF, ParameterFactory.FRF, ConversionType.Direct, cmdReadConfig, cmdWriteConfig);
 
 
             // The device-side changes of ADF and FMD re-run the same layout logic as the combos.
-            ControlManager.RegisterEvent(ParameterFactory.ADF, SetFilterAdaptionMode);
-            ControlManager.RegisterEvent(ParameterFactory.FMD, SetFMD);
+            PanelControl.ControlManager.RegisterEvent(ParameterFactory.ADF, SetFilterAdaptionMode);
+            PanelControl.ControlManager.RegisterEvent(ParameterFactory.FMD, SetFMD);
 
         }
 
@@ -164,7 +163,7 @@ namespace BellaRex {
 
             // AD105 filter types get a different FMD list. Without a controller or session the
             // default list is used.
-            if ((HardwareController != null) && (DeviceSession != null) && (DeviceSession.DeviceInfo.IsFilterTypeAD105)) {
+            if ((PanelControl.HardwareController != null) && (DeviceSession != null) && (DeviceSession.DeviceInfo.IsFilterTypeAD105)) {
                 VUtil.InitUltraComboBox(cboFMD, TextForControls.FMD_O);
                 }
             else 
@@ -324,7 +323,7 @@ namespace BellaRex {
         /// </summary>
         void Timer_Tick(object sender, EventArgs e) {
 
-           if ((HardwareController != null) && (HardwareController.IsReady && _waitNewData)) {
+           if ((PanelControl.HardwareController != null) && (PanelControl.HardwareController.IsReady && _waitNewData)) {
                 Run(InstructionSetFactory.CreateReadFDA(), ReadFDACallback);
                 // Cleared right after sending. Only ReadFDACallback (no data yet) or
                 // WriteFDACallback (data consumed) set it again, so every tick in between is
@@ -508,7 +507,7 @@ namespace BellaRex {
                     // Adaption counts as active only when ADF > 0 and the ADF parameter is
                     // visible. Under active adaption the TMA panel shows and the moving-average
                     // panel is locked.
-                    bool isADAPT_MANUAL_1N3 = ADF > 0 & ControlManager.ParameterIsVisible(ParameterFactory.ADF);
+                    bool isADAPT_MANUAL_1N3 = ADF > 0 & PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.ADF);
 
                     pnlTMA.Visible = isADAPT_MANUAL_1N3;
                     pnlMAC.Enabled = !isADAPT_MANUAL_1N3;
@@ -518,7 +517,7 @@ namespace BellaRex {
                     pnlNTF2.Enabled = ADF <= 2;
 
                     grpBackgrSignalAnalysis.Visible = isADAPT_MANUAL_1N3;
-                    grpBackgrSignalAnalysisConfiguration.Visible = isADAPT_MANUAL_1N3 & ControlManager.ParameterIsVisible(ParameterFactory.MIL);
+                    grpBackgrSignalAnalysisConfiguration.Visible = isADAPT_MANUAL_1N3 & PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.MIL);
                     // Checking this box starts the noise polling, and unchecking it stops it.
                     chkBackgroundAnalysisActive.Checked = isADAPT_MANUAL_1N3;
                     }
@@ -553,8 +552,8 @@ namespace BellaRex {
         private void SetFilterMode3() {
             // `&` binds tighter than `&&`, so the null check runs before the cast. The panel shows
             // only for FMD 3 when the parameter is visible.
-            pnlFTL.Visible = cboFMD.Value != null && (int)cboFMD.Value == 3 & ControlManager.ParameterIsVisible(ParameterFactory.FTL);
-            pnlFTM.Visible = cboFMD.Value != null && (int)cboFMD.Value == 3 & ControlManager.ParameterIsVisible(ParameterFactory.FTM);
+            pnlFTL.Visible = cboFMD.Value != null && (int)cboFMD.Value == 3 & PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.FTL);
+            pnlFTM.Visible = cboFMD.Value != null && (int)cboFMD.Value == 3 & PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.FTM);
             }
 
         private void SetICR() {
@@ -563,7 +562,7 @@ namespace BellaRex {
             int iFiterSetting_ASF = 0;
             int iFilterType_TFC = 0;
 
-            if (HardwareController != null && DeviceSession != null) {
+            if (PanelControl.HardwareController != null && DeviceSession != null) {
                 iFilterType_TFC = DeviceSession.DeviceInfo.TFC;
                 }
 
@@ -596,7 +595,7 @@ namespace BellaRex {
             }
 
         private void SetMAC() {
-            if (HardwareController != null && DeviceSession != null) {
+            if (PanelControl.HardwareController != null && DeviceSession != null) {
                 // Firmware types not listed here leave the panel's visibility unchanged.
                 switch (DeviceSession.DeviceInfo.fwtype) {
                     case FWType.MX17525C:
@@ -616,7 +615,7 @@ namespace BellaRex {
                 }
             }
         private void SetNotchfilters() {
-            if (HardwareController != null && DeviceSession != null) {
+            if (PanelControl.HardwareController != null && DeviceSession != null) {
                 if (DeviceSession.DeviceInfo.IsFilterTypeAllNotch) {
                     // For all-notch filter types, the group shows only for FMD 2 and above. A null
                     // FMD hides it.
@@ -662,7 +661,7 @@ namespace BellaRex {
         private void cboADF_ValueChanged(object sender, EventArgs e) {
             // The buffer is written first because SetFilterAdaptionMode reads ADF from the buffer,
             // not from the combo.
-            if (HardwareController != null && ParameterFactory.ADF.FWenabled(DeviceSession.DeviceInfo)) {
+            if (PanelControl.HardwareController != null && ParameterFactory.ADF.FWenabled(DeviceSession.DeviceInfo)) {
                 Buffer_Set(ParameterFactory.ADF, (int)cboADF.Value);
                 SetFilterAdaptionMode();
                 }

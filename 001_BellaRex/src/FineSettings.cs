@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 
 using BellaRex.View;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {

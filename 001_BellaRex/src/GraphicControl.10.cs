@@ -8,8 +8,6 @@ using Arction.LightningChartUltimate.SeriesXY;
 using Arction.LightningChartUltimate;
 using Arction.LightningChartUltimate.Objects;
 using Arction.LightningChartUltimate.Annotations;
-using WTXPresenter;
-using Structures;
 using SELDAVIK.WT.Framework;
 
 

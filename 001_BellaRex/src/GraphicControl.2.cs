@@ -7,7 +7,6 @@ using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using SELDAVIK.WT.Framework.Data;
 using BellaRex.Utilitys;
 using Infragistics.Win;
 using TRANS_MainForm_Resource = BellaRex.View.PanelView.TRANS_MainForm_Resource;
@@ -309,10 +308,10 @@ namespace BellaRex
             switch (measPointValues.Mode)
             {
                 case GraphicMode.RealTime:
-                    RealTime(measPointValues, preview: true);
+                    RealTime(measPointValues, AutoVerticalZoom: true);
                     break;
                 case GraphicMode.Analysis:
-                    Analysis(measPointValues, preview: true);
+                    Analysis(measPointValues, AutoVerticalZoom: true);
                     break;
                 default:
                     AddMeasurementRange(measPointValues, 0);

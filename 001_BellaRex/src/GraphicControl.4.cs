@@ -6,7 +6,6 @@ using Arction.LightningChartUltimate.Titles;
 using Arction.LightningChartUltimate.SeriesXY;
 using Arction.LightningChartUltimate.Views.ViewXY;
 using BellaRex.HardwareControl;
-using BellaRex.UserControls;
 using BellaRex.Utilitys;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;

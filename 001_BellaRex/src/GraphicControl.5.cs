@@ -9,13 +9,11 @@ using Arction.LightningChartUltimate.Axes;
 using Arction.LightningChartUltimate.SeriesXY;
 using Arction.LightningChartUltimate.Views.ViewXY;
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Scaling;
 using SELDAVIK.WT.Utilitys;
 using Microsoft.Win32;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using SELDAVIK.WT.ResultType;
 
 namespace BellaRex
 {
@@ -411,7 +409,7 @@ namespace BellaRex
             if (chkDeviceBuffered.Checked)
                 buffered = 1;
 
-            Update(_statusprovider,DeviceSession.Protocol, 
+            _statusprovider.Update(DeviceSession.Protocol, 
                 PanelControl.Buffer_Get(ParameterFactory.IMD, false), 
                 PanelControl.Buffer_Get(ParameterFactory.CSM, false),
                 buffered);

@@ -16,6 +16,7 @@ using BellaRex.Utilitys;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using System.Drawing;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {

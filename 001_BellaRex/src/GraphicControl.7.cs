@@ -4,25 +4,15 @@ using SELDAVIK.WT.Exceptions;
 using SELDAVIK.WT.Framework;
 using BellaRex.View;
 using SELDAVIK.WT.Utilitys;
-using SELDAVIK.WT.Presenter.Common.Interfaces;
-using SELDAVIK.WT.Framework.Errors;
 using System.Collections.Generic;
 using System.Linq;
 using System.CodeDom.Compiler;
 using System.Data.Common;
 using Infragistics.Win.UltraWinEditors;
-using BellaRex.Helpers;
-using BellaRex.WaveFilter;
 using Infragistics.Win.UltraWinChart;
-using Arction.WinForms.Charting;
-using Arction.WinForms.Charting.SeriesXY;
-using Arction.WinForms.Charting.ViewXY;
-using Arction.WinForms.SignalProcessing;
-using Arction.WinForms.Charting.Axes;
-using Arction.WinForms.Charting.LabeledData;
-using SELDAVIK.WT.Framework.Interfaces;
 using BellaRex.HardwareControl;
 using IO = System.IO;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {
@@ -388,7 +378,7 @@ namespace BellaRex
                         {
                                 try
                                 {
-                                        if (this.PanelControl.DeviceSession.DeviceInfo.IsGeneration4)
+                                        if (PanelControl.DeviceSession.DeviceInfo.IsGeneration4)
                                         {
                                                 dgvs = new int[] { 64, 128, 256, 512, 1 << 10, 1 << 11, 1 << 12, 1 << 13 };
                                         }
@@ -527,8 +517,8 @@ namespace BellaRex
                                                 this.pnlDGL.Visible = (this.cboDGS.SelectedIndex > 8);
                                                 this.lblTriggerLevelUnit.Visible = (this.cboDGS.SelectedIndex > 8);
 
-                                                this.lblDGV.Visible = this.PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
-                                                this.cboDGV.Visible = this.PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
+                                                this.lblDGV.Visible = PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
+                                                this.cboDGV.Visible = PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
 
                                                 this.ClearMeasBuffer();
                                                 break;
@@ -563,8 +553,8 @@ namespace BellaRex
                                                 this.lblTriggerLevelUnit.Visible = (this.cboDGS.SelectedIndex > 8);
 
 
-                                                this.lblDGV.Visible = this.PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
-                                                this.cboDGV.Visible = this.PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
+                                                this.lblDGV.Visible = PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
+                                                this.cboDGV.Visible = PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.DGV);
 
                                                 this.ClearMeasBuffer();
                                                 break;
@@ -572,7 +562,7 @@ namespace BellaRex
                                         default:
                                             // Standard mode replaces the block window list with
                                             // the plain time window texts.
-                                            this.VUtil.InitUltraComboBox(this.cboTimeWindow,this.PanelControl.TextForControls.TimeWindow);
+                                            VUtil.InitUltraComboBox(this.cboTimeWindow,PanelControl.TextForControls.TimeWindow);
 
                                                 this.splTimeFrequency.Collapsed = true;
                                                 this.splTimeFrequency.Enabled = false;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Framework.Parameters.Standard;
 using SELDAVIK.WT.Utilitys;
 using Infragistics.Win.UltraWinEditors;
 using Arction.LightningChartUltimate;
@@ -19,9 +18,6 @@ using Infragistics.Win;
 using BellaRex.Properties;
 using System.Collections.Concurrent;
 using Infragistics.Win.UltraWinGrid;
-using Panel_AEDX;
-using Panel_AEDX.Measuring;
-using Panel_AEDX.Parameters;
 
 namespace BellaRex
 {
@@ -721,23 +717,23 @@ namespace BellaRex
             double Nettodatenrate = 1.0;
             // https://www.infralution.com/resources/calculators/serial-baud-calculator/SerialBaudCal.html
 
-            if (session.Protocol == InterfaceProtocol.Serial)
+            if (session.Protocol == InterfaceProtocol.UART)
             {
                 switch (((UARTInterfaceSettings)session.Parameter).Baudrate)
                 {
-                    case TUARTBaudrate.Bd1200: baud_rate = 1200; break;
-                    case TUARTBaudrate.Bd2400: baud_rate = 2400; break;
-                    case TUARTBaudrate.Bd4800: baud_rate = 4800; break;
-                    case TUARTBaudrate.Bd9600: baud_rate = 9600; break;
-                    case TUARTBaudrate.Bd19200: baud_rate = 19200; break;
-                    case TUARTBaudrate.Bd38400: baud_rate = 38400; break;
-                    case TUARTBaudrate.Bd57600: baud_rate = 57600; break;
-                    case TUARTBaudrate.Bd115200: baud_rate = 115200; break;
+                    case TUARTBaudrate.uaB1200: baud_rate = 1200; break;
+                    case TUARTBaudrate.uaB2400: baud_rate = 2400; break;
+                    case TUARTBaudrate.uaB4800: baud_rate = 4800; break;
+                    case TUARTBaudrate.uaB9600: baud_rate = 9600; break;
+                    case TUARTBaudrate.uaB19200: baud_rate = 19200; break;
+                    case TUARTBaudrate.uaB38400: baud_rate = 38400; break;
+                    case TUARTBaudrate.uaB57600: baud_rate = 57600; break;
+                    case TUARTBaudrate.uaB115200: baud_rate = 115200; break;
                     // An unlisted UART setting is treated as 9600 Bd.
                     default: baud_rate = 9600; break;
                 }
 
-                if (((UARTInterfaceSettings)session.Parameter).Parity == TUARTParity.None)
+                if (((UARTInterfaceSettings)session.Parameter).Parity == TUARTParity.uaPNone)
                 {
                     Nettodatenrate = 11 / (double)8;
                 }
@@ -751,18 +747,18 @@ namespace BellaRex
                 baudrateMax = baud_rate / Nettodatenrate / (double)32;
 
             }
-            else if (session.Protocol == InterfaceProtocol.CANopen)
+            else if (session.Protocol == InterfaceProtocol.CANOpen)
             {
                 switch (((CANOpenInterfaceSettings)session.Parameter).Baudrate)
                 {
-                    case TCANopenBaudrate.Bd10000: baud_rate = 10000; break;
-                    case TCANopenBaudrate.Bd20000: baud_rate = 20000; break;
-                    case TCANopenBaudrate.Bd50000: baud_rate = 50000; break;
-                    case TCANopenBaudrate.Bd125000: baud_rate = 125000; break;
-                    case TCANopenBaudrate.Bd250000: baud_rate = 250000; break;
-                    case TCANopenBaudrate.Bd500000: baud_rate = 500000; break;
-                    case TCANopenBaudrate.Bd800000: baud_rate = 800000; break;
-                    case TCANopenBaudrate.Bd1000000: baud_rate = 1000000; break;
+                    case TCANopenBaudrate.coB0010: baud_rate = 10000; break;
+                    case TCANopenBaudrate.coB0020: baud_rate = 20000; break;
+                    case TCANopenBaudrate.coB0050: baud_rate = 50000; break;
+                    case TCANopenBaudrate.coB0125: baud_rate = 125000; break;
+                    case TCANopenBaudrate.coB0250: baud_rate = 250000; break;
+                    case TCANopenBaudrate.coB0500: baud_rate = 500000; break;
+                    case TCANopenBaudrate.coB0800: baud_rate = 800000; break;
+                    case TCANopenBaudrate.coB1000: baud_rate = 1000000; break;
                     // An unlisted CANopen setting is treated as 125000 Bd.
                     default: baud_rate = 125000; break;
                 }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-using SELDAVIK.WT.Framework.Display;
 
 using Infragistics.Win.Misc;
 using Arction.LightningChartUltimate;

@@ -253,13 +253,13 @@ namespace BellaRex
         {
             // Inputs 3 and 4 get new text only on the WTX protocol. Otherwise their labels keep
             // whatever text they had.
-            if (DeviceSession.Protocol == InterfaceProtocol.WTX)
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
                 SetINLabel(3, lblIN3);
         }
 
         private void SetIN4Label()
         {
-            if (DeviceSession.Protocol == InterfaceProtocol.WTX)
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
                 SetINLabel(4, lblIN4);
         }
 
@@ -303,7 +303,7 @@ namespace BellaRex
             string inText = "";
             if (IOMMode)
             {
-                if (DeviceSession.Protocol == InterfaceProtocol.WTX)
+                if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
                     inText = PanelControl.TextForControls.InputModes.Displays[IMx];
                 else
                     inText = PanelControl.TextForControls.IM1.Displays[IMx];

@@ -129,7 +129,7 @@ namespace BellaRex {
             if (PanelControl.DeviceSession != null) {
                 // WTX120 and ASCII sessions clear with CSN1 and do not read the dosing results
                 // back.
-                if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.WTX120 || PanelControl.DeviceSession.Protocol == InterfaceProtocol.ASCII) {
+                if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.Ethernet || PanelControl.DeviceSession.Protocol == InterfaceProtocol.ASCII) {
                     PanelControl.Run(InstructionSetFactory.CreateWriteCSN1(), CommonWriteCallback);
                 } else {
                     PanelControl.Run(InstructionSetFactory.CreateWriteCSN(), CommonWriteCallback);
@@ -139,7 +139,7 @@ namespace BellaRex {
         }
 
         private void cmdClearExtremValues_Click(object sender, EventArgs e) {
-            if (DeviceSession.Protocol == InterfaceProtocol.WTX120)
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
                 PanelControl.Run(InstructionSetFactory.CreateWriteCPVWTX(), CommonWriteCallback);
             else
                 PanelControl.Run(InstructionSetFactory.CreateWriteCPV(), CommonWriteCallback);
@@ -153,7 +153,7 @@ namespace BellaRex {
             // While this flag is set, neither the peak group is written nor the panel visibility
             // updated.
             if (!_preventPVSchangedEvent) {
-                if (DeviceSession.Protocol != InterfaceProtocol.WTX120)
+                if (DeviceSession.Protocol != InterfaceProtocol.Ethernet)
                     PanelControl.ControlManager.WriteGroup("Peak", true);
                 // Every selection except the first shows the PVA panel.
                 pnlPVA.Visible = cboPVS.SelectedIndex > 0;
@@ -202,7 +202,7 @@ namespace BellaRex {
 
         private void cmdMeasStart_Click(object sender = null, EventArgs e = null) {
             InstructionSet instr;
-            if (DeviceSession.Protocol == InterfaceProtocol.WTX120) {
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet) {
                 // WTX120 writes 1 to RUN, while the other protocols write int.MaxValue.
                 instr = new InstructionSet(new IDeviceInstruction[] { new ParameterWriteINT(ParameterFactory.RUN, 1) }, false, -1, true, false);
             } else {
@@ -244,7 +244,7 @@ namespace BellaRex {
             // Outside Filler mode nothing is sent, so StopFilling does nothing there.
             if (AppMode == ApplicationMode.Filler) {
                 InstructionSet instr;
-                if (DeviceSession.Protocol == InterfaceProtocol.WTX120) {
+                if (DeviceSession.Protocol == InterfaceProtocol.Ethernet) {
                     instr = new InstructionSet(new IDeviceInstruction[] { new ParameterWriteINT(ParameterFactory.BRK, 1) }, false, -1, true, false);
                 } else {
                     instr = new InstructionSet(new IDeviceInstruction[] { new ParameterWriteINT(ParameterFactory.BRK, int.MaxValue) }, false, -1, true, false);

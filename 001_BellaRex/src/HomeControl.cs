@@ -295,7 +295,7 @@ namespace BellaRex
             // Only the WTX120 protocol reads legal-for-trade state from _6020_01, builds device
             // identity through events and shows CPU load. PVS1 and PVS2 are never registered on
             // this path, so cboPVS here only reflects DPT.
-            if (DeviceSession.Protocol == InterfaceProtocol.WTX120)
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
             {
                 PanelControl.ControlManager.RegisterEvent(ParameterFactory._6020_01, SetLFTWTX);
 

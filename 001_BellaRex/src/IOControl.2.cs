@@ -206,7 +206,7 @@ namespace BellaRex
             // Over the Bluetooth protocol, all four input combos share the InputModes list. Other
             // protocols load only IM1 and IM2, and IM3 and IM4 keep whatever list they already
             // had.
-            if (DeviceSession.Protocol == InterfaceProtocol.WtxBlueTooth)
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
             {
                 VUtil.InitUltraComboBox(cboIM1, PanelControl.TextForControls.InputModes);
                 VUtil.InitUltraComboBox(cboIM2, PanelControl.TextForControls.InputModes);

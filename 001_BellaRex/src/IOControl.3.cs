@@ -8,8 +8,6 @@ using System.Security.Principal;
 using BellaRex.Properties;
 using Infragistics.Win.UltraWinToolbars;
 using System.Drawing;
-using WTX;
-using WTX.Gen3;
 
 namespace BellaRex
 {
@@ -82,8 +80,8 @@ namespace BellaRex
 
                     tbcIO.Tabs[TAB_KEY_Analog].Visible = false;
                     // The DMS tab needs a user level whose value is at or below
-                    // USER_LEVEL_SERVICE.
-                    tbcIO.Tabs[TAB_KEY_DMS].Visible = PanelControl.UserLevel <= clsUserRights.USER_LEVEL_SERVICE;
+                    // Service.
+                    tbcIO.Tabs[TAB_KEY_DMS].Visible = PanelControl.UserLevel <= UserLevel.Service;
 
                     // Trimmed so trailing padding does not stop a match. Matching is still
                     // case-sensitive, and unknown types get the default layout.
@@ -156,7 +154,7 @@ namespace BellaRex
 
                             lblUIT.Visible = pnlUIT.Visible = PanelControl.ControlManager.ParameterIsVisible(ParameterFactory.UIT);
 
-                            tbcIO.Tabs[TAB_KEY_Analog].Visible = PanelControl.UserLevel <= clsUserRights.USER_LEVEL_SERVICE;
+                            tbcIO.Tabs[TAB_KEY_Analog].Visible = PanelControl.UserLevel <= UserLevel.Service;
                             break;
                         case "AD105D_":
                         case "AD105D":

@@ -118,7 +118,7 @@ namespace BellaRex
                 if (this.chkOUT1.Checked == true) pPortReg = 0x01;
                 if (this.chkOUT2.Checked == true) pPortReg |= 0x02;
                 // write intern value
-                this.PanelControl.Buffer_Set(ParameterFactory.POR, pPortReg);
+                PanelControl.Buffer_Set(ParameterFactory.POR, pPortReg);
 
                 // if out3/out4/out5/out6 checked => set MUX = 1;
                 int pMuxReg = 0;
@@ -129,7 +129,7 @@ namespace BellaRex
                 if (this.chkOUT5.Checked == true) pMuxReg |= 0x04;
                 if (this.chkOUT6.Checked == true) pMuxReg |= 0x08;
                 // write intern value
-                this.PanelControl.Buffer_Set(ParameterFactory.MUX, pMuxReg);
+                PanelControl.Buffer_Set(ParameterFactory.MUX, pMuxReg);
             }
         }
 
@@ -154,7 +154,7 @@ namespace BellaRex
             if (this.chkOUT1.Checked == true) pPortReg = 0x01;
             if (this.chkOUT2.Checked == true) pPortReg |= 0x02;
             // write intern value
-            this.PanelControl.Buffer_Set(ParameterFactory.POR, pPortReg);
+            PanelControl.Buffer_Set(ParameterFactory.POR, pPortReg);
 
             // if out3/out4/out5/out6 checked => set MUX = 1;
             int pMuxReg = 0;
@@ -163,7 +163,7 @@ namespace BellaRex
             if (this.chkOUT5.Checked == true) pMuxReg |= 0x04;
             if (this.chkOUT6.Checked == true) pMuxReg |= 0x08;
             // write intern value
-            this.PanelControl.Buffer_Set(ParameterFactory.MUX, pMuxReg);
+            PanelControl.Buffer_Set(ParameterFactory.MUX, pMuxReg);
         }
         #endregion
 
@@ -327,7 +327,7 @@ namespace BellaRex
             if (this._POREnabled())
             {
                 PORWriteHandler();
-                this.PanelControl.ControlManager.Write(ParameterFactory.POR);
+                PanelControl.ControlManager.Write(ParameterFactory.POR);
             }
         }
 
@@ -336,7 +336,7 @@ namespace BellaRex
             if (this._MUXEnabled())
             {
                 MUXWriteHandler();
-                this.PanelControl.ControlManager.Write(ParameterFactory.MUX);
+                PanelControl.ControlManager.Write(ParameterFactory.MUX);
             }
         }
         
@@ -351,7 +351,7 @@ namespace BellaRex
                     PanelControl.Buffer_Set(ParameterFactory.OS1, 1);
                 else
                     PanelControl.Buffer_Set(ParameterFactory.OS1, 0);
-                this.PanelControl.ControlManager.Write(ParameterFactory.OS1);
+                PanelControl.ControlManager.Write(ParameterFactory.OS1);
             }
         }
 
@@ -363,7 +363,7 @@ namespace BellaRex
                     PanelControl.Buffer_Set(ParameterFactory.OS2, 1);
                 else
                     PanelControl.Buffer_Set(ParameterFactory.OS2, 0);
-                this.PanelControl.ControlManager.Write(ParameterFactory.OS2);
+                PanelControl.ControlManager.Write(ParameterFactory.OS2);
             }
         }
 
@@ -375,7 +375,7 @@ namespace BellaRex
                     PanelControl.Buffer_Set(ParameterFactory.OS3, 1);
                 else
                     PanelControl.Buffer_Set(ParameterFactory.OS3, 0);
-                this.PanelControl.ControlManager.Write(ParameterFactory.OS3);
+                PanelControl.ControlManager.Write(ParameterFactory.OS3);
             }
         }
 
@@ -387,7 +387,7 @@ namespace BellaRex
                     PanelControl.Buffer_Set(ParameterFactory.OS4, 1);
                 else
                     PanelControl.Buffer_Set(ParameterFactory.OS4, 0);
-                this.PanelControl.ControlManager.Write(ParameterFactory.OS4);
+                PanelControl.ControlManager.Write(ParameterFactory.OS4);
             }
         }
 
@@ -399,7 +399,7 @@ namespace BellaRex
                     PanelControl.Buffer_Set(ParameterFactory.OS5, 1);
                 else
                     PanelControl.Buffer_Set(ParameterFactory.OS5, 0);
-                this.PanelControl.ControlManager.Write(ParameterFactory.OS5);
+                PanelControl.ControlManager.Write(ParameterFactory.OS5);
             }
         }
 
@@ -411,7 +411,7 @@ namespace BellaRex
                     PanelControl.Buffer_Set(ParameterFactory.OS6, 1);
                 else
                     PanelControl.Buffer_Set(ParameterFactory.OS6, 0);
-                this.PanelControl.ControlManager.Write(ParameterFactory.OS6);
+                PanelControl.ControlManager.Write(ParameterFactory.OS6);
             }
         }
                     

@@ -1,5 +1,3 @@
-using BellaRex.Utility;
-using BellaRex.View.PanelView.Dialogs;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
 using Infragistics.Win;

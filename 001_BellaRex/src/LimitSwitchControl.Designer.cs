@@ -1,6 +1,4 @@
 namespace BellaRex {
-    using BellaRex.CommunicationControl;
-    using compLib;
     using System;
     using System.ComponentModel;
     using System.Drawing;

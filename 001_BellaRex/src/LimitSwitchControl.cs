@@ -1,5 +1,4 @@
 using BellaRex.Components;
-using BellaRex.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -7,10 +6,10 @@ using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
 using System;
 using System.Drawing;
-using PanelControl;
-using BellaRex.Util;
+using static BellaRex.PanelControl;
 using System.Windows.Forms;
 using BellaRex.View;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {
@@ -170,57 +169,57 @@ namespace BellaRex
             tlpLimitSwitch4.BorderStyle = BorderStyle.FixedSingle;
 
             // Register all ControlManager events
-            ControlManager.RegisterControl(cmdWrite, ParameterFactory.TDD, true);
+            PanelControl.ControlManager.RegisterControl(cmdWrite, ParameterFactory.TDD, true);
 
             // Only the switch-on and switch-off delays are registered with a conversion
             // (Multiply10). Limit and hysteresis are converted by hand in GetLimitSwitch, using
             // the device's DPT value.
-            ControlManager.RegisterControl(txtAT1, ParameterFactory.AT1, ConversionType.Multiply10, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtAT2, ParameterFactory.AT2, ConversionType.Multiply10, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtAT3, ParameterFactory.AT3, ConversionType.Multiply10, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtAT4, ParameterFactory.AT4, ConversionType.Multiply10, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtDT1, ParameterFactory.DT1, ConversionType.Multiply10, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtDT2, ParameterFactory.DT2, ConversionType.Multiply10, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtDT3, ParameterFactory.DT3, ConversionType.Multiply10, cmdRead, cmdWrite);
-            ControlManager.RegisterControl(txtDT4, ParameterFactory.DT4, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtAT1, ParameterFactory.AT1, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtAT2, ParameterFactory.AT2, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtAT3, ParameterFactory.AT3, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtAT4, ParameterFactory.AT4, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtDT1, ParameterFactory.DT1, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtDT2, ParameterFactory.DT2, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtDT3, ParameterFactory.DT3, ConversionType.Multiply10, cmdRead, cmdWrite);
+            PanelControl.ControlManager.RegisterControl(txtDT4, ParameterFactory.DT4, ConversionType.Multiply10, cmdRead, cmdWrite);
 
-            ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV11);
-            ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV12);
-            ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV13);
-            ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV14);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV11);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV12);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV13);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV1, ParameterFactory.LIV14);
             // The reader event is attached only to the last member of each group (LIV14 here),
             // after all four members are registered.
-            ControlManager.RegisterEvent(ParameterFactory.LIV14, ControlReader1);
+            PanelControl.ControlManager.RegisterEvent(ParameterFactory.LIV14, ControlReader1);
 
-            ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV21);
-            ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV22);
-            ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV23);
-            ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV24);
-            ControlManager.RegisterEvent(ParameterFactory.LIV24, ControlReader2);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV21);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV22);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV23);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV2, ParameterFactory.LIV24);
+            PanelControl.ControlManager.RegisterEvent(ParameterFactory.LIV24, ControlReader2);
 
-            ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV31);
-            ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV32);
-            ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV33);
-            ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV34);
-            ControlManager.RegisterEvent(ParameterFactory.LIV34, ControlReader3);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV31);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV32);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV33);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV3, ParameterFactory.LIV34);
+            PanelControl.ControlManager.RegisterEvent(ParameterFactory.LIV34, ControlReader3);
 
-            ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV41);
-            ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV42);
-            ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV43);
-            ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV44);
-            ControlManager.RegisterEvent(ParameterFactory.LIV44, ControlReader4);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV41);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV42);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV43);
+            PanelControl.ControlManager.RegisterGroupMember(GRP_LIV4, ParameterFactory.LIV44);
+            PanelControl.ControlManager.RegisterEvent(ParameterFactory.LIV44, ControlReader4);
 
 
             // All eight unit labels follow the same ENU parameter, so the limit and its hysteresis
             // always show the same unit.
-            ControlManager.RegisterControl(lblLIV1HysteresisUnit, ParameterFactory.ENU, false);
-            ControlManager.RegisterControl(lblLIV2HysteresisUnit, ParameterFactory.ENU, false);
-            ControlManager.RegisterControl(lblLIV3HysteresisUnit, ParameterFactory.ENU, false);
-            ControlManager.RegisterControl(lblLIV4HysteresisUnit, ParameterFactory.ENU, false);
-            ControlManager.RegisterControl(lblLIV1LimitUnit, ParameterFactory.ENU, false);
-            ControlManager.RegisterControl(lblLIV2LimitUnit, ParameterFactory.ENU, false);
-            ControlManager.RegisterControl(lblLIV3LimitUnit, ParameterFactory.ENU, false);
-            ControlManager.RegisterControl(lblLIV4LimitUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV1HysteresisUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV2HysteresisUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV3HysteresisUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV4HysteresisUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV1LimitUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV2LimitUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV3LimitUnit, ParameterFactory.ENU, false);
+            PanelControl.ControlManager.RegisterControl(lblLIV4LimitUnit, ParameterFactory.ENU, false);
         }
 
         public override void UpdateControls()

@@ -7,6 +7,7 @@ using BellaRex.View;
 using BellaRex.Components;
 using SELDAVIK.WT.Utilitys;
 using System.Reflection;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {

@@ -10,6 +10,7 @@ using System.IO;
 using System.Windows.Forms;
 using SELDAVIK.WT.Utilitys;
 using BellaRex.View;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {
@@ -27,7 +28,7 @@ namespace BellaRex
         private Boolean _aborted;
         private InterfaceProtocol _protocol;
         private List<int> _deviceAddresses;
-		private UserLevel _userlevel = UserLevel.User;
+		private UserLevel _userlevel = UserLevel.Operator;
 
         // Controls
         private IContainer components;
@@ -89,7 +90,7 @@ namespace BellaRex
         private void UpdateControls()
         {
             // The factory-settings option is only visible for user levels ordered below User.
-            chkOverwriteFactoryCalibration.Visible = lblOverwriteFactoryCalibration.Visible = _userlevel < UserLevel.User;
+            chkOverwriteFactoryCalibration.Visible = lblOverwriteFactoryCalibration.Visible = _userlevel < UserLevel.Operator;
 
             cmdOK.Text     = PanelView.TRANS_MainForm_Resource.lblOK;
             cmdCancel.Text = PanelView.TRANS_MainForm_Resource.lblCancel;
@@ -129,7 +130,7 @@ namespace BellaRex
             foreach (int deviceAddress in _deviceAddresses)
             {
                 // LAN addresses are shown as IP text, which needs 102 px instead of 32.
-                if (_protocol == InterfaceProtocol.LAN)
+                if (_protocol == InterfaceProtocol.Ethernet)
                 {
                     buttonText = MUtil.AddressToIP(deviceAddress);
                     width = 102;

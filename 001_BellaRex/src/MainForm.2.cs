@@ -7,7 +7,6 @@ using System.IO;
 using System.Reflection;
 using Infragistics.Win;
 using SELDAVIK.WT.Framework;
-using WTXPresenter;
 using SELDAVIK.WT.Utilitys;
 
 namespace BellaRex
@@ -95,7 +94,7 @@ namespace BellaRex
             // A null HardwareController takes the non-WTX branch. Only one family of scale, filter
             // and limit-switch controls is created. Checkweigher controls exist only outside WTX,
             // and WTX settings only with WTX.
-            if (PanelControl.HardwareController != null && PanelControl.HardwareController.CurrentDeviceSession.Protocol == InterfaceProtocol.WTX_DLL)
+            if (PanelControl.HardwareController != null && PanelControl.HardwareController.CurrentDeviceSession.Protocol == InterfaceProtocol.Ethernet)
             {
                 _ctlScaleWTX = (ScaleControlWTX)CreateUserControl(new ScaleControlWTX(Form1_Fill_Panel.StyleSetName, PanelControl.DeviceSession), "tbcScale");
                 _ctlFilterWTX = (FilterControlWTX)CreateUserControl(new FilterControlWTX(Form1_Fill_Panel.StyleSetName, PanelControl.DeviceSession), "tbcFilter");
@@ -309,7 +308,7 @@ namespace BellaRex
                 SwitchToOfflineDevice(MessageBoxOfflineReason.NO_HARDWARE);
             }
 
-            if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.DUMMY || PanelControl.HardwareController.IsReady == false)
+            if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.Offline || PanelControl.HardwareController.IsReady == false)
             {
                 // The parameter file is looked up next to the dropped file, so "rec.csv" imports
                 // "rec.xml". Every ".csv" in the path is replaced. The import runs without the
@@ -425,7 +424,7 @@ namespace BellaRex
         {
             // Non-WTX sessions never ask the user and always return true.
             bool ChangeMode = true;
-            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.WTX_DLL)
+            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.Ethernet)
             {
                 if (MessageBox.Show("Device will be restarted automatically! Change application mode?", "PanelX", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                 {
@@ -437,7 +436,7 @@ namespace BellaRex
 
         private void WTXResetDevice()
         {
-            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.WTX_DLL)
+            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.Ethernet)
             {
                 PanelControl.Run(InstructionSetFactory.ResetDevice(), WTXResetDeviceCallback);
             }

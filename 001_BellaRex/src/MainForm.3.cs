@@ -9,7 +9,6 @@ using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
 using System.Resources;
 using System.Globalization;
-using Arction.LightningChartUltimate;
 using Newtonsoft.Json;
 using Infragistics.Shared;
 using Infragistics.Win;
@@ -19,10 +18,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.AppStyling;
 using BellaRex.View.PanelView;
 
-using WTX_Presenter;
-using WTX_Presenter.models;
-using WTX_Presenter.presenter;
-using WTX_Presenter.view;
 using Newtonsoft.Json.Linq;
 
 namespace BellaRex
@@ -129,7 +124,7 @@ namespace BellaRex
                     Close();
                     break;
                 case "tbcLoadFirmware":
-                    if (PanelControl.HardwareController != null && PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.WTX120)
+                    if (PanelControl.HardwareController != null && PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.Ethernet)
                     {
                         OpenFileDialog ofd = new OpenFileDialog();
                         ofd.Filter = "WTX firmware files (*.zfw;*.zip)|*.zfw;*.zip|All files (*.*)|*.*";

@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Globalization;
 using Infragistics.Win.UltraWinToolbars;
-using SELDAVIK.WT.Common;
 using SELDAVIK.WT.Framework;
-using WtxPresenter;
 
 namespace BellaRex
 {
@@ -327,7 +325,7 @@ namespace BellaRex
             {
                 // True means the WTX protocol is in use. Checkweigher, Service and DataLog are
                 // then hidden, while the firmware loader and WTX settings are shown.
-                var wtxOnly = PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Wtx;
+                var wtxOnly = PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet;
 
                 mainToolbar.Tools["tcbAppCheckweigher"].SharedProps.Visible = !wtxOnly;
                 mainToolbar.Tools["tbcService"].SharedProps.Visible = !wtxOnly;

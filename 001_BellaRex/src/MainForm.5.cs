@@ -1,4 +1,3 @@
-using BellaRex.PanelParts;
 using BellaRex.View;
 using BellaRex.View.PanelView;
 using SELDAVIK.WT.Exceptions;
@@ -284,7 +283,7 @@ namespace BellaRex
                 if (!BusOnly)
                 {
                     CUtil.StoreTimeStamp();
-                    if (PanelControl.HardwareController.CurrentBusSession.Protocol != InterfaceProtocol.SELDAVIK_WTX)
+                    if (PanelControl.HardwareController.CurrentBusSession.Protocol != InterfaceProtocol.Ethernet)
                     {
                         // The default address is skipped here because ChangeDevice below
                         // initialises it.
@@ -372,7 +371,7 @@ namespace BellaRex
 
                         foreach (DeviceInfo d in PanelControl.HardwareController.DeviceDetails)
                         {
-                            if (d.State == DeviceState.READY)
+                            if (d.State == DeviceState.online)
                             {
                                 _validDevice = d.Address;
 
@@ -412,7 +411,7 @@ namespace BellaRex
             HideNonWTXTools();
 
             // Write time stamp to device if it is a WT450 (WTX will sync with its welcome message before transition to services)!
-            if (PanelControl.HardwareController != null && PanelControl.HardwareController.CurrentDeviceSession != null && PanelControl.DeviceSession.Protocol != InterfaceProtocol.SELDAVIK_WTX)
+            if (PanelControl.HardwareController != null && PanelControl.HardwareController.CurrentDeviceSession != null && PanelControl.DeviceSession.Protocol != InterfaceProtocol.Ethernet)
                 PanelControl.ControlManager.Write(ParameterFactory.TIM, MUtil.TimeStampToUnixSeconds(DateTime.Now));
             
             // RunAll answers asynchronously; setup continues in RunAllFinished, while the controls
@@ -470,7 +469,7 @@ namespace BellaRex
 
             ReadMeasHomeData();
 
-            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.SELDAVIK_WTX && SELDAVIK_WTX.Connected)
+            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.Ethernet && SELDAVIK_WTX.Connected)
             {
                 // The fixed password is tried first; a rejected one opens the password dialog in
                 // the callback.
@@ -597,13 +596,13 @@ namespace BellaRex
             }
 
             // WTX addresses are shown as an IP address, other buses show the raw number.
-            if (PanelControl.HardwareController.CurrentDeviceSession.Protocol == InterfaceProtocol.SELDAVIK_WTX)
+            if (PanelControl.HardwareController.CurrentDeviceSession.Protocol == InterfaceProtocol.Ethernet)
                 pnlStatusBar.Panels[2].Text = MUtil.AddressToIP(PanelControl.HardwareController.CurrentDeviceSession.Address);
             else
                 pnlStatusBar.Panels[2].Text = PanelControl.HardwareController.CurrentDeviceSession.Address.ToString();
 
             // A ready device shows its HWV, otherwise its state name.
-            if (PanelControl.HardwareController.CurrentDeviceSession.DeviceInfo.State == DeviceState.READY)
+            if (PanelControl.HardwareController.CurrentDeviceSession.DeviceInfo.State == DeviceState.online)
                 pnlStatusBar.Panels[3].Text = PanelControl.HardwareController.CurrentDeviceSession.DeviceInfo.HWV;
             else
                 pnlStatusBar.Panels[3].Text = PanelControl.HardwareController.CurrentDeviceSession.DeviceInfo.State.ToString();

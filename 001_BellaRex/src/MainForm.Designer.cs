@@ -1,4 +1,3 @@
-using BellaRex.Language;
 using SELDAVIK.WT.Framework;
 using Infragistics.Win.DataVisualization;
 using Infragistics.Win.UltraWinGrid;
@@ -42,7 +41,7 @@ namespace BellaRex
             settings.Addresses.Clear();
             settings.Addresses.Add(address);
             PanelControl.InitHardware(settings);
-            PanelControl.DataStorage.DefaultProtocol = InterfaceProtocol.Continuous;
+            PanelControl.DataStorage.DefaultProtocol = InterfaceProtocol.Offline;
             PanelControl.DataStorage.DefaultAddress = address;
             PanelControl.DataStorage.Addresses = settings.Addresses;
 

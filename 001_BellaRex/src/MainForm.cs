@@ -1,6 +1,4 @@
-using SELDAVIK.Brinevan.AED.Panel;
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Framework.Commom.Utilitys;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -16,23 +14,14 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolbars;
 using BellaRex.Splash;
-using SELDAVIK.WT.AEDHardwareModel;
 using System.Diagnostics;
 using BellaRex.View.PanelView;
-using BellaRex.CustomMessageLabelProvider;
 using System.Reflection;
-using BellaRex.View.ScopeView;
 using System.Data.Common;
-using BellaRex.ApplicationScript;
 using System.Threading;
-using BellaRex.Init;
 using SELDAVIK.WT.Utilitys;
-using SELDAVIK.WT.Framework.Commom;
-using SELDAVIK.WT.Framework.Interface;
-using SELDAVIK.WT.Framework.IODC;
 using Infragistics.Win.UltraWinTabControl;
 using System.Timers;
-using WTXPresenter;
 using Infragistics.Win.AppStyling.Runtime;
 
 namespace BellaRex

@@ -44,7 +44,7 @@ namespace BellaRex
 				PanelControl.ControlManager.RegisterControl(lblMeasurementUnit, SELDAVIK.WT.Framework.ParameterFactory.ENU);
 				// WTX110 takes its decimal places, unit and limit switches from its own
 				// parameters. Other protocols use DPT.
-				if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.WTX110) {
+				if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory._6013_01, SetDecimalFactor);
 					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory._6015_01, SetUnit);
 					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory.LVS, LimitSwitcher);
@@ -248,7 +248,7 @@ namespace BellaRex
 		/// nonzero and at most 100000. For example, 100000 enables it and 100001 does not.
 		/// </summary>
 		private bool MeasX10Enabled(int nov = 0) {
-			return nov != 0 && nov <= 100000 && DeviceSession.Protocol != SELDAVIK.WT.Framework.InterfaceProtocol.WTX110;
+			return nov != 0 && nov <= 100000 && DeviceSession.Protocol != SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet;
 		}
 
 		/// <summary>
@@ -426,7 +426,7 @@ namespace BellaRex
 			if(DeviceSession == null)
 				return;
 			string text = "L";
-			if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.WTX110) {
+			if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 				int limitstatus = (int)PanelControl.Buffer_Get(SELDAVIK.WT.Framework.ParameterFactory.LVS);
 				if(limitstatus > 0) {
 					if((limitstatus & 0x00000001) > 0) text += "1"; 
@@ -464,7 +464,7 @@ namespace BellaRex
 		/// the label.
 		/// </summary>
 		private void MultiRanger() {
-			if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.WTX110) {
+			if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 				try {
 					switch((int)((int)PanelControl.Buffer_Get(SELDAVIK.WT.Framework.ParameterFactory._6012_01) & 0x0300) >> 8) {
 						case 0x02: lblMeasurementMultiRange.Text = ">|3|<"; break;
@@ -498,7 +498,7 @@ namespace BellaRex
 		/// </summary>
 		private void cmdMeasGross_Click(object sender, EventArgs e)
 		{
-			if(PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.WTX110) {
+			if(PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 				PanelControl.Run(new SELDAVIK.WT.Framework.InstructionSet(new SELDAVIK.WT.Framework.IDeviceInstruction[] { 
 					new SELDAVIK.WT.Framework.ParameterWriteINT(SELDAVIK.WT.Framework.ParameterFactory._6002_01, WTX_COMMAND_GROSS)}),
 				                 CommonWriteCallback);
@@ -514,7 +514,7 @@ namespace BellaRex
 		
 		private void cmdMeasTare_Click(object sender, EventArgs e)
 		{
-			if(PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.WTX110) {
+			if(PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 				PanelControl.Run(new SELDAVIK.WT.Framework.InstructionSet(new SELDAVIK.WT.Framework.IDeviceInstruction[] { 
 					new SELDAVIK.WT.Framework.ParameterWriteINT(SELDAVIK.WT.Framework.ParameterFactory._6002_01, WTX_COMMAND_TARE)}),
 				                 CommonWriteCallback);
@@ -525,7 +525,7 @@ namespace BellaRex
 
 		private void cmdMeasZero_Click(object sender, EventArgs e)
 		{
-			if(PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.WTX110) {
+			if(PanelControl.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 				PanelControl.Run(new SELDAVIK.WT.Framework.InstructionSet(new SELDAVIK.WT.Framework.IDeviceInstruction[] { 
 					new SELDAVIK.WT.Framework.ParameterWriteINT(SELDAVIK.WT.Framework.ParameterFactory._6002_01, WTX_COMMAND_ZERO)}),
 				                 CommonWriteCallback);

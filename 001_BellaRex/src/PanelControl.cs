@@ -66,7 +66,7 @@ namespace BellaRex
                 if (_theHardwareController == null || _theHardwareController.CurrentDeviceSession == null)
                 {
                     // if no DeviceSession, create an offline session
-                    DeviceSession result = new DeviceSession(InterfaceProtocol.FiberPlus, 1);
+                    DeviceSession result = new DeviceSession(InterfaceProtocol.Offline, 1);
                     // The fixed identity and numeric values let the UI run with no device
                     // connected. Callers get a fresh instance each time, so they should not
                     // compare sessions by reference.
@@ -139,7 +139,7 @@ namespace BellaRex
 
             // Startup always sets ADMIN. Checks of the form "UserLevel <= ADMIN" elsewhere then
             // enable the diagnostic logging.
-            UserLevel = UserLevel.ADMIN;
+            UserLevel = UserLevel.Administrator;
 
             // should come first
             Application.EnableVisualStyles();
@@ -343,7 +343,7 @@ namespace BellaRex
         {
             List<IDeviceInstruction> list = InstructionSetFactory.ParseToReadInstr(InstructionSetFactory.GetAllParameterMember());
 	        bool force = true;
-            if(UserLevel <= UserLevel.ADMIN) 
+            if(UserLevel <= UserLevel.Administrator) 
             {
                 force = true;
 	        }
@@ -356,7 +356,7 @@ namespace BellaRex
         /// <param name="member">Parameter to be read out</param>
         /// <param name="exceptionEnable">If true an exception will be raised</param>
         /// <returns>Data</returns>
-        public static object Buffer_Get(ParameterMember member, bool exceptionEnable = false)
+        public static dynamic Buffer_Get(ParameterMember member, bool exceptionEnable = false)
         {
             try
             {
@@ -368,7 +368,7 @@ namespace BellaRex
             {
                 // Diagnostics are logged only at ADMIN level or lower. The failure itself is
                 // handled below either way.
-                if (PanelControl.UserLevel <= UserLevel.ADMIN)
+                if (PanelControl.UserLevel <= UserLevel.Administrator)
                 {
                     if (_theHardwareController == null)
                         CUtil.WriteDebugLog(CUtil.eTraceType.WARNING, 0, "Buffer error: No HardwareController", true);
@@ -407,7 +407,7 @@ namespace BellaRex
             }
             catch
             {
-                if (PanelControl.UserLevel <= UserLevel.ADMIN)
+                if (PanelControl.UserLevel <= UserLevel.Administrator)
                 {
                     // Only the first member's name goes into the log. An empty or null array logs
                     // an empty name.

@@ -5,13 +5,7 @@ namespace BellaRex
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
-    using SELDAVIK.Library.Formats.Messaging;
-    using SELDAVIK.Library.Common;
-    using SELDAVIK.Library.Formats.Serialize;
-    using SELDAVIK.Library.Controls;
     using Infragistics.Win.Misc;
-    using WTXComm.WTXEthernetCom;
-    using AED;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Shared;
 

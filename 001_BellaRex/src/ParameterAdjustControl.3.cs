@@ -1,23 +1,7 @@
 namespace BellaRex
 {
-    using SELDAVIK.Controls;
-    using SELDAVIK.Controls.Dialogs;
-    using SELDAVIK.Controls.Dialogs.Messages;
-    using SELDAVIK.Controls.Grid;
-    using SELDAVIK.Controls.Grid.Column;
-    using SELDAVIK.Controls.Grid.DataSource;
-    using SELDAVIK.Controls.Grid.DataSource.Enumerations;
-    using SELDAVIK.Controls.Grid.Filter;
-    using SELDAVIK.Controls.Grid.Helper;
-    using SELDAVIK.Controls.Grid.Layout;
-    using SELDAVIK.Controls.Grid.Layout.Enumerations;
     using SELDAVIK.WT.Exceptions;
-    using SELDAVIK.WT.Filters;
     using SELDAVIK.WT.Framework;
-    using SELDAVIK.WT.Framework.ErrorChecks;
-    using SELDAVIK.WT.Framework.Events;
-    using SELDAVIK.WT.Instructions;
-    using SELDAVIK.WT.Language;
     using SELDAVIK.WT.Utilitys;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
@@ -29,7 +13,6 @@ namespace BellaRex
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using BellaRex.Controls.Grids;
 
     public partial class ParameterAdjustControl : BaseParameterControl
     {

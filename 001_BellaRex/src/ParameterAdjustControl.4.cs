@@ -8,6 +8,7 @@ using BellaRex.View;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
 using Newtonsoft.Json.Linq;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {
@@ -195,7 +196,7 @@ namespace BellaRex
         private void AdjustZeroCommand()
         {
             // The WTX protocol has its own command and callback; other protocols pass _lwt.
-            if (DeviceSession.Protocol == InterfaceProtocol.WTX)
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
                 PanelControl.Run(InstructionSetFactory.CreateWriteLDWmeasureWTX(), MeasureCallbackWTX);
             else
                 PanelControl.Run(InstructionSetFactory.CreateWriteLDWmeasure(this._lwt), MeasureCallback);
@@ -203,7 +204,7 @@ namespace BellaRex
 
         private void AdjustNominalCommand(int ZeroValue, int CalibrationWeightPercent)
         {
-            if (DeviceSession.Protocol == InterfaceProtocol.WTX)
+            if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
             {
                 int iNominalValue = PanelControl.Buffer_Get(ParameterFactory.NOV);
                 // A nominal value of 0 is treated as 1,000,000 here, as in the linearization

@@ -2,7 +2,6 @@ namespace BellaRex
 {
     using System;
     using System.Windows.Forms;
-	using WTXPresenter_class.WT;
 	public partial class ParameterAdjustControl : BaseParameterControl
     {
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using BellaRex.View.PanelView;
 using SELDAVIK.WT.Framework;
+using SELDAVIK.WT.Utilitys;
 using Infragistics.Win.UltraWinEditors;
 
 namespace BellaRex
@@ -43,7 +44,7 @@ namespace BellaRex
 			lblRSN.Text = PanelControl.TextForControls.RSN.Caption;
 			lblNOV.Text = PanelControl.TextForControls.NOV.Caption;
 			// WTX120 uses a longer decimal list for ENU.
-			if (DeviceSession.Protocol == InterfaceProtocol.WTX120)
+			if (DeviceSession.Protocol == InterfaceProtocol.Ethernet)
 			{
 				// Extension of ENU, ENUsubcaption includes 1/10^6 digit
 				VUtil.InitUltraComboBox(cboENU, PanelControl.TextForControls.WTXDecimals);
@@ -198,11 +199,11 @@ namespace BellaRex
 			txtValCalLoadCellCapacity.Text = MUtil.DigitsToDecimal(loadCellCapacity, DPT);
 			if (CheckScaleUserAdjustment())
 			{
-				picAdjustState.Image = Resources.ImageResource.OK_48px;
+				picAdjustState.Image = ImageResource.OK_48px;
 			}
 			else
 			{
-				picAdjustState.Image = Resources.ImageResource.warning_48px;
+				picAdjustState.Image = ImageResource.warning_48px;
 			}
 
 			// set Default Value
@@ -290,29 +291,29 @@ namespace BellaRex
 		{
 			// Standard applies whenever calculation is unchecked. ZeroOnly is never chosen by this
 			// method.
-			_calibrationMode = ParameterAdjustControl.CalibrationMode.Standard;
+			_calibrationMode = CalibrationMode.Standard;
 			if (chkCalculateCalibration.Checked)
 			{
 				if (chkAutoMeasureDeadLoad.Checked)
-					_calibrationMode = ParameterAdjustControl.CalibrationMode.CalculateAndMeasureZero;
+					_calibrationMode = CalibrationMode.CalculateAndMeasureZero;
 				else
-					_calibrationMode = ParameterAdjustControl.CalibrationMode.Calculate;
+					_calibrationMode = CalibrationMode.Calculate;
 				// Dead load can be typed in only when it is not measured automatically.
 				txtValCalDeadLoad.Enabled = !chkAutoMeasureDeadLoad.Checked;
 			}
 
 			switch (_calibrationMode)
 			{
-				case ParameterAdjustControl.CalibrationMode.Standard:
+				case CalibrationMode.Standard:
 					_calibrationState = _calibrationStandard;
 					break;
-				case ParameterAdjustControl.CalibrationMode.Calculate:
+				case CalibrationMode.Calculate:
 					_calibrationState = _calibrationCalculate;
 					break;
-				case ParameterAdjustControl.CalibrationMode.CalculateAndMeasureZero:
+				case CalibrationMode.CalculateAndMeasureZero:
 					_calibrationState = _calibrationCalculateAndMeasureZero;
 					break;
-				case ParameterAdjustControl.CalibrationMode.ZeroOnly:
+				case CalibrationMode.ZeroOnly:
 					_calibrationState = _calibrationZeroOnly;
 					break;
 			}
@@ -342,12 +343,12 @@ namespace BellaRex
  
 			switch (_calibrationState[_calibrationStateIndex])
 			{
-				case ParameterAdjustControl.CalibrationState.PreLoad:
+				case CalibrationState.PreLoad:
 					try
 					{
 						switch (_calibrationMode)
 						{
-							case ParameterAdjustControl.CalibrationMode.Standard:
+							case CalibrationMode.Standard:
 								int maxCalWt = DecimalToDigits(txtWeiCalCalibrationWeight, DPT);
 								// The test weight must lie between 20 % and 120 % of NOV. With NOV
 								// 5120000 the allowed range is 1024000 to 6144000 digits.
@@ -360,8 +361,8 @@ namespace BellaRex
 									_calibrationStateIndex = -1;
 								}
 								break;
-							case ParameterAdjustControl.CalibrationMode.Calculate:
-							case ParameterAdjustControl.CalibrationMode.CalculateAndMeasureZero:
+							case CalibrationMode.Calculate:
+							case CalibrationMode.CalculateAndMeasureZero:
 								if (NOV == 0)
 								{
 									// Set default scale capacity
@@ -406,8 +407,8 @@ namespace BellaRex
 					}
 
 					break;
-				case ParameterAdjustControl.CalibrationState.ZeroMeasuring:
-					picAdjustState.Image = Resources.ImageResource.animatedEllipse;
+				case CalibrationState.ZeroMeasuring:
+					picAdjustState.Image = ImageResource.animatedEllipse;
 					AdjustZeroCommand();
 					PanelControl.ControlManager.Read(ParameterFactory.LDW);
 					PanelControl.ControlManager.Read(ParameterFactory.LWT);
@@ -418,8 +419,8 @@ namespace BellaRex
 					PanelControl.ControlManager.Write(ParameterFactory.CWT1, _cwt);
 
 					break;
-				case ParameterAdjustControl.CalibrationState.NominalMeasuring:
-					picAdjustState.Image = Resources.ImageResource.animatedEllipse;
+				case CalibrationState.NominalMeasuring:
+					picAdjustState.Image = ImageResource.animatedEllipse;
 					_cwt = DecimalTo_d(txtWeiCalCalibrationWeight, DPT, NOV);
 					// The nominal command uses the _ldw read back after the zero step.
 					AdjustNominalCommand(_ldw, _cwt);
@@ -427,10 +428,10 @@ namespace BellaRex
 					PanelControl.ControlManager.Read(ParameterFactory.LWT);
 
 					break;
-				case ParameterAdjustControl.CalibrationState.Calculate:
+				case CalibrationState.Calculate:
 					try
 					{
-						picAdjustState.Image = Resources.ImageResource.animatedEllipse;
+						picAdjustState.Image = ImageResource.animatedEllipse;
 						System.Threading.Thread.Sleep(100);
 						if (rbtCalculateAnalog.Checked)
 						{
@@ -466,14 +467,14 @@ namespace BellaRex
 					}
 
 					break;
-				case ParameterAdjustControl.CalibrationState.ReadCalibration:
+				case CalibrationState.ReadCalibration:
 					PanelControl.Run(InstructionSetFactory.CreateReadLDWLWT(), ReadCallback);
 					break;
 
-				case ParameterAdjustControl.CalibrationState.NominalCalculate:
+				case CalibrationState.NominalCalculate:
 					try
 					{
-						picAdjustState.Image = Resources.ImageResource.animatedEllipse;
+						picAdjustState.Image = ImageResource.animatedEllipse;
 						System.Threading.Thread.Sleep(100);
 						// Dead load comes from the device buffer here, not from the text box. _ldw
 						// keeps the value it already held and is written together with the new
@@ -504,19 +505,19 @@ namespace BellaRex
 					}
 
 					break;
-				case ParameterAdjustControl.CalibrationState.Error:
+				case CalibrationState.Error:
 					txtWeiCalCalibrationInfo.Text = TRANS_MainForm_Resource.txtWeiCalCalibrationInfo_failed;
-					picAdjust.Image = Resources.ImageResource.ScaleAdjustmentRed;
+					picAdjust.Image = ImageResource.ScaleAdjustmentRed;
 					cmdWeiCalCalibrate.Text = "OK";
 					break;
 				// These states wait for user action, so entering them runs nothing.
-				case ParameterAdjustControl.CalibrationState.Zero:
+				case CalibrationState.Zero:
 					return;
-				case ParameterAdjustControl.CalibrationState.Nominal:
+				case CalibrationState.Nominal:
 					return;
-				case ParameterAdjustControl.CalibrationState.NominalReWrite:
+				case CalibrationState.NominalReWrite:
 					return;
-				case ParameterAdjustControl.CalibrationState.Finish:
+				case CalibrationState.Finish:
 					return;
 				default:
 					break;
@@ -531,7 +532,7 @@ namespace BellaRex
 			cmdCalibrationReset.Enabled = true;
 			cmdWeiCalCalibrate.Enabled = true;
 			txtWeiCalCalibrationInfo.Text = TRANS_MainForm_Resource.txtWeiCalCalibrationInfo_failed;
-			picAdjust.Image = Resources.ImageResource.ScaleAdjustmentRed;
+			picAdjust.Image = ImageResource.ScaleAdjustmentRed;
 			cmdWeiCalCalibrate.Text = "OK";
 		}
 		#endregion

@@ -4,15 +4,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Framework.Dataloggers.DataloggerCommands;
-
-using BellaRex.Devices.SetupFiles;
-using BellaRex.Devices;
-using BellaRex.Calculations;
-using SensorIdentService.proxy;
 
 
-using BellaRex.Wizzards;
+
 using BellaRex.Components;
 
 
@@ -324,7 +318,7 @@ namespace BellaRex
 
             ViewCalibrationCalculation();
             
-            if (base.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.WTX120 )
+            if (base.DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet )
                 InitializeUserComponentWTX();
             else
                 InitializeUserComponent();
@@ -356,9 +350,9 @@ namespace BellaRex
 
         private void ParameterAdjustControl_VisibleChanged(object sender, EventArgs e)
         {
-            if (PanelControl == null)
+            if (PanelControl.DeviceSession == null)
                 return;
-            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.WTX120)
+            if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.Ethernet)
             {
                 bool antiDither = (PanelControl.DeviceSession.WTXsn07 == 1);
             }

@@ -1,5 +1,4 @@
 using System;
-using BFiApp;
 
 namespace BellaRex
 {

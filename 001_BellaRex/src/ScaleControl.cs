@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BellaRex.View.PanelView;
 using SELDAVIK.WT.Framework;
-using SELDAVIK.WT.Framework.Configuration;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using SELDAVIK.WT.Framework;
 using BellaRex.View;
+using PanelView = BellaRex.View.PanelView;
 
 namespace BellaRex
 {

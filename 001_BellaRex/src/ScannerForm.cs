@@ -97,11 +97,11 @@ namespace BellaRex
                 UpdateBusTree(PanelControl.DataStorage.DefaultProtocol, PanelControl.HardwareController.DeviceDetails);
             }
             // These are start values only. Shown overwrites them with the stored settings per bus.
-            _ctlCANOpen.UpdateControls(TCANopenBaudrate.Baud125000);
+            _ctlCANOpen.UpdateControls(TCANopenBaudrate.coB0125);
 
-            _ctlDeviceNet.UpdateControls(TDeviceNetBaudrate.Baud250000);
+            _ctlDeviceNet.UpdateControls(TDeviceNetBaudrate.dnB0250);
 
-            _ctlUART.UpdateControls(TUARTBaudrate.Baud9600, TUARTParity.None,
+            _ctlUART.UpdateControls(TUARTBaudrate.uaB9600, TUARTParity.uaPNone,
                 Byte.MinValue, false, false);
 
 
@@ -170,7 +170,7 @@ namespace BellaRex
                     case InterfaceProtocol.Ethernet:
                         _ctlEthernet.UpdateControls();
                         break;
-                    case InterfaceProtocol.ModbusCiA309:
+                    case InterfaceProtocol.ModbusTCP:
                         _ctlModbusCiA309.UpdateControls();
                         break;
                 }
@@ -317,7 +317,7 @@ namespace BellaRex
 
             // These two are replaced by new default objects on every call, after the control loop.
             // Whatever a control returned for them, or any addresses stored there, is overwritten.
-            _resultSettingsTable[InterfaceProtocol.ProfiBus] = new ProfiBusInterfaceSettings();
+            _resultSettingsTable[InterfaceProtocol.Profibus] = new ProfiBusInterfaceSettings();
             _resultSettingsTable[InterfaceProtocol.Offline] = new OfflineInterfaceSettings();
         }
 
@@ -346,9 +346,9 @@ namespace BellaRex
                 {
                     case InterfaceProtocol.CANOpen:
                     case InterfaceProtocol.DeviceNet:
-                    case InterfaceProtocol.ProfiBus:
+                    case InterfaceProtocol.Profibus:
                     case InterfaceProtocol.Ethernet:
-                    case InterfaceProtocol.ModbusCiA309:
+                    case InterfaceProtocol.ModbusTCP:
                     case InterfaceProtocol.Offline:
                         this.CreateScanner(_resultSettingsTable[protocol], SyncScanComplete);
                         break;
@@ -640,7 +640,7 @@ namespace BellaRex
                 case InterfaceProtocol.Ethernet:
                     _ctlEthernet.Visible = true;
                     break;
-                case InterfaceProtocol.ModbusCiA309:
+                case InterfaceProtocol.ModbusTCP:
                     _ctlModbusCiA309.Visible = true;
                     break;
                 case InterfaceProtocol.Offline:
@@ -763,7 +763,7 @@ namespace BellaRex
                         // Each bus owns a band of 100 on the bar, and finished buses fill the
                         // bands before it. With three buses queued, Maximum is 300, so a report of
                         // 40 from the second bus shows 140.
-                        progressBar.Value = (int)(result.Result + (_countOfReadyScanner * PROGRESSBAR_VALUE));
+                        progressBar.Value = ((int)result.Result + (_countOfReadyScanner * PROGRESSBAR_VALUE));
                     }
                 }
                 else if (result.Type.Equals(typeof(List<BusScanDevResult>)))      // Result
@@ -1086,7 +1086,7 @@ namespace BellaRex
 
             // The change is written only when the active device still has the old address and is
             // powered on. Otherwise the run just finishes.
-            if (PanelControl.DeviceSession.DeviceInfo.Address == currentAddr && PanelControl.DeviceSession.DeviceInfo.State == DeviceState.POWERED_ON)
+            if (PanelControl.DeviceSession.DeviceInfo.Address == currentAddr && PanelControl.DeviceSession.DeviceInfo.State == DeviceState.online)
             {
                 IDeviceInstruction[] changeAddr = null;
                 switch (PanelControl.HardwareController.CurrentBusSession.Protocol)
@@ -1283,13 +1283,13 @@ namespace BellaRex
             // values stay 0.
             switch (baudrate)
             {
-                case TDeviceNetBaudrate.Baud125000:
+                case TDeviceNetBaudrate.dnB0125:
                     value = 125000;
                     break;
-                case TDeviceNetBaudrate.Baud250000:
+                case TDeviceNetBaudrate.dnB0250:
                     value = 250000;
                     break;
-                case TDeviceNetBaudrate.Baud500000:
+                case TDeviceNetBaudrate.dnB0500:
                     value = 500000;
                     break;
             }

@@ -106,8 +106,8 @@ namespace BellaRex
 
         private void HWV_SNR_WriteHandler()
         {
-            // Only user levels ordered at or below UL_SERVICE may write identity data.
-            if (PanelControl.UserLevel <= TUserLevel.UL_SERVICE)
+            // Only user levels ordered at or below Service may write identity data.
+            if (PanelControl.UserLevel <= UserLevel.Service)
             {
                 PanelControl.Buffer_Set(ParameterFactory.HWV, txtHWV.Text);
                 // Convert.ToInt32 throws FormatException on empty or non-integer text, and in that
@@ -515,21 +515,21 @@ namespace BellaRex
                             PanelControl.DataStorage.DefaultProtocol = InterfaceProtocol.CANOpen;
                             
                             // The DeviceNet baud rate is carried over one step up. For example,
-                            // 125k becomes 250K and 250k becomes Baudrate_500Baud. 500k, or any
+                            // 125k becomes 250K and 250k becomes 500k. 500k, or any
                             // unlisted value, becomes 1M.
                             switch (DNSettings.Baudrate)
                             {
-                                case TDeviceNetBaudrate.Baudrate_125kBaud:
-                                    CANSettings.Baudrate = TCANopenBaudrate.Baudrate_250KBaud;
+                                case TDeviceNetBaudrate.dnB0125:
+                                    CANSettings.Baudrate = TCANopenBaudrate.coB0250;
                                     break;
                                     
-                                case TDeviceNetBaudrate.Baudrate_250kBaud:
-                                    CANSettings.Baudrate = TCANopenBaudrate.Baudrate_500Baud;
+                                case TDeviceNetBaudrate.dnB0250:
+                                    CANSettings.Baudrate = TCANopenBaudrate.coB0500;
                                     break;
                                     
-                                case TDeviceNetBaudrate.Baudrate_500kBaud:
+                                case TDeviceNetBaudrate.dnB0500:
                                 default:
-                                    CANSettings.Baudrate = TCANopenBaudrate.Baudrate_1MBaud;
+                                    CANSettings.Baudrate = TCANopenBaudrate.coB1000;
                                     break;                                    
                             }
 
@@ -544,21 +544,21 @@ namespace BellaRex
                             PanelControl.DataStorage.DefaultProtocol = InterfaceProtocol.DeviceNet;
 
                             // This is the reverse of the mapping above. 250K becomes 125k and
-                            // Baudrate_500Baud becomes 250k. 1M, or any unlisted value, becomes
+                            // 500k becomes 250k. 1M, or any unlisted value, becomes
                             // 500k.
                             switch (CANSettings.Baudrate)
                             {
-                                case TCANopenBaudrate.Baudrate_250KBaud:
-                                    DNSettings.Baudrate = TDeviceNetBaudrate.Baudrate_125kBaud;
+                                case TCANopenBaudrate.coB0250:
+                                    DNSettings.Baudrate = TDeviceNetBaudrate.dnB0125;
                                     break;
 
-                                case TCANopenBaudrate.Baudrate_500Baud:
-                                    DNSettings.Baudrate = TDeviceNetBaudrate.Baudrate_250kBaud;
+                                case TCANopenBaudrate.coB0500:
+                                    DNSettings.Baudrate = TDeviceNetBaudrate.dnB0250;
                                     break;
 
-                                case TCANopenBaudrate.Baudrate_1MBaud:
+                                case TCANopenBaudrate.coB1000:
                                 default:
-                                    DNSettings.Baudrate = TDeviceNetBaudrate.Baudrate_500kBaud;
+                                    DNSettings.Baudrate = TDeviceNetBaudrate.dnB0500;
                                     break;                                    
                             }
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
-using BellaRex.Protocol;
 
 namespace BellaRex
 {

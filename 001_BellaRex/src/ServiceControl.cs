@@ -14,12 +14,10 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinProgressBar;
 
 using BellaRex.Components;
-using BellaRex.Devices;
 
 using SELDAVIK.WT.Framework;
 
 
-using BellaRex.LocalResources;
 
 
 namespace BellaRex

@@ -367,7 +367,7 @@ namespace BellaRex.HardwareControl
             // SetStatusListUART_* layouts. WTX120 gets the WTX layouts. Every other interface,
             // UART included, gets the SetStatusListCAN_* layouts. Go by this test, not by the
             // method names.
-            if ((_diagnosisMode > 0 || _deviceinterface == InterfaceProtocol.CAN || _deviceinterface == InterfaceProtocol.USB))
+            if ((_diagnosisMode > 0 || _deviceinterface == InterfaceProtocol.CANOpen || _deviceinterface == InterfaceProtocol.USB))
             {
                 switch (_imd)
                 {
@@ -417,7 +417,7 @@ namespace BellaRex.HardwareControl
                         break;
                 }
             }
-            else if (_deviceinterface == InterfaceProtocol.WTX120)
+            else if (_deviceinterface == InterfaceProtocol.Ethernet)
             {
                 _count = 16;
                 switch (_imd)

@@ -342,7 +342,7 @@ namespace BellaRex.Splash
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.BackgroundImage = global::BellaRex.Splash.ImageResource.PanelX_Splash;
+            this.BackgroundImage = global::BellaRex.ImageResource.PanelX_Splash;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.ClientSize = new System.Drawing.Size(480, 270);
             this.Controls.Add(this.lblPanelXVersion);

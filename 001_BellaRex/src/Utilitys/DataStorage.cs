@@ -59,7 +59,7 @@ namespace BellaRex.Utilitys
 
         public DataStorage()
         {
-            _defaultProtocol = InterfaceProtocol.IF_PROTOCOL_MODBUS_TCP;    // Anpassung Modbus->MODBUS damit Liste für Modbus / CiA309 zusammengefasst ist in PanelX
+            _defaultProtocol = InterfaceProtocol.ModbusTCP;    // Anpassung Modbus->MODBUS damit Liste für Modbus / CiA309 zusammengefasst ist in PanelX
             _defaultAddress = 255;
         }
 

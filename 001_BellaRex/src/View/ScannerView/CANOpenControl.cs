@@ -54,7 +54,7 @@ namespace BellaRex.View.ScannerView
     {
       get
       {
-        return InterfaceProtocol.CANopen;
+        return InterfaceProtocol.CANOpen;
       }
     }
     //-----------------------------------------------------------------------------------------
@@ -126,7 +126,7 @@ namespace BellaRex.View.ScannerView
     // events
     private void cmdAddAddress_Click(object sender, EventArgs e)
     {
-      _owner.AddDeviceIfExist(InterfaceProtocol.CANopen, (int)txtAddress.Value, !_controlsValid);
+      _owner.AddDeviceIfExist(InterfaceProtocol.CANOpen, (int)txtAddress.Value, !_controlsValid);
       _controlsValid = true;
       ckbAddDevice.Checked = false;
     }
@@ -137,7 +137,7 @@ namespace BellaRex.View.ScannerView
       // nothing.
       if (txtOldAddress.Value != null && txtNewAddress.Value != null)
       {
-        _owner.ChangeAddrByAddr(InterfaceProtocol.CANopen, (int)txtOldAddress.Value, (int)txtNewAddress.Value, !_controlsValid);
+        _owner.ChangeAddrByAddr(InterfaceProtocol.CANOpen, (int)txtOldAddress.Value, (int)txtNewAddress.Value, !_controlsValid);
         _controlsValid = true;
         ckbChangeAddr.Checked = false;
       }
@@ -150,7 +150,7 @@ namespace BellaRex.View.ScannerView
 
     private void cmdChangeBaudr_Click(object sender, EventArgs e)
     {
-      _owner.ChangeBaudrate(InterfaceProtocol.CANopen, (TCANopenBaudrate)cboNewBaudrate.Value);
+      _owner.ChangeBaudrate(InterfaceProtocol.CANOpen, (TCANopenBaudrate)cboNewBaudrate.Value);
       ckbChangeBaudrate.Checked = false;
     }
 
@@ -187,7 +187,7 @@ namespace BellaRex.View.ScannerView
       if (_updateEnable)
       {
         // A negative result means no selected device, shown as the null text.
-        int address = _owner.ExtractSelectAddr(InterfaceProtocol.CANopen);
+        int address = _owner.ExtractSelectAddr(InterfaceProtocol.CANOpen);
         if (address >= 0)
         {
             txtOldAddress.Value = address;

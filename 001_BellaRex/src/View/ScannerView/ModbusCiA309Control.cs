@@ -18,7 +18,7 @@ namespace BellaRex.View.ScannerView
 
         public InterfaceProtocol Protocol
         {
-            get { return InterfaceProtocol.MODBUS_RTU; }
+            get { return InterfaceProtocol.ModbusTCP; }
         }
         private bool _updateEnable = true;
         #endregion

@@ -11,7 +11,6 @@ namespace BellaRex.View.ScannerView {
   using Infragistics.Win;
   using Infragistics.Win.Misc;
   using Infragistics.Win.UltraWinEditors;
-  using PanelX.GlobalData;
 
   public class UARTControl : UserControl, IScannerControls {
     #region Constants
