@@ -93,7 +93,13 @@ namespace SELDAVIK.WT.Framework
         /// <summary>
         /// Operator access level(lowest level).
         /// </summary>
-        Operator
+        Operator,
+
+        /// <summary>
+        /// SELDAVIK distributor level. BellaRex shows it with the SELDAVIK level's toolbar and
+        /// button; nothing here sets it, and it follows Operator so the values above stay.
+        /// </summary>
+        SELDAVIKDistributor
     }
 
     /// <summary>
@@ -179,7 +185,23 @@ namespace SELDAVIK.WT.Framework
         /// No member is 0, so a default or uninitialised InterfaceProtocol matches none of the
         /// named protocols.
         /// </summary>
-        Offline
+        Offline,
+        /// <summary>
+        /// Buses and devices the BellaRex screens test for that no InterfaceBasicSettings here
+        /// opens, so no bus session carries them. They follow Offline so that the values above
+        /// stay as they are.
+        /// </summary>
+        ASCII,
+        Profinet,
+        WTBasic1,
+        EtherCAT,
+        IEPE,
+        Gfx,
+        DigiLink,
+        LxPlus,
+        Loopback,
+        USB,
+        Unknown
     }
 
     /// <summary>
