@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinChart;
-using Infragistics.Shared;
 using SELDAVIK.WT.Framework;
 
 namespace BellaRex

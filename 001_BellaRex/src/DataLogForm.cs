@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Resources;
 using SELDAVIK.WT.Globals;
 using SELDAVIK.WT.Framework;
 using BellaRex.View.PanelView;

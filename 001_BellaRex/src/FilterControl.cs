@@ -18,7 +18,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinScrollBar;
 using BellaRex.View;
 using System.Timers;
 using PanelView = BellaRex.View.PanelView;

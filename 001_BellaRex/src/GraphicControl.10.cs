@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGauge;
 using Infragistics.Win.UltraWinGrid;
 using Arction.LightningChartUltimate.SeriesXY;
 using Arction.LightningChartUltimate;
-using Arction.LightningChartUltimate.Objects;
 using Arction.LightningChartUltimate.Annotations;
 using SELDAVIK.WT.Framework;
 

@@ -7,7 +7,6 @@ using BellaRex.View;
 using Arction.LightningChartUltimate;
 using Arction.LightningChartUltimate.Annotations;
 using Arction.LightningChartUltimate.Axes;
-using Arction.LightningChartUltimate.Series;
 using Arction.LightningChartUltimate.SeriesXY;
 using Arction.LightningChartUltimate.Titles;
 using Arction.LightningChartUltimate.Views.ViewXY;

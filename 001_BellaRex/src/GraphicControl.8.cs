@@ -9,7 +9,6 @@ using Arction.LightningChartUltimate.Annotations;
 using Arction.LightningChartUltimate.Axes;
 using Arction.LightningChartUltimate.SeriesXY;
 using Arction.LightningChartUltimate.Views.ViewXY;
-using Arction.LightningChartUltimate.Visualization3D;
 
 
 

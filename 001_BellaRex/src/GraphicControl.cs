@@ -11,11 +11,8 @@ using Arction.LightningChartUltimate;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDock;
 using Newtonsoft.Json.Linq;
-using Infragistics.Shared;
 using Infragistics.Win;
-using Arction.LightningChartUltimate.AxisElements;
 using Arction.LightningChartUltimate.SeriesXY;
-using Arction.LightningChartUltimate.ChartElements;
 using BellaRex.Utilitys;
 
 namespace BellaRex

@@ -7,7 +7,6 @@ using Infragistics.Win;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
 
-using Infragistics.Shared;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;

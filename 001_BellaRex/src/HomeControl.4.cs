@@ -1,7 +1,6 @@
 using SELDAVIK.WT.Exceptions;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
-using Infragistics.Shared;
 using Infragistics.UltraGauge.Resources;
 using System;
 using System.Text;

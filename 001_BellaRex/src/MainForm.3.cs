@@ -10,7 +10,6 @@ using SELDAVIK.WT.Utilitys;
 using System.Resources;
 using System.Globalization;
 using Newtonsoft.Json;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDock;

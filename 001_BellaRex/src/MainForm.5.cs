@@ -4,7 +4,6 @@ using SELDAVIK.WT.Exceptions;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Globals;
 using SELDAVIK.WT.Utilitys;
-using Infragistics.Shared;
 using Infragistics.Win.Touch;
 using Newtonsoft.Json.Linq;
 using System;

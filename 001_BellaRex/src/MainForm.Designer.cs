@@ -1,5 +1,4 @@
 using SELDAVIK.WT.Framework;
-using Infragistics.Win.DataVisualization;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ namespace BellaRex
     using System.Windows.Forms;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinGrid;
-    using Infragistics.Shared;
 
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win;

@@ -1,4 +1,3 @@
-using Infragistics.UltraChart;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Data.Series;
