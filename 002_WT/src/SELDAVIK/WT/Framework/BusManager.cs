@@ -5,13 +5,7 @@ using System.Globalization;
 using System.Collections.Generic;
 
 using SELDAVIK.WT.Utilitys;
-using SELDAVIK.WT.CommonNames;
 using SELDAVIK.WT.Exceptions;
-using SELDAVIK.WT.Framework.Interface;
-using SELDAVIK.WT.Framework.ErrorRepair;
-using SELDAVIK.WT.Framework.Bus;
-using SELDAVIK.WT.Framework.Parameter;
-using SELDAVIK.WT.WtClasses;
 
 namespace SELDAVIK.WT.Framework
 {

@@ -30,7 +30,7 @@ namespace SELDAVIK.WT.Framework
                 // If no error occurs, the result is reported without a value set.
                 _result.SetError(ex);
                 _session.ErrorCode = ex.Errorcode;
-                CUtil.WriteLog(CUtil.eTraceType.Warning, 0, "Device start failed (Address " + _session.Address + ") ", ex.Errorcode);
+                CUtil.WriteLog(CUtil.eTraceType.Warning, ex.Errorcode, "Device start failed (Address " + _session.Address + ") ", false);
             }
             finally
             {

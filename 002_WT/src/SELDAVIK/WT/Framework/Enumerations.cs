@@ -5,8 +5,6 @@ namespace SELDAVIK.WT.Framework
     using System;
     using System.ComponentModel;
 
-    using SELDAVIK.WT.Framework.Properties;
-
 
     #endregion
 
@@ -99,7 +97,17 @@ namespace SELDAVIK.WT.Framework
         /// SELDAVIK distributor level. BellaRex shows it with the SELDAVIK level's toolbar and
         /// button; nothing here sets it, and it follows Operator so the values above stay.
         /// </summary>
-        SELDAVIKDistributor
+        SELDAVIKDistributor,
+
+        /// <summary>
+        /// Developer level of the WTX parameters (= SELDAVIK).
+        /// </summary>
+        Developer = SELDAVIK,
+
+        /// <summary>
+        /// Service level of the WTX parameters (= Administrator).
+        /// </summary>
+        Service = Administrator
     }
 
     /// <summary>

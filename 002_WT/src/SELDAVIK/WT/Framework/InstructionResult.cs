@@ -72,6 +72,16 @@ namespace SELDAVIK.WT.Framework
             }
             this._result = result;
         }
+        /// <summary>
+        /// Sets a value of any type as the member's type (int or text).
+        /// </summary>
+        internal void SetResult(object result)
+        {
+            if (_member.Type == typeof(int))
+                SetResult(Convert.ToInt32(result));
+            else
+                SetResult(Convert.ToString(result));
+        }
         internal void SetResult(List<BusScanDevResult> result)
         {
 

@@ -57,13 +57,26 @@ namespace SELDAVIK.WT.Framework
                  lock (_bufferSync)
                  {
                      if (pmem != null)
-                         _buffer[pmem] = buffObj.Value;
+                         _buffer[pmem] = NewResult(pmem, buffObj.Value);
                      else
-                         _buffer.Add(InstructionSetFactory.GetParameterMember(buffObj.ID), buffObj.Value);
+                     {
+                         pmem = InstructionSetFactory.GetParameterMember(buffObj.ID);
+                         _buffer.Add(pmem, NewResult(pmem, buffObj.Value));
+                     }
                  }
              }
         }
 
+
+        /// <summary>
+        /// A result holding an imported value in the member's type.
+        /// </summary>
+        private static InstructionResult NewResult(ParameterMember pm, object value)
+        {
+            InstructionResult result = new InstructionResult(pm);
+            result.SetResult(value);
+            return result;
+        }
 
         /// <summary>
         /// A linear search over the cached keys that returns the first member with a matching PID,

@@ -205,6 +205,14 @@ namespace SELDAVIK.WT.Globals
         }
 
         /// <summary>
+        /// Version of the device application (the firmware version text).
+        /// </summary>
+        public string ApplicationSWVersion
+        {
+            get { return _fwversiontext; }
+        }
+
+        /// <summary>
         /// Version and type.
         /// </summary>
         public string fwtypeversion
