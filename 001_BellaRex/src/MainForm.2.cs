@@ -18,7 +18,7 @@ namespace BellaRex
         /// UserControl, since the cast throws otherwise. Drawing is suspended so the many changes
         /// repaint once.
         /// </summary>
-        public Boolean Enabled
+        public new Boolean Enabled
         {
             set
             {
