@@ -49,6 +49,11 @@ namespace SELDAVIK.WT.Globals
         P7x = 0x07,
         Gen4 = 0x08,
         WTX = 0x09,
+        // Firmware names BellaRex's filter screen tells apart (FilterControl.SetMAC).
+        MX17525C = 0x0A,
+        MX27B = 0x0B,
+        MX27B_LDS1 = 0x0C,
+        MX27B_LDS2 = 0x0D,
         /// <summary>
         /// Kept apart from the contiguous family values so it cannot be mistaken for a real
         /// firmware family.
