@@ -133,7 +133,7 @@ namespace SELDAVIK.WT.Framework
         // First instruction is the new pushed one
         _theBusQueue.Enqueue(instruction);
         // Add them after the new instruction
-        foreach (DefaultInstrExecutor instr in tmpListOfInstrucs)
+        foreach (IInstructionExecutor instr in tmpListOfInstrucs)
         {
           _theBusQueue.Enqueue(instr);
         }

@@ -23,7 +23,7 @@ namespace SELDAVIK.WT.Framework
         public bool EnableArchiv { get { return _enableArchiv; } }
 
         public InstructionSet(IDeviceInstruction[] Instructions, bool DisableLog=false, int FaultTolerance=-1, bool SaveToBuffer=true, bool EnableArchiv=false)
-            : this (DisableLog, FaultTolerance, SaveToBuffer, false)
+            : this (DisableLog, FaultTolerance, SaveToBuffer, EnableArchiv)
         {                        
             foreach (IDeviceInstruction instruction in Instructions)
             {
@@ -41,7 +41,7 @@ namespace SELDAVIK.WT.Framework
         }
 
         public InstructionSet(ParameterMember[] Parameters, bool DisableLog = false, int FaultTolerance = -1, bool SaveToBuffer = true, bool EnableArchiv=false)
-            : this(DisableLog, FaultTolerance, SaveToBuffer, false)
+            : this(DisableLog, FaultTolerance, SaveToBuffer, EnableArchiv)
         {
             foreach (ParameterMember member in Parameters)
             {

@@ -100,8 +100,9 @@ namespace SELDAVIK.WT.Framework
 
         public uint FifoPointer
         {
-            // Values outside 0..Size-1 are silently ignored and the old pointer is kept.
-            set { if (value < _fifo.Size) _fifoPointer = value; }
+            // Values outside the snapshots held (0..Count-1) are silently ignored and the old
+            // pointer is kept.
+            set { if (value < _fifo.Count) _fifoPointer = value; }
             get { return _fifoPointer; }
         }
 
@@ -164,17 +165,17 @@ namespace SELDAVIK.WT.Framework
             {
                 if (_buffer.ContainsKey(parameter))
                 {
-                    // The old value is stored under its parameter in the current snapshot.
-                    // Dictionary.Add throws if one snapshot sees the same parameter twice.
+                    // The new value is stored under its parameter in the current snapshot, so each
+                    // snapshot holds what one archived write set. Dictionary.Add throws if one
+                    // snapshot sees the same parameter twice.
                     if (_enableFifo)
-                        _fifo.First().Add(parameter, _buffer[parameter]);
+                        _fifo.First().Add(parameter, value);
 
                     _buffer[parameter] = value;
                 }
                 else
                 {
-                    // First-time values never enter the history, because there is no previous
-                    // value to keep.
+                    // First-time values never enter the history.
                     _buffer.Add(parameter, value);
                 }
             }

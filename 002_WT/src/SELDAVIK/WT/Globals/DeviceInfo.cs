@@ -643,14 +643,15 @@ namespace SELDAVIK.WT.Globals
 
             int parsedValue = 0;
 
-            // An IDN shorter than 20 characters leaves content null, which sets firmware main to
+            // An IDN too short for the ID leaves content null, which sets firmware main to
             // 0xFF and makes the method return false.
-            if (this._idn.Length >= 20)
+            int start = this._idn.IndexOf(',') + 1;
+            if (this._idn.Length >= start + 16)
             {
-                // The 15 characters after the first 4 hold the ID; the comma-separated fields
-                // start at position 20, serial number first, then the version field.
-                this._id = this._idn.Substring(4, 15);
-                content = this._idn.Substring(20).Split(',');
+                // The 15 characters after the maker prefix ("SELDAVIK,") hold the ID; the
+                // comma-separated fields follow it, serial number first, then the version field.
+                this._id = this._idn.Substring(start, 15);
+                content = this._idn.Substring(start + 16).Split(',');
             }
 
             if ((content != null) && (content.Length > 1))
