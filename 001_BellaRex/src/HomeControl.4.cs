@@ -309,6 +309,53 @@ namespace BellaRex {
             PanelControl.ControlManager.Write(ParameterFactory.STO, 1);
         }
 
+        // LFT (or the WTX's _6020_01) changed: UpdateDeviceInfo shows the legal-for-trade fields
+        // from the buffered value, on the UI thread.
+        private void SetLFT() {
+            UpdateDeviceInfo();
+        }
+
+        private void SetLFTWTX() {
+            UpdateDeviceInfo();
+        }
+
+        // cboPVS holds PVS1_0..3: index 0 is PVS1 = 0 (no peak values), index n > 0 is PVS1 = 1
+        // with PVS2 = n - 1 as the source.
+        private void PVSReader() {
+            if (this.InvokeRequired) {
+                this.Invoke(new MethodInvoker(PVSReader));
+                return;
+            }
+            VUtil.InitUltraComboBox(cboPVS, new ParameterResource("PVS1", Properties.TRANS_Resources.PVS1Caption, 0, new[] { 0, 1, 2, 3 },
+                new[] { Properties.TRANS_Resources.PVS1_0, Properties.TRANS_Resources.PVS1_1, Properties.TRANS_Resources.PVS1_2, Properties.TRANS_Resources.PVS1_3 }));
+            _preventPVSchangedEvent = true;
+            cboPVS.SelectedIndex = (int)PanelControl.Buffer_Get(ParameterFactory.PVS1) == 0 ? 0 : (int)PanelControl.Buffer_Get(ParameterFactory.PVS2) + 1;
+            _preventPVSchangedEvent = false;
+            pnlPVA.Visible = cboPVS.SelectedIndex > 0;
+        }
+
+        private void PVSWriter() {
+            PanelControl.Buffer_Set(ParameterFactory.PVS1, cboPVS.SelectedIndex > 0 ? 1 : 0);
+            if (cboPVS.SelectedIndex > 0)
+                PanelControl.Buffer_Set(ParameterFactory.PVS2, cboPVS.SelectedIndex - 1);
+        }
+
+        private void ChangeMFO() {
+            if (this.InvokeRequired) {
+                this.Invoke(new MethodInvoker(ChangeMFO));
+                return;
+            }
+            txtMFO.Text = MUtil.DigitsToDecimal((int)PanelControl.Buffer_Get(ParameterFactory.MFO), (int)PanelControl.Buffer_Get(ParameterFactory.DPT));
+        }
+
+        private void ChangeMFOUnit() {
+            if (this.InvokeRequired) {
+                this.Invoke(new MethodInvoker(ChangeMFOUnit));
+                return;
+            }
+            lblMFOUnit.Text = PanelControl.Buffer_Get(ParameterFactory.ENU).ToString();
+        }
+
         protected override void Dispose(bool disposing) {
             if (disposing && components != null) {
                 components.Dispose();

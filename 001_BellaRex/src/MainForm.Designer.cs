@@ -47,6 +47,16 @@ namespace BellaRex
             ConnectHardware(false, false);
         }
 
+        /// <summary>
+        /// Tells the user why the offline device is used, then switches to it.
+        /// </summary>
+        public void SwitchToOfflineDevice(MessageBoxOfflineReason reason)
+        {
+            if (reason == MessageBoxOfflineReason.NO_HARDWARE)
+                MessageBox.Show("No hardware is connected. The offline device is used.", "PanelX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            SwitchToOfflineDevice();
+        }
+
         public void DeviceSelectControl_ChangeDevice(int address)
         {
             if (PanelControl.HardwareController != null &&

@@ -244,6 +244,11 @@ namespace BellaRex
         /// The buttons are disabled before Update starts. If the end-of-log callback came before
         /// this, the buttons would stay disabled.
         /// </summary>
+        private void grpHealth_Click(object sender, EventArgs e)
+        {
+            // A click on the group box itself has nothing to do; its fields have their own handlers.
+        }
+
         private void cmdReadErrorLog_Click(object sender, EventArgs e)
         {
             txtErrorLogCount.Text = "";
