@@ -85,7 +85,7 @@ namespace SELDAVIK.WT.Framework
         public static void FetchAll()
         {
             JetFetcher fetcher = new JetFetcher(_peer);
-            InstructionSet set = new InstructionSet(InstructionSetFactory.GetAllParameterMember());
+            InstructionSet set = new InstructionSet(InstructionSetFactory.ParseToReadInstr(InstructionSetFactory.GetAllParameterMember()).ToArray());
             foreach (IDeviceInstruction inst in set.Instructions)
             {
                 ParameterMember pm = inst.Result.ParameterMember;

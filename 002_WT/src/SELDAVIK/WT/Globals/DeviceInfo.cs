@@ -297,7 +297,7 @@ namespace SELDAVIK.WT.Globals
                     case "LCMC-112": return new int[] { 2, 2 };
                     case "AD103C": return new int[] { 6, 2 };
                     case "AD104C":
-                    case "PW15AHI":
+                    case "PW15AHi":
                     case "FIT5AS":
                     case "FIT5XS":
                     case "FIT7AS": return new int[] { 0, 1 };
