@@ -74,6 +74,18 @@ namespace WT.Tests
         }
 
         [Fact]
+        public void ReadingAStateTheDeviceLacksGivesDeviceError()
+        {
+            using (var bus = new Bus(new EthernetInterfaceSettings(DEVICE)))
+            {
+                bus.ChangeDevice(DEVICE);
+                InstructionResult[] results = bus.Run(new ParameterReadINT(ParameterFactory._1010_01));
+
+                Assert.Throws<SELDAVIK.WT.Exceptions.DeviceErrorException>(() => results[0].Result);
+            }
+        }
+
+        [Fact]
         public void MeasurementBlock()
         {
             using (var bus = new Bus(new EthernetInterfaceSettings(DEVICE)))

@@ -42,12 +42,6 @@ namespace SELDAVIK.WT.Framework
             sw.Restart();
             while (!_getReceived)
             {
-                // OnGet sets the error flag before the received flag, so an error is usually
-                // caught here; if both are already set at the first check, the loop exits and
-                // result stays 0.
-                if (_errorReceived)
-                    result = 1;
-                else
                 if (sw.ElapsedMilliseconds > TIMEOUTMS)
                 {
                     result = 2;
@@ -55,6 +49,9 @@ namespace SELDAVIK.WT.Framework
                 }
                 Thread.Sleep(10);
             }
+            // OnGet sets the error flag before the received flag, so it is known once the answer is.
+            if (_errorReceived)
+                result = 1;
 
             if (result == 0)
                 Value = _value;
