@@ -61,7 +61,7 @@ namespace Infragistics.UltraChart.Data.Series
 
         private void TableChanged(object sender, EventArgs e) => _changed?.Invoke(this, EventArgs.Empty);
 
-        IEnumerable<PointF> ISeriesData.Points()
+        IEnumerable<(double X, double Y)> ISeriesData.Points()
         {
             if (_table == null || !_table.Columns.Contains(_timeColumn) || !_table.Columns.Contains(_valueColumn)) yield break;
             foreach (DataRow r in _table.Rows)
@@ -69,7 +69,7 @@ namespace Infragistics.UltraChart.Data.Series
                 if (r.RowState == DataRowState.Deleted || r[_timeColumn] is DBNull || r[_valueColumn] is DBNull) continue;
                 double x = r[_timeColumn] is DateTime d ? d.ToOADate() : ChartMath.ToDouble(r[_timeColumn]);
                 double y = ChartMath.ToDouble(r[_valueColumn]);
-                if (!double.IsNaN(x) && !double.IsNaN(y)) yield return new PointF((float)x, (float)y);
+                if (!double.IsNaN(x) && !double.IsNaN(y)) yield return (x, y);
             }
         }
 
@@ -82,7 +82,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
     /// <summary>What the chart draws of a series: its points and colour.</summary>
     internal interface ISeriesData
     {
-        IEnumerable<PointF> Points();
+        IEnumerable<(double X, double Y)> Points();
         Color Color { get; }
         event EventHandler Changed;
     }
@@ -137,7 +137,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public double GetYMinimum() => Valid.Select(p => p.ValueY).DefaultIfEmpty(0).Min();
         public double GetYMaximum() => Valid.Select(p => p.ValueY).DefaultIfEmpty(0).Max();
 
-        IEnumerable<PointF> ISeriesData.Points() => Valid.Select(p => new PointF((float)p.ValueX, (float)p.ValueY));
+        IEnumerable<(double X, double Y)> ISeriesData.Points() => Valid.Select(p => (p.ValueX, p.ValueY));
         Color ISeriesData.Color => PEs.List.Count > 0 ? PEs.List[0].Fill : Color.Empty;
     }
 
@@ -502,7 +502,7 @@ namespace Infragistics.Win.UltraWinChart
                 foreach (var axis in xs.Concat(ys))
                 {
                     bool isX = axis.OrientationType == AxisNumber.X_Axis;
-                    var values = layers.Where(l => (isX ? XOf(l) : YOf(l)) == axis).SelectMany(l => points[l]).SelectMany(sp => sp.pts).Select(p => (double)(isX ? p.X : p.Y)).ToList();
+                    var values = layers.Where(l => (isX ? XOf(l) : YOf(l)) == axis).SelectMany(l => points[l]).SelectMany(sp => sp.pts).Select(p => isX ? p.X : p.Y).ToList();
                     double min = axis.RangeType == AxisRangeType.Custom ? axis.RangeMin : values.DefaultIfEmpty(0).Min();
                     double max = axis.RangeType == AxisRangeType.Custom ? axis.RangeMax : values.DefaultIfEmpty(1).Max();
                     if (max <= min) { max = min + 1; }
@@ -548,10 +548,12 @@ namespace Infragistics.Win.UltraWinChart
         }
 
         /// <summary>About six round steps over the range.</summary>
-        private static IEnumerable<double> Ticks(double min, double max)
+        private static IEnumerable<double> Ticks(AxisItem axis, double min, double max)
         {
-            double raw = (max - min) / 6, mag = Math.Pow(10, Math.Floor(Math.Log10(raw)));
-            double step = new[] { 1, 2, 5, 10 }.Select(m => m * mag).First(s => s >= raw);
+            // Time axes count in days; their steps are found in seconds.
+            double unit = axis.DataType == AxisDataType.Time ? 1.0 / 86400 : 1;
+            double raw = (max - min) / unit / 6, mag = Math.Pow(10, Math.Floor(Math.Log10(raw)));
+            double step = new[] { 1, 2, 5, 10 }.Select(m => m * mag).First(s => s >= raw) * unit;
             for (double v = Math.Ceiling(min / step) * step; v <= max + step * 1e-9; v += step) yield return v;
         }
 
@@ -571,7 +573,7 @@ namespace Infragistics.Win.UltraWinChart
             using (var sf = new StringFormat { Alignment = StringAlignment.Center })
             {
                 g.DrawLine(pen, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
-                foreach (var v in Ticks(r.min, r.max))
+                foreach (var v in Ticks(axis, r.min, r.max))
                 {
                     float x = (float)(plot.Left + (v - r.min) / (r.max - r.min) * plot.Width);
                     if (axis.MajorGridLines.Visible) g.DrawLine(grid, x, plot.Top, x, plot.Bottom);
@@ -589,7 +591,7 @@ namespace Infragistics.Win.UltraWinChart
             using (var sf = new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center })
             {
                 g.DrawLine(pen, x, plot.Top, x, plot.Bottom);
-                foreach (var v in Ticks(r.min, r.max))
+                foreach (var v in Ticks(axis, r.min, r.max))
                 {
                     float y = (float)(plot.Bottom - (v - r.min) / (r.max - r.min) * plot.Height);
                     if (axis.MajorGridLines.Visible) g.DrawLine(grid, plot.Left, y, plot.Right, y);

@@ -190,7 +190,7 @@ namespace Infragistics.Win.UltraWinDock
                     // The area the designer placed (it holds the panes' controls), or a new one.
                     area.Window = Owned<WindowDockingArea>().FirstOrDefault(w => area.Panes.List.Any(p => p.Control != null && w.Contains(p.Control)))
                                   ?? new WindowDockingArea { Owner = this };
-                    if (area.Window.Parent == null) _host.Controls.Add(area.Window);
+                    if (area.Window.Parent == null) AddBesideFill(area.Window);
                     area.Window.Dock = side;
                     if (area.Size.Width > 0) area.Window.Width = area.Size.Width;
                     area.Window.Manager = this;
@@ -218,7 +218,13 @@ namespace Infragistics.Win.UltraWinDock
                 area.Window.Visible = area.Panes.List.Any(p => !p.Closed && p.Pinned);
                 area.Window.PerformLayout();
                 var tabs = Owned<UnpinnedTabArea>().FirstOrDefault(t => t.Dock == side);
-                if (tabs == null) { tabs = new UnpinnedTabArea { Owner = this, Dock = side }; _host.Controls.Add(tabs); }
+                if (tabs == null)
+                {
+                    tabs = new UnpinnedTabArea { Owner = this, Dock = side };
+                    AddBesideFill(tabs);
+                    // The tab strip keeps to the outside of the pinned panes.
+                    if (area.Window.Parent == _host) _host.Controls.SetChildIndex(area.Window, _host.Controls.GetChildIndex(tabs));
+                }
                 tabs.Manager = this;
                 tabs.Panes = area.Panes.List.Where(p => !p.Closed && !p.Pinned).ToList();
                 tabs.Width = tabs.Panes.Count == 0 ? 0 : tabs.Font.Height + 8;
@@ -226,6 +232,14 @@ namespace Infragistics.Win.UltraWinDock
             }
             if (_slid != null && (_slid.Closed || _slid.Pinned)) HideSlidOut();
             _host.ResumeLayout(true);
+        }
+
+        /// <summary>Adds an edge control so that it docks just outside the host's filling control.</summary>
+        private void AddBesideFill(Control c)
+        {
+            _host.Controls.Add(c);
+            int fill = _host.Controls.Cast<Control>().ToList().FindIndex(x => x.Dock == DockStyle.Fill);
+            if (fill >= 0) _host.Controls.SetChildIndex(c, fill + 1);
         }
 
         /// <summary>Shows an unpinned pane beside its edge tab, over the host's other controls.</summary>

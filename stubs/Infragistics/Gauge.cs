@@ -98,7 +98,7 @@ namespace Infragistics.UltraGauge.Resources
 
     public class LinearGaugeMarker : GaugeMarker { }
 
-    /// <summary>A bar from the scale's start up to the value, between InnerExtent and OuterExtent.</summary>
+    /// <summary>A bar from the scale's start up to the value, between InnerExtent and OuterExtent of the scale's band.</summary>
     public class LinearGaugeBarMarker : LinearGaugeMarker
     {
         public double InnerExtent { get; set; }
@@ -258,7 +258,11 @@ namespace Infragistics.Win.UltraWinGauge
                 {
                     double at = Along(m.Shown);
                     if (m is LinearGaugeBarMarker bar)
-                        g.FillRectangle(b, Band(box, vertical, s.StartExtent, at, bar.InnerExtent, bar.OuterExtent));
+                    {
+                        // A bar's extents run across the scale's own band.
+                        double band = s.OuterExtent - s.InnerExtent;
+                        g.FillRectangle(b, Band(box, vertical, s.StartExtent, at, s.InnerExtent + band * bar.InnerExtent / 100, s.InnerExtent + band * bar.OuterExtent / 100));
+                    }
                     else if (m is LinearGaugeNeedle n)
                     {
                         // Widths are percentages along the scale, on either side of the value.

@@ -798,7 +798,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var back = sel ? selBack : Pick(a => a.BackColor, chain);
                     if (!back.IsEmpty) using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
                     g.DrawRectangle(grid, r.X, r.Y, r.Width - 1, r.Height - 1);
-                    if (cell == _editCell) continue;
+                    if (cell != null && cell == _editCell) continue;
                     DrawValue(g, Rectangle.Inflate(r, -2, 0), row.GetValue(s.Column), s.Column, chain,
                         sel && !DisplayLayout.DefaultSelectedBackColor.IsEmpty ? ForeColor : sel ? SystemColors.HighlightText : Pick(a => a.ForeColor, chain));
                 }

@@ -49,6 +49,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         }
 
         public UltraStatusPanelsCollection Panels { get; }
+        protected override Size DefaultSize => new Size(200, 23);
 
         protected override void OnPaint(PaintEventArgs e)
         {

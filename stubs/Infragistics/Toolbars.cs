@@ -153,17 +153,18 @@ namespace Infragistics.Win.UltraWinToolbars
         /// <summary>Sets the state without raising any event.</summary>
         public void InitializeChecked(bool value) => SetChecked(value);
 
+        /// <summary>Sets the state; a checked tool unchecks the others of its option set. True when the state changed.</summary>
         internal bool SetChecked(bool value)
         {
             var sp = SharedProps;
-            if (sp.Checked == value) return false;
+            bool changed = sp.Checked != value;
             sp.Checked = value;
             var m = Manager;
             if (value && m != null && !string.IsNullOrEmpty(OptionSetKey))
                 foreach (var other in m.Tools.List.OfType<StateButtonTool>())
                     if (other.Key != Key && other.OptionSetKey == OptionSetKey) other.SharedPropsInternal.Checked = false;
             m?.RefreshItems();
-            return true;
+            return changed;
         }
 
         /// <summary>What a click does: toggles, except that a checked tool of a set that allows no all-up stays down.</summary>
@@ -236,6 +237,7 @@ namespace Infragistics.Win.UltraWinToolbars
             if (Exists(tool.Key)) throw new ArgumentException("A tool with key '" + tool.Key + "' already exists.");
             tool.Parent = _manager;
             List.Add(tool);
+            if (tool is StateButtonTool sb && sb.Checked) sb.SetChecked(true);
             _manager.Rebuild();
         }
 
@@ -363,10 +365,11 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     tb.Strip = tb.IsMainMenuBar ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
                     tb.Strip.Text = tb.Text ?? tb.Key;
-                    tb.Strip.Dock = DockStyle.None;
-                    tb.Strip.AutoSize = false;
+                    tb.Strip.Dock = DockStyle.Top;
                     area.Controls.Add(tb.Strip);
                 }
+                // Later rows go to the front, so they dock below the earlier ones.
+                tb.Strip.BringToFront();
                 bool large = tb.Settings.UseLargeImages == DefaultableBoolean.True;
                 tb.Strip.ImageScalingSize = large ? ImageSizeLarge : new Size(16, 16);
                 tb.Strip.Items.Clear();
@@ -498,20 +501,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public string StyleSetName { get; set; }
 
-        /// <summary>Stacks the strips from the top and takes their total height (or no room when empty).</summary>
+        /// <summary>Takes the height of the strips docked in it (or no room when empty).</summary>
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            int y = 0;
-            foreach (Control c in Controls)
-            {
-                if (!c.Visible) continue;
-                int h = c.GetPreferredSize(new Size(Width, 0)).Height;
-                c.SetBounds(0, y, Width, h);
-                y += h;
-            }
-            if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) { if (Height != y) Height = y; }
-            else if (Width != 0 && Controls.Count == 0) Width = 0;
+            int h = Controls.Cast<Control>().Where(c => c.Visible).Sum(c => c.Height);
+            if ((Dock == DockStyle.Top || Dock == DockStyle.Bottom) && Height != h) Height = h;
+            else if ((Dock == DockStyle.Left || Dock == DockStyle.Right) && Controls.Count == 0 && Width != 0) Width = 0;
         }
     }
 }
