@@ -121,7 +121,7 @@ namespace SELDAVIK.WT.Framework
                         _fifo.ClearUpPos(_fifoPointer);
                         _fifoPointer = 0;
                     }
-                    // Adds an empty snapshot, which Set then fills with the values being replaced.
+                    // Adds an empty snapshot, which Set then fills with the values written.
                     _fifo.Add(new Dictionary<ParameterMember, InstructionResult>());
                 }
                 _enableFifo = value;
