@@ -391,7 +391,7 @@ namespace Infragistics.Win.UltraWinDock
         private IEnumerable<(DockableControlPane pane, Rectangle rect)> Tabs()
         {
             int y = 2;
-            using (var g = CreateGraphics())
+            using (var g = AppearancePainter.MeasureGraphics())
                 foreach (var p in Panes)
                 {
                     int len = (int)g.MeasureString(p.Text, Font).Width + 12;

@@ -253,7 +253,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (MinValue != null) d = Math.Max(d, System.Convert.ToDouble(MinValue));
             if (MaxValue != null) d = Math.Min(d, System.Convert.ToDouble(MaxValue));
             if (IsDecimal) return d;
-            return (int)Math.Round(d);
+            return (int)Math.Round(Math.Max(int.MinValue, Math.Min(int.MaxValue, d)));
         }
 
         private void ShowNull()
@@ -433,7 +433,7 @@ namespace Infragistics.Win.UltraWinEditors
         public override Size GetPreferredSize(Size proposedSize)
         {
             Size s;
-            using (var g = CreateGraphics())
+            using (var g = AppearancePainter.MeasureGraphics())
                 s = AppearancePainter.Measure(g, AppearanceOrNull, Text, Font, false, 0, Size.Empty);
             if (IsButton) return new Size(s.Width + 10, Math.Max(s.Height + 8, 23));
             int gw = _style == EditCheckStyle.SwitchButton ? 2 * Glyph + 4 : Glyph;

@@ -43,7 +43,7 @@ namespace Infragistics.Win.Misc
         {
             int max = MaximumSize.Width > 0 ? MaximumSize.Width - 2 * _padding.Width : 0;
             Size s;
-            using (var g = CreateGraphics())
+            using (var g = AppearancePainter.MeasureGraphics())
                 s = AppearancePainter.Measure(g, AppearanceOrNull, Text, Font, _wrapText, max, _imageSize);
             s = new Size(s.Width + 2 * _padding.Width + 1, s.Height + 2 * _padding.Height + 1);
             if (MaximumSize.Width > 0) s.Width = Math.Min(s.Width, MaximumSize.Width);
@@ -111,7 +111,7 @@ namespace Infragistics.Win.Misc
         public override Size GetPreferredSize(Size proposedSize)
         {
             Size s;
-            using (var g = CreateGraphics())
+            using (var g = AppearancePainter.MeasureGraphics())
                 s = AppearancePainter.Measure(g, AppearanceOrNull, Text, Font, false, 0, _imageSize);
             return new Size(s.Width + 8 + 2 * _padding.Width, s.Height + 8 + 2 * _padding.Height);
         }

@@ -123,7 +123,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private int StripExtent()
         {
             if (!TabsLeft || VerticalText) return Font.Height + 8;
-            using (var g = CreateGraphics())
+            using (var g = AppearancePainter.MeasureGraphics())
                 return Tabs.List.Where(t => t.Visible).Select(t => (int)g.MeasureString(t.Text, Font).Width + 16).DefaultIfEmpty(40).Max();
         }
 
@@ -163,7 +163,7 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             var visible = Tabs.List.Where(t => t.Visible).ToList();
             if (visible.Count == 0) return;
-            using (var g = CreateGraphics())
+            using (var g = AppearancePainter.MeasureGraphics())
             {
                 int strip = StripExtent();
                 int avail = TabsLeft ? Height : Width;

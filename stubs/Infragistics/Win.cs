@@ -129,6 +129,11 @@ namespace Infragistics.Win
     /// <summary>Draws backgrounds, images and text the way an Appearance describes them.</summary>
     internal static class AppearancePainter
     {
+        private static readonly Bitmap MeasureSurface = new Bitmap(1, 1);
+
+        /// <summary>A Graphics to measure text with, without creating a window handle.</summary>
+        internal static Graphics MeasureGraphics() => Graphics.FromImage(MeasureSurface);
+
         internal static void DrawBackground(Graphics g, Rectangle r, Appearance a)
         {
             if (a == null) return;
