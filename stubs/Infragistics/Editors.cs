@@ -28,7 +28,6 @@ namespace Infragistics.Win.UltraWinEditors
             editor.KeyUp += (s, e) => OnKeyUp(e);
             editor.KeyPress += (s, e) => OnKeyPress(e);
             editor.Click += (s, e) => OnClick(e);
-            editor.Leave += (s, e) => OnLeave(e);
         }
 
         internal Control EditorControl { get; }

@@ -141,6 +141,7 @@ namespace Infragistics.Win
                 using (var b = new SolidBrush(a.BackColor)) g.FillRectangle(b, r);
             var img = a.ImageBackground;
             if (img == null) return;
+            if (a.ImageBackgroundStretchMargins != null) { DrawStretched(g, img, r, a.ImageBackgroundStretchMargins.Margins); return; }
             switch (a.ImageBackgroundStyle)
             {
                 case ImageBackgroundStyle.Centered:
@@ -157,6 +158,17 @@ namespace Infragistics.Win
                     }
                     break;
             }
+        }
+
+        /// <summary>Stretches the image's middle; the margins keep their size at the edges.</summary>
+        private static void DrawStretched(Graphics g, Image img, Rectangle r, Padding m)
+        {
+            int[] sx = { 0, m.Left, img.Width - m.Right, img.Width }, sy = { 0, m.Top, img.Height - m.Bottom, img.Height };
+            int[] dx = { r.X, r.X + m.Left, r.Right - m.Right, r.Right }, dy = { r.Y, r.Y + m.Top, r.Bottom - m.Bottom, r.Bottom };
+            for (int i = 0; i < 3; i++)
+                for (int j = 0; j < 3; j++)
+                    if (sx[i + 1] > sx[i] && sy[j + 1] > sy[j] && dx[i + 1] > dx[i] && dy[j + 1] > dy[j])
+                        g.DrawImage(img, Rectangle.FromLTRB(dx[i], dy[j], dx[i + 1], dy[j + 1]), Rectangle.FromLTRB(sx[i], sy[j], sx[i + 1], sy[j + 1]), GraphicsUnit.Pixel);
         }
 
         internal static StringAlignment Horizontal(HAlign h, HAlign fallback)
