@@ -80,13 +80,14 @@ namespace Infragistics.Win.UltraWinEditors
         private object _dataSource, _freeValue;
         private string _displayMember, _valueMember;
         private DropDownStyle _dropDownStyle;
+        private bool _settingValue;
 
         public UltraComboEditor() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDown })
         {
             _combo = (ComboBox)EditorControl;
             Items = new ValueListItemsCollection();
             Items.Changed += (s, e) => FillCombo();
-            _combo.SelectedIndexChanged += (s, e) => { _freeValue = null; EditorChanged(); };
+            _combo.SelectedIndexChanged += (s, e) => { if (_settingValue) return; _freeValue = null; EditorChanged(); };
             _combo.TextUpdate += (s, e) => _freeValue = null;
         }
 
@@ -143,9 +144,14 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 int idx = Items.List.FindIndex(i => Equals(i.DataValue, value) || (value != null && i.DataValue != null && i.DataValue.ToString() == value.ToString()));
-                _combo.SelectedIndex = idx;
-                _freeValue = idx < 0 ? value : null;
-                if (idx < 0 && _combo.DropDownStyle == ComboBoxStyle.DropDown) _combo.Text = value?.ToString() ?? "";
+                _settingValue = true;
+                try
+                {
+                    _freeValue = idx < 0 ? value : null;
+                    _combo.SelectedIndex = idx;
+                    if (idx < 0 && _combo.DropDownStyle == ComboBoxStyle.DropDown) _combo.Text = value?.ToString() ?? "";
+                }
+                finally { _settingValue = false; }
                 EditorChanged();
             }
         }
