@@ -9,6 +9,76 @@ namespace BellaRex
     public delegate void ChagingResetEventHandler(UltraButton control);
 
     public delegate void DataChangingEventHandler(UltraButton control);
+
+    public delegate void UpdateEventHandler();
+
+    public delegate void ValidErrorEventHandler(ValidateErrorType errorType, Control control, string[] obj);
+
+    public delegate void ValidResetEventHandler(Control control);
+
+    /// <summary>
+    /// INTERNAL: the splash form runs its own progress bar; EXTERNAL: the caller sets the progress.
+    /// </summary>
+    public enum SplashProgressMode
+    {
+        SPLASH_PROGRESS_MODE_INTERNAL,
+        SPLASH_PROGRESS_MODE_EXTERNAL,
+    }
+
+    /// <summary>
+    /// How a registered control shows its parameter value.
+    /// </summary>
+    public enum UpdateType
+    {
+        Text,
+        ComboItem,
+        CheckBox,
+        Progress,
+    }
+
+    public enum ValidateErrorType
+    {
+        Range,
+        Overflow,
+        Format,
+    }
+
+    /// <summary>
+    /// Status word values of the measurement pane. WaitStart is the status before the first
+    /// measured value arrives: no bit set.
+    /// </summary>
+    public static class MeasurementState
+    {
+        public const int WaitStart = 0;
+    }
+
+    public enum MessageBoxOfflineReason
+    {
+        NO_HARDWARE,
+    }
+
+    /// <summary>
+    /// Y axis of the scope: Auto follows the data, AutoRange follows it with a fixed span, Manual
+    /// keeps the entered limits.
+    /// </summary>
+    public enum VerticalZoomMode
+    {
+        Auto,
+        AutoRange,
+        Manual,
+    }
+
+    /// <summary>
+    /// The values follow the item order of the trigger mode combo (TRC2).
+    /// </summary>
+    public enum TriggerMode
+    {
+        LevelPre = 0,
+        ExternalPre = 1,
+        LevelPost = 2,
+        ExternalPost = 3,
+        PrePost = 4,
+    }
     
     public enum GraphicMode
     {
@@ -107,6 +177,19 @@ namespace BellaRex
         m10 = 0x03,
         m20 = 0x04,
         m30 = 0x05,
+    }
+
+    /// <summary>
+    /// Limit switch modes as the mode combo lists them (LIVx1): 1 and 2 are the hysteresis modes,
+    /// with the switching point above or below the limit. The device stores a hysteresis mode as
+    /// YesLogical, or as Error when the output is inverted.
+    /// </summary>
+    public enum LimitSwitchModeTypes
+    {
+        HighAssertLogOut = 1,
+        LowAssertLogOut = 2,
+        YesLogical = 1,
+        Error = 2,
     }
 
     public enum NamurNE107State
