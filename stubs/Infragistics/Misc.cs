@@ -126,7 +126,8 @@ namespace Infragistics.Win.Misc
         public UltraPanel()
         {
             SetStyle(ControlStyles.Selectable, false);
-            ClientArea = new Panel { Dock = DockStyle.Fill, BackColor = Color.Transparent, Name = "ClientArea" };
+            // The client area follows the panel's size at once, even while the designer holds layout.
+            ClientArea = new Panel { Bounds = new Rectangle(Point.Empty, DefaultSize), BackColor = Color.Transparent, Name = "ClientArea" };
             Controls.Add(ClientArea);
             ClientArea.Layout += (s, e) => ContentChanged();
             ClientArea.ControlAdded += (s, e) => ContentChanged();
@@ -139,6 +140,15 @@ namespace Infragistics.Win.Misc
         }
 
         public Panel ClientArea { get; }
+        protected override Size DefaultSize => new Size(200, 100);
+
+        private void FitClientArea()
+        {
+            var p = base.Padding;
+            ClientArea.Bounds = new Rectangle(p.Left, p.Top, Math.Max(0, Width - p.Horizontal), Math.Max(0, Height - p.Vertical));
+        }
+
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitClientArea(); }
 
         public override bool AllowDrop { get => base.AllowDrop; set { base.AllowDrop = value; ClientArea.AllowDrop = value; } }
         public bool AutoScroll { get => ClientArea.AutoScroll; set => ClientArea.AutoScroll = value; }
@@ -152,6 +162,7 @@ namespace Infragistics.Win.Misc
             {
                 _borderStyle = value;
                 base.Padding = value == UIElementBorderStyle.Default ? System.Windows.Forms.Padding.Empty : new System.Windows.Forms.Padding(1);
+                FitClientArea();
                 Invalidate();
             }
         }

@@ -406,7 +406,13 @@ namespace Infragistics.Win.UltraWinToolbars
                     break;
                 case ControlContainerTool cct:
                     var control = DockWithinContainer?.Controls.Find(cct.ControlName ?? "", true).FirstOrDefault();
-                    if (cct.Host == null && control != null) cct.Host = new ToolStripControlHost(control);
+                    if (cct.Host == null && control != null)
+                    {
+                        // Mono draws a transparent control inside a tool strip with the strip's items
+                        // misplaced behind it, so the hosted control takes the strip's colour.
+                        if (control.BackColor.A < 255) control.BackColor = SystemColors.Control;
+                        cct.Host = new ToolStripControlHost(control);
+                    }
                     item = (ToolStripItem)cct.Host ?? new ToolStripLabel();
                     break;
                 default:
