@@ -119,12 +119,13 @@ namespace Infragistics.Win.UltraWinEditors
         public string DisplayMember { get => _displayMember; set { _displayMember = value; Bind(); } }
         public string ValueMember { get => _valueMember; set { _valueMember = value; Bind(); } }
 
+        /// <summary>An index that is not in the list (as before the list is filled) selects nothing.</summary>
         public int SelectedIndex
         {
             get => _combo.SelectedIndex;
             set
             {
-                if (value < -1 || value >= _combo.Items.Count) throw new ArgumentOutOfRangeException(nameof(SelectedIndex), value, "No such item in the list.");
+                if (value < -1 || value >= _combo.Items.Count) value = -1;
                 _combo.SelectedIndex = value;
                 if (value == -1 && _combo.DropDownStyle == ComboBoxStyle.DropDown) _combo.Text = "";
                 EditorChanged();
