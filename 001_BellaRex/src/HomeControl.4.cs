@@ -326,9 +326,10 @@ namespace BellaRex {
                 this.Invoke(new MethodInvoker(PVSReader));
                 return;
             }
+            // Refilling and selecting raise ValueChanged; a value read is not written back.
+            _preventPVSchangedEvent = true;
             VUtil.InitUltraComboBox(cboPVS, new ParameterResource("PVS1", Properties.TRANS_Resources.PVS1Caption, 0, new[] { 0, 1, 2, 3 },
                 new[] { Properties.TRANS_Resources.PVS1_0, Properties.TRANS_Resources.PVS1_1, Properties.TRANS_Resources.PVS1_2, Properties.TRANS_Resources.PVS1_3 }));
-            _preventPVSchangedEvent = true;
             cboPVS.SelectedIndex = (int)PanelControl.Buffer_Get(ParameterFactory.PVS1) == 0 ? 0 : (int)PanelControl.Buffer_Get(ParameterFactory.PVS2) + 1;
             _preventPVSchangedEvent = false;
             pnlPVA.Visible = cboPVS.SelectedIndex > 0;
