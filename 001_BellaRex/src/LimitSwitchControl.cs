@@ -286,11 +286,11 @@ namespace BellaRex
 
         private void ManuallyDispose(object sender, EventArgs e)
         {
-            // Free all cached Image Objects
-            picLIV1.Image.Dispose();
-            picLIV2.Image.Dispose();
-            picLIV3.Image.Dispose();
-            picLIV4.Image.Dispose();
+            // Free all cached Image Objects (Mono's PictureBox has already let go of its image)
+            picLIV1.Image?.Dispose();
+            picLIV2.Image?.Dispose();
+            picLIV3.Image?.Dispose();
+            picLIV4.Image?.Dispose();
         }
 
         /// <summary>
