@@ -124,7 +124,7 @@ namespace BellaRex {
         #region Public Members
 
         public const string
-            _image_BaseDir = @"View\Images\Filling\",
+            _image_BaseDir = @"View/Images/Filling/",
             _image_Extension = ".png";
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace BellaRex {
 
         public static Image ToImage(StringBuilder val) {
             // A StringBuilder joined with a string uses its current text, so "M_FFL_ON" becomes
-            // StartupPath\View\Images\Filling\M_FFL_ON.png. Image.FromFile throws
+            // StartupPath/View/Images/Filling/M_FFL_ON.png. Image.FromFile throws
             // FileNotFoundException for a missing file and keeps the file locked while the image
             // is alive.
             return Image.FromFile(System.IO.Path.Combine(Application.StartupPath,
