@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using BellaRex.Properties;
+using BellaRex.Utilitys;
+using BellaRex.View.PanelView;
+using Infragistics.Win.Misc;
+using SELDAVIK.WT.Framework;
+using Xunit;
+
+namespace BellaRex.Tests
+{
+    /// <summary>
+    /// The main window on the Offline bus, and the user settings it keeps. WinForms under Mono wants
+    /// all UI work on one thread: the window is built, driven and closed on the thread of
+    /// OpenEachScreen, which pumps the messages while the bus worker answers.
+    /// </summary>
+    public class MainFormTests
+    {
+        private static bool Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(1);
+            }
+            return done();
+        }
+
+        /// <summary>The items of the control's tool strips and menus, with their submenus.</summary>
+        private static IEnumerable<ToolStripItem> Items(Control control) =>
+            (control is ToolStrip strip ? Items(strip.Items) : Enumerable.Empty<ToolStripItem>())
+            .Concat(control.Controls.Cast<Control>().SelectMany(Items));
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
+            items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem menu ? Items(menu.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
+        /// <summary>
+        /// Clicks the shown toolbar tool or menu entry of this tool key (by its caption), then waits,
+        /// as a user does, until the device has answered what the click asked for.
+        /// </summary>
+        private static void Click(Form form, string key)
+        {
+            string caption = TRANS_MainForm_Resource.ResourceManager.GetString(key);
+            Items(form).Single(i => i.Text == caption && i.Available).PerformClick();
+            HardwareController bus = PanelControl.HardwareController;
+            Assert.True(Pump(() => bus.InstrQueueSize == 0 && !bus.ThreadInProgress));
+        }
+
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XOpenDisplay(string name);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// The Filler screens load their pictures from next to the program (Application.StartupPath),
+        /// which in the test host is the host's folder: the window runs in a process of its own,
+        /// started from this assembly next to the pictures (Program.Main). Mono's WinForms connects
+        /// to the X server, leaves and connects again as it starts, and an Xvfb that resets once its
+        /// last client has left may refuse the second connection: the test holds one meanwhile.
+        /// </summary>
+        [Fact]
+        public void EachScreenOpensOnTheOfflineDevice()
+        {
+            var start = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + typeof(MainFormTests).Assembly.Location + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            IntPtr display = XOpenDisplay(null);
+            try
+            {
+                using (Process child = Process.Start(start))
+                {
+                    Task<string> output = child.StandardOutput.ReadToEndAsync();
+                    Task<string> error = child.StandardError.ReadToEndAsync();
+                    bool ended = child.WaitForExit(120000);
+                    if (!ended)
+                        child.Kill();
+                    Assert.True(ended && child.ExitCode == 0, error.Result);
+                }
+            }
+            finally
+            {
+                if (display != IntPtr.Zero)
+                    XCloseDisplay(display);
+            }
+        }
+
+        internal static void OpenEachScreen()
+        {
+            // As PanelControl starts the program, with no stored bus.
+            PanelControl.CreateControlManager();
+            PanelControl.DataStorage = new DataStorage();
+            var form = new MainForm(PanelControl.DataStorage.Valid);
+            bool shown = false;
+            form.Shown += (s, e) => shown = true;
+            form.Show();
+            Assert.True(Pump(() => shown));
+            Control.ControlCollection screens = ((UltraPanel)form.Controls.Find("Form1_Fill_Panel", true)[0]).ClientArea.Controls;
+
+            // The screens are built once the device is ready; the cursor is back once all its
+            // parameters are read.
+            form.SwitchToOfflineDevice();
+            Assert.True(Pump(() => screens.ContainsKey("tbcLimitSwitch") && form.Cursor == Cursors.Default));
+            Assert.True(PanelControl.HardwareController.IsReady);
+
+            // The stored level is Operator; Administrator shows all screens (no password file). The
+            // application modes show the Checkweigher's and the Filler's tool.
+            Click(form, "tcbUserAdministrator");
+            foreach (string key in new[] { "tbcHome", "tbcScope", "tbcAdjustment", "tbcScale", "tbcFilter", "tbcLimitSwitch", "tbcIO",
+                "tbcService", "tcbAppCheckweigher", "tbcCheckweigher", "tcbAppFiller", "tbcFiller" })
+            {
+                Click(form, key);
+                if (key.StartsWith("tbc"))
+                    Assert.Equal(new[] { key }, screens.Cast<Control>().Where(c => c.Visible).Select(c => c.Name));
+            }
+
+            // Closing stops the device, disconnects and disposes the screens.
+            form.Close();
+            Assert.True(Pump(() => form.IsDisposed));
+            Assert.Null(PanelControl.HardwareController);
+        }
+
+        [Fact]
+        public void AcceptedBusIsStoredAndReadBack()
+        {
+            // The scanner's OK hands the bus over; PanelControl saves it to the user settings at once.
+            PanelControl.DataStorage = new DataStorage();
+            var offline = new OfflineInterfaceSettings(new HashSet<int> { 1, 2, 3, 4 });
+            PanelControl.SetScannerResult(new Dictionary<InterfaceProtocol, InterfaceBasicSettings> { { InterfaceProtocol.Offline, offline } }, InterfaceProtocol.Offline, 2);
+
+            Settings.Default.Reload();
+            DataStorage stored = Settings.Default.DataStorage;
+
+            Assert.NotSame(PanelControl.DataStorage, stored);
+            Assert.True(stored.Valid);
+            Assert.Equal(InterfaceProtocol.Offline, stored.DefaultProtocol);
+            Assert.Equal(2, stored.DefaultAddress);
+            Assert.Equal(new[] { 1, 2, 3, 4 }, stored.Addresses.OrderBy(a => a));
+            Assert.Equal(new[] { 1, 2, 3, 4 }, Assert.IsType<OfflineInterfaceSettings>(Assert.Single(stored.Settings)).Addresses.OrderBy(a => a));
+        }
+    }
+
+    internal static class Program
+    {
+        /// <summary>
+        /// The window part of EachScreenOpensOnTheOfflineDevice. A failure ends the process with exit
+        /// code 1; otherwise it ends as the program does once its window is closed.
+        /// </summary>
+        private static void Main()
+        {
+            try
+            {
+                MainFormTests.OpenEachScreen();
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e);
+                Environment.Exit(1);
+            }
+        }
+    }
+}
