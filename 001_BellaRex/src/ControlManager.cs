@@ -824,11 +824,13 @@ namespace BellaRex
 
         private void EnableAllButtons()
 		{
-			foreach (UltraButton entry in _buttonReaderList.Keys)
+			// Copies of the keys: each EnableButton waits for the UI thread, which may register or
+			// clear buttons meanwhile.
+			foreach (UltraButton entry in _buttonReaderList.Keys.ToList())
 			{
                 EnableButton(entry);
 			}
-            foreach (UltraButton entry in _buttonWriterList.Keys)
+            foreach (UltraButton entry in _buttonWriterList.Keys.ToList())
             {
                 EnableButton(entry);
             }
@@ -840,6 +842,9 @@ namespace BellaRex
                 CUtil.WriteDebugLog(CUtil.eTraceType.ERR, 0, "Button missing");
                 return;
             }
+            // A button of a screen closed meanwhile has no window left to run on.
+            if (Button.IsDisposed)
+                return;
             if (Button.InvokeRequired)
             {
                 // Invoke blocks until the UI thread has run the call.
