@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Reflection;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
@@ -8,8 +11,10 @@ using System.Windows.Forms;
 using BellaRex.Properties;
 using BellaRex.Utilitys;
 using BellaRex.View.PanelView;
+using EvsaVio.SCX;
 using Infragistics.Win.Misc;
 using SELDAVIK.WT.Framework;
+using SELDAVIK.WT.Utilitys;
 using Xunit;
 
 namespace BellaRex.Tests
@@ -65,10 +70,9 @@ namespace BellaRex.Tests
         /// to the X server, leaves and connects again as it starts, and an Xvfb that resets once its
         /// last client has left may refuse the second connection: the test holds one meanwhile.
         /// </summary>
-        [Fact]
-        public void EachScreenOpensOnTheOfflineDevice()
+        private static void RunWindow(string scenario)
         {
-            var start = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + typeof(MainFormTests).Assembly.Location + "\"")
+            var start = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + typeof(MainFormTests).Assembly.Location + "\" " + scenario)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -92,6 +96,18 @@ namespace BellaRex.Tests
                 if (display != IntPtr.Zero)
                     XCloseDisplay(display);
             }
+        }
+
+        [Fact]
+        public void EachScreenOpensOnTheOfflineDevice()
+        {
+            RunWindow(nameof(OpenEachScreen));
+        }
+
+        [Fact]
+        public void WtxSettingsAreShownAndWrittenBack()
+        {
+            RunWindow(nameof(ChangeWtxSettings));
         }
 
         internal static void OpenEachScreen()
@@ -129,6 +145,40 @@ namespace BellaRex.Tests
             Assert.Null(PanelControl.HardwareController);
         }
 
+        /// <summary>
+        /// The WTX (Ethernet, on the Jet stand-in at 127.0.0.1) with its SCX settings service (the
+        /// device stand-in): the settings screen shows the tree, and a changed value is written back.
+        /// </summary>
+        internal static void ChangeWtxSettings()
+        {
+            var device = new SCXDevice.ScxDeviceStandIn(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample.xml"), IPAddress.Loopback, 1999);
+            device.Start();
+            PanelControl.CreateControlManager();
+            PanelControl.DataStorage = new DataStorage();
+            var form = new MainForm(PanelControl.DataStorage.Valid);
+            form.Show();
+            int address = MUtil.IPToAddress("127.0.0.1");
+            PanelControl.SetScannerResult(new Dictionary<InterfaceProtocol, InterfaceBasicSettings> { { InterfaceProtocol.Ethernet, new EthernetInterfaceSettings(address) } }, InterfaceProtocol.Ethernet, address);
+            form.ConnectHardware();
+            Control.ControlCollection screens = ((UltraPanel)form.Controls.Find("Form1_Fill_Panel", true)[0]).ClientArea.Controls;
+            Assert.True(Pump(() => screens.ContainsKey("tbcWTXSettings") && screens["tbcWTXSettings"].Controls.OfType<TableLayoutPanel>().Single().Controls.Count > 0));
+
+            Click(form, "tbcWTXSettings");
+            Control settings = screens["tbcWTXSettings"];
+            Assert.True(settings.Visible);
+            Control.ControlCollection rows = settings.Controls.OfType<TableLayoutPanel>().Single().Controls;
+            Control steps = rows[rows.GetChildIndex(rows.Cast<Control>().Single(c => c.Text == "Steps")) + 1];
+            steps.Text = "7";
+            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(steps, new object[] { EventArgs.Empty });
+            ((IButtonControl)settings.Controls.OfType<FlowLayoutPanel>().Single().Controls[0]).PerformClick();
+
+            var reread = new SCXConfigurator();
+            reread.UpdateFromDevice("127.0.0.1");
+            Assert.Equal(7, ((SCXInputInteger)((SCXGroup)reread.Items["system"]).Items["steps"]).ValueInteger);
+            form.Close();
+            Assert.True(Pump(() => form.IsDisposed));
+        }
+
         [Fact]
         public void AcceptedBusIsStoredAndReadBack()
         {
@@ -155,11 +205,11 @@ namespace BellaRex.Tests
         /// The window part of EachScreenOpensOnTheOfflineDevice. A failure ends the process with exit
         /// code 1; otherwise it ends as the program does once its window is closed.
         /// </summary>
-        private static void Main()
+        private static void Main(string[] args)
         {
             try
             {
-                MainFormTests.OpenEachScreen();
+                typeof(MainFormTests).GetMethod(args[0], BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             }
             catch (Exception e)
             {
