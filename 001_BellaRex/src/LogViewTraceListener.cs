@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Reflection;
 using System.Text;
 
 using SELDAVIK.WT.Utilitys;
@@ -8,25 +7,20 @@ using SELDAVIK.WT.Utilitys;
 namespace BellaRex
 {
     /// <summary>
-    /// Hands every log entry to the log viewer as it is written. It joins the trace source of
-    /// CUtil with the same output as the log file (the header line, then the "DateTime=" line),
+    /// Hands every log entry to the log viewer as it is written. It joins the listeners of
+    /// CUtil's log with the same output as the log file (the header line, then the "DateTime=" line),
     /// so the viewer parses live lines as it parses the file: each line trimmed, one call a line.
     /// </summary>
     public class LogViewTraceListener : TraceListener
     {
         private readonly Action<string> _lineCallback;
-        private readonly TraceSource _source;
         private readonly StringBuilder _line = new StringBuilder();
 
         public LogViewTraceListener(Action<string> lineCallback)
         {
             _lineCallback = lineCallback;
             this.TraceOutputOptions = TraceOptions.DateTime;
-            _source = LogSource();
-            if (_source != null)
-            {
-                _source.Listeners.Add(this);
-            }
+            CUtil.Listeners.Add(this);
         }
 
         /// <summary>
@@ -34,10 +28,7 @@ namespace BellaRex
         /// </summary>
         public void Remove()
         {
-            if (_source != null)
-            {
-                _source.Listeners.Remove(this);
-            }
+            CUtil.Listeners.Remove(this);
         }
 
         public override void Write(string message)
@@ -51,21 +42,6 @@ namespace BellaRex
             string line = _line.ToString().Trim();
             _line.Length = 0;
             _lineCallback(line);
-        }
-
-        /// <summary>
-        /// CUtil keeps its trace source to itself: it is its one static TraceSource field.
-        /// </summary>
-        private static TraceSource LogSource()
-        {
-            foreach (FieldInfo field in typeof(CUtil).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-            {
-                if (field.FieldType == typeof(TraceSource))
-                {
-                    return (TraceSource)field.GetValue(null);
-                }
-            }
-            return null;
         }
     }
 }

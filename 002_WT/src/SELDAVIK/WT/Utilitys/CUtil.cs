@@ -53,6 +53,11 @@ namespace SELDAVIK.WT.Utilitys
         private static Stopwatch _timeStamp = Stopwatch.StartNew();
 
         /// <summary>
+        /// The log's listeners; a listener added here gets every entry the log file gets.
+        /// </summary>
+        public static TraceListenerCollection Listeners { get { return _source.Listeners; } }
+
+        /// <summary>
         /// Opens the log file; entries below the given level are not written.
         /// </summary>
         public static void BeginLog(bool enable, SourceLevels level, string fileName)
