@@ -79,10 +79,24 @@ namespace WT.Tests
             using (var bus = new Bus(new EthernetInterfaceSettings(DEVICE)))
             {
                 bus.ChangeDevice(DEVICE);
-                InstructionResult[] results = bus.Run(new ParameterReadINT(ParameterFactory._1010_01));
+                InstructionResult[] results = bus.Run(new ParameterReadINT(ParameterFactory._1011_01));
 
                 Assert.Throws<SELDAVIK.WT.Exceptions.DeviceErrorException>(() => results[0].Result);
             }
+        }
+
+        [Fact]
+        public void FetchingAStateTheDeviceLacksGivesError()
+        {
+            var peer = new Seldavik.Devices.Jet.JetPeer("127.0.0.1");
+            var connected = new TaskCompletionSource<bool>();
+            peer.Connect(ok => connected.TrySetResult(ok), 1000);
+            Assert.True(Bus.Wait(connected));
+            string value = "unchanged";
+
+            Assert.Equal(1, new JetFetcher(peer).Fetch(0x7777, 1, ref value));
+            Assert.Equal("unchanged", value);
+            peer.Disconnect();
         }
 
         [Fact]
@@ -121,6 +135,31 @@ namespace WT.Tests
                 Assert.Contains(updates, u => u.ParameterMember == ParameterFactory._601A_01 && (int)u.Result == 1500);
                 var set = new InstructionSet(new[] { ParameterFactory.ENU });
                 Assert.Equal("kg", bus.Controller.Buffer(set)[0].Result);
+            }
+        }
+
+        [Fact]
+        public void EachStartFetchesTheDevicesOwnValues()
+        {
+            using (var bus = new Bus(new EthernetInterfaceSettings(DEVICE)))
+            {
+                bus.ChangeDevice(DEVICE);
+                var updates = new List<InstructionResult>();
+                bus.Controller.CurrentDeviceSession.AddAutoUpdate(updates.Add);
+                for (int i = 0; i < 10; i++)
+                {
+                    var started = new TaskCompletionSource<InstructionResult>();
+                    bus.Controller.StartCurrentWTXDevice(r => started.TrySetResult(r));
+                    Assert.Null(Bus.Wait(started).Result);
+                }
+
+                Assert.NotEmpty(updates);
+                foreach (var parameter in updates.GroupBy(u => u.ParameterMember))
+                {
+                    string value = "";
+                    Assert.Equal(0, SELDAVIK_WTX.Read(parameter.Key, ref value));
+                    Assert.All(parameter, u => Assert.Equal(value, u.Result.ToString()));
+                }
             }
         }
     }

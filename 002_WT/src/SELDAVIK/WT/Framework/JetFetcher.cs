@@ -48,9 +48,6 @@ namespace SELDAVIK.WT.Framework
             // timeout, since the fetch and error flags are set together only after a response.
             while (!_responseReceived && (!_fetchReceived || !_errorReceived))
             {
-                if (_errorReceived)
-                    result = 1;
-
                 if(sw.ElapsedMilliseconds > TIMEOUTMS)
                 {
                     result = 2;
@@ -58,8 +55,12 @@ namespace SELDAVIK.WT.Framework
                 }
                 Thread.Sleep(10);
             }
-            // Called on every path, including timeout, so the subscription is removed.
-            _peer.Unfetch(_currentFetchID, OnResponse, TIMEOUTMS);
+            // OnResponse sets the error flag before the received flag, so it is known once the answer is.
+            if (_errorReceived)
+                result = 1;
+            // Called on every path, including timeout, so the subscription is removed. Its answer
+            // comes later and must not end the wait of the next Fetch, so it sets no flag.
+            _peer.Unfetch(_currentFetchID, (completed, data) => { }, TIMEOUTMS);
 
             if (result == 0)
                 Value = _value;
