@@ -13,7 +13,7 @@ namespace BellaRex
 {
     /// <summary>
     /// The WTX settings screen (tbcWTXSettings): the device's own settings tree, which the device
-    /// serves as SCX XML. setIP reads the tree; each visible group is shown as a heading, indented by
+    /// serves as SCX XML. setIP reads the tree and evaluates its dependencies; each visible group is shown as a heading, indented by
     /// its depth, over a row per visible input. A changed value goes through the SCX setters, and Write sends the tree back.
     /// </summary>
     public class WtxSettingsControl : UserControl
@@ -53,7 +53,20 @@ namespace BellaRex
             Tuple<string, bool> result = _configurator.UpdateFromDevice(ip);
             lblStatus.Text = result.Item1;
             cmdWrite.Enabled = result.Item2;
+            UpdateVisibility(_configurator.Items.Values);
             ShowSettings();
+        }
+
+        /// <summary>
+        /// Each group evaluates its items' dependencies, as it does when one of its values changes.
+        /// </summary>
+        private static void UpdateVisibility(IEnumerable<SCXBase> items)
+        {
+            foreach (SCXGroup group in items.OfType<SCXGroup>())
+            {
+                group.UpdateVisibilty();
+                UpdateVisibility(group.Items.Values);
+            }
         }
 
         private void cmdWrite_Click(object sender, EventArgs e)

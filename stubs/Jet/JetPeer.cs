@@ -1,6 +1,7 @@
 // Stand-in for Seldavik.Devices.Jet.JetPeer (outside library) together with the WTX device it talks
 // to. The device keeps its states (values by path) in memory, loaded from WtxDevice.json beside this
-// assembly; that file also names the address the device answers at (127.0.0.1) and its password.
+// assembly (or the file the environment variable WTX_DEVICE names); that file also names the address
+// the device answers at (127.0.0.1) and its password.
 // Requests answer asynchronously, as over a network: Get, Fetch/Unfetch, Set and Authenticate.
 using System;
 using System.Collections.Generic;
@@ -143,9 +144,12 @@ namespace Seldavik.Devices.Jet
             return new JObject(new JProperty("path", path), new JProperty("event", evt), new JProperty("value", value));
         }
 
+        /// <summary>
+        /// An error answer as the device gives it: an "error" entry with code and message.
+        /// </summary>
         private static JObject Error(string message)
         {
-            return new JObject(new JProperty("code", -32602), new JProperty("message", message));
+            return new JObject(new JProperty("error", new JObject(new JProperty("code", -32602), new JProperty("message", message))));
         }
     }
 
@@ -155,7 +159,8 @@ namespace Seldavik.Devices.Jet
     internal class WtxDevice
     {
         private static readonly Lazy<WtxDevice> _instance = new Lazy<WtxDevice>(() => new WtxDevice(
-            JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(WtxDevice).Assembly.Location), "WtxDevice.json")))));
+            JObject.Parse(File.ReadAllText(Environment.GetEnvironmentVariable("WTX_DEVICE") ??
+                Path.Combine(Path.GetDirectoryName(typeof(WtxDevice).Assembly.Location), "WtxDevice.json")))));
 
         private readonly JObject _states;
 

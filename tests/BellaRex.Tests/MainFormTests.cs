@@ -13,6 +13,7 @@ using BellaRex.Utilitys;
 using BellaRex.View.PanelView;
 using EvsaVio.SCX;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using SELDAVIK.WT.Framework;
 using SELDAVIK.WT.Utilitys;
 using Xunit;
@@ -70,7 +71,7 @@ namespace BellaRex.Tests
         /// to the X server, leaves and connects again as it starts, and an Xvfb that resets once its
         /// last client has left may refuse the second connection: the test holds one meanwhile.
         /// </summary>
-        private static void RunWindow(string scenario)
+        private static void RunWindow(string scenario, string wtxDevice = null)
         {
             var start = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + typeof(MainFormTests).Assembly.Location + "\" " + scenario)
             {
@@ -78,6 +79,8 @@ namespace BellaRex.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
+            if (wtxDevice != null)
+                start.EnvironmentVariables["WTX_DEVICE"] = wtxDevice;
             IntPtr display = XOpenDisplay(null);
             try
             {
@@ -108,6 +111,27 @@ namespace BellaRex.Tests
         public void WtxSettingsAreShownAndWrittenBack()
         {
             RunWindow(nameof(ChangeWtxSettings));
+        }
+
+        [Fact]
+        public void WrongWtxPasswordIsAskedForUntilItIsRight()
+        {
+            string device = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(device, File.ReadAllText("WtxDevice.json").Replace("\"password\": \"wtx\"", "\"password\": \"secret\""));
+                RunWindow(nameof(LogInToWtx), device);
+            }
+            finally
+            {
+                File.Delete(device);
+            }
+        }
+
+        [Fact]
+        public void WtxAddressIsChanged()
+        {
+            RunWindow(nameof(ChangeWtxAddress));
         }
 
         internal static void OpenEachScreen()
@@ -146,13 +170,11 @@ namespace BellaRex.Tests
         }
 
         /// <summary>
-        /// The WTX (Ethernet, on the Jet stand-in at 127.0.0.1) with its SCX settings service (the
-        /// device stand-in): the settings screen shows the tree, and a changed value is written back.
+        /// The main window, as PanelControl starts it, connecting to the WTX that the scanner found
+        /// on Ethernet at 127.0.0.1 (the Jet stand-in).
         /// </summary>
-        internal static void ChangeWtxSettings()
+        private static MainForm ConnectWtx()
         {
-            var device = new SCXDevice.ScxDeviceStandIn(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample.xml"), IPAddress.Loopback, 1999);
-            device.Start();
             PanelControl.CreateControlManager();
             PanelControl.DataStorage = new DataStorage();
             var form = new MainForm(PanelControl.DataStorage.Valid);
@@ -160,6 +182,23 @@ namespace BellaRex.Tests
             int address = MUtil.IPToAddress("127.0.0.1");
             PanelControl.SetScannerResult(new Dictionary<InterfaceProtocol, InterfaceBasicSettings> { { InterfaceProtocol.Ethernet, new EthernetInterfaceSettings(address) } }, InterfaceProtocol.Ethernet, address);
             form.ConnectHardware();
+            return form;
+        }
+
+        /// <summary>
+        /// The WTX (Ethernet, on the Jet stand-in at 127.0.0.1) with its SCX settings service (the
+        /// device stand-in): the settings screen shows the tree, and a changed value is written back.
+        /// </summary>
+        internal static void ChangeWtxSettings()
+        {
+            var device = new SCXDevice.ScxDeviceStandIn(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample.xml"), IPAddress.Loopback, 1999);
+            device.Start();
+            // Mode 1 on the device: "Auto tare" (mode.value == 2) is hidden from the start.
+            var setup = new SCXConfigurator();
+            setup.UpdateFromDevice("127.0.0.1");
+            ((SCXInputSelection)((SCXGroup)setup.Items["system"]).Items["mode"]).ValueInteger = 1;
+            Assert.True(setup.UpdateDevice("127.0.0.1").Item3);
+            MainForm form = ConnectWtx();
             Control.ControlCollection screens = ((UltraPanel)form.Controls.Find("Form1_Fill_Panel", true)[0]).ClientArea.Controls;
             Assert.True(Pump(() => screens.ContainsKey("tbcWTXSettings") && screens["tbcWTXSettings"].Controls.OfType<TableLayoutPanel>().Single().Controls.Count > 0));
 
@@ -167,6 +206,7 @@ namespace BellaRex.Tests
             Control settings = screens["tbcWTXSettings"];
             Assert.True(settings.Visible);
             Control.ControlCollection rows = settings.Controls.OfType<TableLayoutPanel>().Single().Controls;
+            Assert.DoesNotContain(rows.Cast<Control>(), c => c.Text == "Auto tare");
             Control steps = rows[rows.GetChildIndex(rows.Cast<Control>().Single(c => c.Text == "Steps")) + 1];
             steps.Text = "7";
             typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(steps, new object[] { EventArgs.Empty });
@@ -177,6 +217,62 @@ namespace BellaRex.Tests
             Assert.Equal(7, ((SCXInputInteger)((SCXGroup)reread.Items["system"]).Items["steps"]).ValueInteger);
             form.Close();
             Assert.True(Pump(() => form.IsDisposed));
+        }
+
+        /// <summary>
+        /// The WTX's password is "secret": the fixed one fails at connect and the password dialog
+        /// comes up; a wrong entry brings it up again, the right one logs in and starts the device.
+        /// </summary>
+        internal static void LogInToWtx()
+        {
+            var answers = new Queue<string>(new[] { "wrong", "secret" });
+            bool started = false;
+            var timer = new Timer { Interval = 50, Enabled = true };
+            timer.Tick += (s, e) =>
+            {
+                WTXPasswordDialog dialog = Application.OpenForms.OfType<WTXPasswordDialog>().FirstOrDefault(d => d.Visible && d.Tag == null);
+                if (dialog == null)
+                    return;
+                dialog.Tag = answers.Count;
+                DeviceSession session = PanelControl.HardwareController.CurrentDeviceSession;
+                CallbackSingleResult update = session.AutoUpdate;
+                session.AddAutoUpdate(r => { started = true; update(r); });
+                dialog.Controls.OfType<TextBox>().Single().Text = answers.Dequeue();
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            MainForm form = ConnectWtx();
+
+            Assert.True(Pump(() => started));
+            Assert.Empty(answers);
+            timer.Dispose();
+            form.Close();
+            Assert.True(Pump(() => form.IsDisposed));
+        }
+
+        /// <summary>
+        /// The scanner's Ethernet pane writes a new address, subnet and gateway to the WTX.
+        /// </summary>
+        internal static void ChangeWtxAddress()
+        {
+            var form = new Form();
+            var pane = new View.ScannerView.EthernetControl(null);
+            form.Controls.Add(pane);
+            form.Show();
+            pane.setCurrentIP("127.0.0.1");
+            ((UltraCheckEditor)pane.Controls.Find("chkChangeIP", true)[0]).Checked = true;
+            pane.Controls.Find("txtNewIP", true)[0].Text = "127.0.0.7";
+            pane.Controls.Find("txtSubnet", true)[0].Text = "255.255.0.0";
+            pane.Controls.Find("txtGateway", true)[0].Text = "127.0.0.254";
+            ((UltraButton)pane.Controls.Find("cmdWriteIP", true)[0]).PerformClick();
+
+            var device = new DeviceSession(InterfaceProtocol.Ethernet, MUtil.IPToAddress("127.0.0.1"));
+            device.InitDevice();
+            Assert.Equal(MUtil.IPToAddress2("127.0.0.7"), device.ParamReadINT(ParameterFactory._4282_15));
+            Assert.Equal(MUtil.IPToAddress2("255.255.0.0"), device.ParamReadINT(ParameterFactory._4282_16));
+            Assert.Equal(MUtil.IPToAddress2("127.0.0.254"), device.ParamReadINT(ParameterFactory._4282_17));
+            Assert.Equal(1, device.ParamReadINT(ParameterFactory._4282_1F));
+            device.DeinitDevice();
+            form.Close();
         }
 
         [Fact]

@@ -28,7 +28,7 @@ namespace SELDAVIK.WT.Framework
         /// </summary>
         public static string ToValue(JToken Data)
         {
-            JToken value = Data.Type == JTokenType.Object ? (Data["value"] ?? Data["message"]) : Data;
+            JToken value = Data.Type == JTokenType.Object ? (Data["value"] ?? Data["error"]?["message"]) : Data;
             return value == null ? null : value.ToString();
         }
 
