@@ -1,8 +1,12 @@
-// Stand-in for the SCX settings service of a WTX weighing device (not the device's own code).
-// It serves an SCX XML settings tree, read from a file, over TCP the way EvsaVio.SCX.SCXConfigurator
+// Stand-in for the network services of a WTX weighing device (not the device's own code): its SCX
+// settings service and its firmware upload.
+// The SCX service serves an SCX XML settings tree, read from a file, over TCP the way EvsaVio.SCX.SCXConfigurator
 // expects: a greeting, the request line "send scale request system", a 4-byte header, the XML, close.
 // The write-back "send scale set system ... seqno=N" changes the values it serves and answers OK, or NOK
 // (changing nothing) when it names an input the document doesn't have.
+// The firmware upload is HTTP on port 8080 (FirmwarePort): PUT /<file name> with the file as the body. It keeps
+// the file under that name beside itself (the program's folder), prints name and size and answers with them,
+// or refuses (400) an empty or incomplete file or a name that is no file name.
 using System;
 using System.Linq;
 using System.IO;
@@ -16,13 +20,17 @@ namespace SCXDevice
 {
     public class ScxDeviceStandIn
     {
+        public const int FirmwarePort = 8080;
+
         private readonly TcpListener _listener;
+        private readonly HttpListener _firmware = new HttpListener();
         private string _document;
 
         public ScxDeviceStandIn(string xmlPath, IPAddress address, int port)
         {
             _document = File.ReadAllText(xmlPath);
             _listener = new TcpListener(address, port);
+            _firmware.Prefixes.Add("http://" + address + ":" + FirmwarePort + "/");
         }
 
         /// <summary>Starts listening and serves each connection on a background thread.</summary>
@@ -42,11 +50,60 @@ namespace SCXDevice
                 catch (SocketException) { } // listener stopped
                 catch (ObjectDisposedException) { }
             }) { IsBackground = true }.Start();
+            _firmware.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = _firmware.GetContext();
+                        try
+                        {
+                            TakeFirmware(context);
+                        }
+                        catch (IOException) { } // the sender broke the transfer off
+                        catch (HttpListenerException) { }
+                    }
+                }
+                catch (HttpListenerException) { } // listener stopped
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
+            }) { IsBackground = true }.Start();
         }
 
         public void Stop()
         {
             _listener.Stop();
+            _firmware.Close();
+        }
+
+        /// <summary>Keeps the uploaded file beside the program under the name the request's path gives.</summary>
+        private static void TakeFirmware(HttpListenerContext context)
+        {
+            string name = Uri.UnescapeDataString(context.Request.Url.AbsolutePath.TrimStart('/'));
+            MemoryStream file = new MemoryStream();
+            context.Request.InputStream.CopyTo(file);
+            string answer;
+            if (name != Path.GetFileName(name) || name.Trim('.').Length == 0)
+            {
+                context.Response.StatusCode = 400;
+                answer = "not a file name: " + name;
+            }
+            else if (file.Length == 0 || file.Length < context.Request.ContentLength64)
+            {
+                context.Response.StatusCode = 400;
+                answer = "the file " + name + " came " + (file.Length == 0 ? "empty" : "incomplete, " + file.Length + " of " + context.Request.ContentLength64 + " bytes");
+            }
+            else
+            {
+                File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), file.ToArray());
+                answer = name + " received, " + file.Length + " bytes";
+            }
+            Console.WriteLine("Firmware " + (context.Response.StatusCode == 400 ? "refused: " : "") + answer);
+            byte[] bytes = Encoding.UTF8.GetBytes(answer);
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
         }
 
         private void Serve(TcpClient client)
@@ -123,7 +180,7 @@ namespace SCXDevice
             IPAddress address = args.Length > 2 ? IPAddress.Parse(args[2]) : IPAddress.Loopback;
             ScxDeviceStandIn device = new ScxDeviceStandIn(path, address, port);
             device.Start();
-            Console.WriteLine("Serving " + path + " on " + address + ":" + port);
+            Console.WriteLine("Serving " + path + " on " + address + ":" + port + ", firmware upload on port " + FirmwarePort);
             if (Console.ReadLine() == null)
                 Thread.Sleep(Timeout.Infinite);
             device.Stop();

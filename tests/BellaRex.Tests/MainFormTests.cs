@@ -180,6 +180,56 @@ namespace BellaRex.Tests
         }
 
         [Fact]
+        public void FirmwareFileReachesTheWtx()
+        {
+            RunWindow(nameof(SendFirmware));
+        }
+
+        [Fact]
+        public void FirmwareWithNoWtxThereShowsTheError()
+        {
+            RunWindow(nameof(SendFirmwareToNoDevice));
+        }
+
+        /// <summary>Shows the WTX firmware dialog for this file on 127.0.0.1 until the device has answered; gives its text.</summary>
+        private static string ShowFirmwareUpdate(string file)
+        {
+            using (var view = new View.FirmwareUpdateView.FirmwareUpdateView("127.0.0.1", FirmwareUpdate.WTX.WTXUpdaterDeviceType.WTX120, file))
+            {
+                view.Show();
+                Button ok = view.Controls.OfType<Button>().Single();
+                Assert.True(Pump(() => ok.Text == TRANS_MainForm_Resource.lblOK));
+                return view.Controls.OfType<Label>().Single().Text;
+            }
+        }
+
+        /// <summary>The file goes to the WTX's firmware upload (the device stand-in), which keeps the same bytes.</summary>
+        internal static void SendFirmware()
+        {
+            new SCXDevice.ScxDeviceStandIn(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample.xml"), IPAddress.Loopback, 1999).Start();
+            string file = Path.Combine(Path.GetTempPath(), "BellaRex.Tests.zfw");
+            byte[] firmware = new byte[300000];
+            new Random(15).NextBytes(firmware);
+            File.WriteAllBytes(file, firmware);
+            string kept = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BellaRex.Tests.zfw");
+            File.Delete(kept);
+
+            Assert.Contains("Done: BellaRex.Tests.zfw received, 300000 bytes", ShowFirmwareUpdate(file));
+            Assert.Equal(firmware, File.ReadAllBytes(kept));
+            File.Delete(file);
+            File.Delete(kept);
+        }
+
+        /// <summary>With no device listening the dialog shows the error and closes as usual.</summary>
+        internal static void SendFirmwareToNoDevice()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[1000]);
+            Assert.Contains("No WTX answers at 127.0.0.1", ShowFirmwareUpdate(file));
+            File.Delete(file);
+        }
+
+        [Fact]
         public void AcceptedBusIsStoredAndReadBack()
         {
             // The scanner's OK hands the bus over; PanelControl saves it to the user settings at once.
