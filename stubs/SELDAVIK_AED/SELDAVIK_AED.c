@@ -1,11 +1,22 @@
 /*
  * Stand-in for the native driver SELDAVIK_AED.dll (not the maker's code). It exports the entry
  * points that SELDAVIK.WT calls through SELDAVIK_AED_DLL and behaves as a small bus of devices on
- * each interface (1 CANopen ... 6 Modbus-TCP): every device keeps its parameters by PID
- * (ID << 8 | sub); writes change them and reads return them. A bus scan finds the devices that
- * answer at the bus's baud rate, a block read returns the device's measured value (MSV1) once per
- * sample, and the error codes are the ones the framework checks (0 ok, 0x00FF finished,
- * 0xF315 unknown read, 0xF415 unknown write). The devices are set up in init_devices().
+ * each interface (1 CANopen ... 6 Modbus-TCP), set up in init_devices(). Every device holds the
+ * parameters listed in parameters.def by PID (ID << 8 | sub); writes change them and reads return
+ * them, and a PID that is not listed gives 0xF315 (read) or 0xF415 (write). On top of that a device
+ * acts as a scale with a fixed measured signal:
+ * - MSV1 is the signal less the zero point CDL (gross), less the tare TAR when TAS is 0 (net), times 10
+ *   while HRN is 1; MSV2 and RIO give its status (gross, true zero, standstill), PVA1/PVA2 its lowest
+ *   and highest value since the last clear (CPV). Writing Int32.MaxValue is a command: CDL, LDW, LWT,
+ *   SZA and SFA take the current signal (zeroing, "measure now"), TAR the gross value and TAS net.
+ * - A written bus address (ADB) and baud rate (BDB) take effect at the next reset (RES); on UART,
+ *   where the program stores (TDD) and does not reset, the address (ADR) takes effect at that store.
+ *   On CANopen and DeviceNet a device answers only at its baud rate (at first the rate the scanner
+ *   offers by default).
+ * - Each log (calibration, data, environment, error) holds a few fixed entries: reading its count
+ *   (LSC, LSD, LST, LSE) starts over, and each read of its entry (LCR, LDR, LTR, LER) gives the next.
+ * A bus scan finds the devices that answer, a block read returns MSV1 once per sample, and the
+ * codes are the ones the framework checks (0 ok, 0x00FF finished).
  */
 #include <stdint.h>
 #include <stdio.h>
@@ -21,11 +32,15 @@
 
 #define INTERFACES 7
 #define DEVICES 3
-#define PARAMS 32
 #define TEXT_LEN 64
 #define MAX_VALUES 8192
 #define MAX_ADDRESSES 256
 #define CANOPEN 1
+#define DEVICENET 2
+#define UART 4
+#define COMMAND INT32_MAX
+#define LOGS 4
+#define LOG_ENTRIES 3
 
 typedef struct {
     uint16_t dataCount;
@@ -44,21 +59,36 @@ typedef struct {
     int32_t pid;
     int is_text;
     int32_t value;
+    const char *text;
+} Parameter;
+
+static const Parameter parameters[] = {
+#define P(name, pid, value) { pid, 0, value, "" },
+#define T(name, pid, text) { pid, 1, 0, text },
+#include "parameters.def"
+#undef P
+#undef T
+};
+#define PARAMS (int)(sizeof(parameters) / sizeof(parameters[0]))
+
+typedef struct {
+    int32_t value;
     char text[TEXT_LEN];
-} Param;
+} Value;
 
 typedef struct {
     int address;
     int32_t serial;
-    int baudrate;      /* CANopen baud rate index the device listens at */
+    int32_t baudrate;  /* bit/s the device answers at on CANopen and DeviceNet */
     int initialised;
-    int count;
-    Param params[PARAMS];
+    int32_t signal, lowest, highest;
+    int log_next[LOGS];
+    Value values[PARAMS];
 } Device;
 
 typedef struct {
     int open;
-    int baudrate;
+    int baudrate;      /* index into the CANopen or DeviceNet list of rates */
     Device devices[DEVICES];
 } Interface;
 
@@ -72,59 +102,99 @@ static int scan_itf, scan_next, scan_max;
 static int32_t scan_found[MAX_ADDRESSES];
 static uint16_t scan_count;
 
+/* The rates of TCANopenBaudrate and TDeviceNetBaudrate, by index. */
+static const int32_t canopen_rates[] = { 1000000, 800000, 500000, 250000, 125000, 50000, 20000, 10000 };
+static const int32_t devicenet_rates[] = { 500000, 250000, 125000 };
+
 enum {
     IDN = 3145534, TYP = 2404355, HWV = 2433034, PDT = 2433029, SWI = 2490402, SWV = 2490390,
-    SRV = 2490401, PZN = 2293764, IO1 = 2379797, IO2 = 2379798, TFC = 2424851, COM = 3145523,
-    SNR = 2490389, MSV1 = 2097153, LDW = 2166790, LWT = 2166791, NOV = 2166794, DPT = 2166787,
-    ENU = 2433028, TPDO1_ID = 0x180001, TPDO1_TRANSTYPE = 0x180002
+    SRV = 2490401, PZN = 2293764, IO1 = 2379797, IO2 = 2379798, TFC = 2424851, SNR = 2490389,
+    MSV1 = 2097153, MSV2 = 2097154, RIO = 2105362, PVA1 = 2105348, PVA2 = 2105349, CPV = 2105345,
+    CDL = 2101251, TAR = 2113537, TAS = 2113538, HRN = 2166788, LDW = 2166790, LWT = 2166791,
+    SZA = 2162690, SFA = 2162689, ADR = 2490369, ADB = 2490370, BDB = 2490373, RES = 2949124,
+    TDD = 2379778, TPDO1_ID = 1572865
 };
 
-static void add_int(Device *d, int32_t pid, int32_t value)
+/* The logs: the PIDs of their counts and entries, and their entries (hex Unix time first). */
+static const int32_t log_counts[LOGS] = { 2555920, 2555917, 2555919, 2555918 };
+static const int32_t log_reads[LOGS] = { 2433033, 2433030, 2433032, 2433031 };
+static const char *const log_entries[LOGS][LOG_ENTRIES] = {
+    /* calibration: time, LDW, LWT, SZA, SFA */
+    { "5F5E1000,0,F4240,0,F4240", "5F9A8F00,3E8,F4628,0,F4240", "601E4D00,3E8,F4628,64,F4240" },
+    /* data: time, type, value, tare, filter, decimals, unit (2 kg) */
+    { "5F5E1000,1,3E8,0,5,0,2", "5F5E1E10,1,7D0,64,5,0,2", "5F5E2C20,2,BB8,64,5,0,2" },
+    /* environment: time, zero, reserved, highest, lowest, temperature, reserved */
+    { "5F5E1000,0,0,3E8,0,16,0", "5F9A8F00,A,0,7D0,FFFFFF9C,19,0", "601E4D00,A,0,0x80000000,0x7FFFFFFF,14,0" },
+    /* error: time, code, SOV, AOV, reserved */
+    { "5F5E1000,1203,0,0,0", "5F9A8F00,2101,3E8,0,0", "601E4D00,3005,0,A,0" },
+};
+
+static Value *value(Device *d, int32_t pid, int is_text)
 {
-    Param *p = &d->params[d->count++];
-    p->pid = pid;
-    p->value = value;
+    for (int i = 0; i < PARAMS; i++)
+        if (parameters[i].pid == pid)
+            return parameters[i].is_text == is_text ? &d->values[i] : NULL;
+    return NULL;
 }
 
-static void add_text(Device *d, int32_t pid, const char *text)
+static void set_int(Device *d, int32_t pid, int32_t v) { value(d, pid, 0)->value = v; }
+static int32_t get_int(Device *d, int32_t pid) { return value(d, pid, 0)->value; }
+static void set_text(Device *d, int32_t pid, const char *text) { snprintf(value(d, pid, 1)->text, TEXT_LEN, "%s", text); }
+
+static int32_t gross(Device *d) { return d->signal - get_int(d, CDL); }
+
+/* MSV1 as the scale shows it; the lowest and highest values follow it. */
+static int32_t measured(Device *d)
 {
-    Param *p = &d->params[d->count++];
-    p->pid = pid;
-    p->is_text = 1;
-    snprintf(p->text, TEXT_LEN, "%s", text);
+    int32_t v = (get_int(d, TAS) ? gross(d) : gross(d) - get_int(d, TAR)) * (get_int(d, HRN) ? 10 : 1);
+    if (v < d->lowest)
+        d->lowest = v;
+    if (v > d->highest)
+        d->highest = v;
+    return v;
 }
 
-static void add_device(Device *d, int address, const char *type, int32_t serial, const char *version, int typ, int32_t msv)
+/* RIO: bit 9 true zero, 10 standstill, 12 gross. MSV2: bit 3 standstill, and except on CANopen (where
+   bits 0 to 2 tell overflows) bit 0 gross and 1 true zero. */
+static int32_t status(Device *d, int itf, int rio)
+{
+    int is_gross = get_int(d, TAS) != 0, is_zero = gross(d) == 0;
+    if (rio)
+        return is_zero << 9 | 1 << 10 | is_gross << 12;
+    return (itf == CANOPEN ? 0 : is_gross | is_zero << 1) | 1 << 3;
+}
+
+/* The address goes into ADR on UART and into ADB on the other buses. */
+static void move(Device *d, int itf, int address)
+{
+    d->address = address;
+    set_int(d, itf == UART ? ADR : ADB, address);
+    set_int(d, TPDO1_ID, 0x180 + address);
+}
+
+static void add_device(Device *d, int itf, int address, const char *type, int32_t serial, const char *version, int typ, int32_t signal)
 {
     char idn[TEXT_LEN];
-    int gen4 = version[1] >= '8' || strcmp(version, "P79") == 0;
     memset(d, 0, sizeof(*d));
-    d->address = address;
-    d->serial = serial;
-    snprintf(idn, TEXT_LEN, "SELDAVIK,%-15.15s,%d,%s", type, serial, version);
-    add_text(d, IDN, idn);
-    add_int(d, TYP, typ);
-    add_int(d, SNR, serial);
-    add_int(d, COM, 0);
-    add_int(d, MSV1, msv);
-    add_int(d, LDW, 0);
-    add_int(d, LWT, 1000000);
-    add_int(d, NOV, 0);
-    add_int(d, DPT, 0);
-    add_text(d, ENU, "kg");
-    add_int(d, TPDO1_ID, 0x180 + address);
-    add_int(d, TPDO1_TRANSTYPE, 0xFF);
-    if (gen4) {
-        add_text(d, HWV, type);
-        add_text(d, PDT, "201801011200");
-        add_int(d, SWI, 80);
-        add_int(d, SWV, 100014);
-        add_int(d, SRV, 21930);
-        add_int(d, PZN, 242351);
-        add_int(d, IO1, 0);
-        add_int(d, IO2, 0);
-        add_int(d, TFC, 0);
+    for (int i = 0; i < PARAMS; i++) {
+        d->values[i].value = parameters[i].value;
+        snprintf(d->values[i].text, TEXT_LEN, "%s", parameters[i].text);
     }
+    d->serial = serial;
+    d->signal = d->lowest = d->highest = signal;
+    d->baudrate = itf == DEVICENET ? devicenet_rates[1] : canopen_rates[4];
+    set_int(d, BDB, d->baudrate);
+    move(d, itf, address);
+    snprintf(idn, TEXT_LEN, "SELDAVIK,%-15.15s,%d,%s", type, serial, version);
+    set_text(d, IDN, idn);
+    set_int(d, TYP, typ);
+    set_int(d, SNR, serial);
+    set_text(d, HWV, type);
+    set_text(d, PDT, "201801011200");
+    set_int(d, SWI, 80);
+    set_int(d, SWV, 100014);
+    set_int(d, SRV, 21930);
+    set_int(d, PZN, 242351);
 }
 
 static void init_devices(void)
@@ -132,9 +202,9 @@ static void init_devices(void)
     if (ready)
         return;
     for (int i = 1; i < INTERFACES; i++) {
-        add_device(&bus[i].devices[0], 1, "FIT7AS", 1234567, "P80", 6, 1000);
-        add_device(&bus[i].devices[1], 2, "AD105D", 2345678, "P79", 114, 2000);
-        add_device(&bus[i].devices[2], 3, "PW15AHi", 3456789, "P62", 0x21, 3000);
+        add_device(&bus[i].devices[0], i, 1, "FIT7AS", 1234567, "P80", 6, 1000);
+        add_device(&bus[i].devices[1], i, 2, "AD105D", 2345678, "P79", 114, 2000);
+        add_device(&bus[i].devices[2], i, 3, "PW15AHi", 3456789, "P62", 0x21, 3000);
     }
     ready = 1;
 }
@@ -153,22 +223,17 @@ static Device *device(uint8_t itf, int address)
         return NULL;
     for (int i = 0; i < DEVICES; i++) {
         Device *d = &b->devices[i];
-        if (d->address == address && (itf != CANOPEN || d->baudrate == b->baudrate))
+        if (d->address == address && (itf == CANOPEN ? d->baudrate == canopen_rates[b->baudrate]
+                                      : itf != DEVICENET || d->baudrate == devicenet_rates[b->baudrate]))
             return d;
     }
     return NULL;
 }
 
-static Param *param(uint8_t itf, uint8_t address, int16_t id, int16_t sub)
+static Device *initialised(uint8_t itf, uint8_t address)
 {
     Device *d = device(itf, address);
-    int32_t pid = ((uint16_t)id << 8) | (sub & 0xFF);
-    if (d == NULL || !d->initialised)
-        return NULL;
-    for (int i = 0; i < d->count; i++)
-        if (d->params[i].pid == pid)
-            return &d->params[i];
-    return NULL;
+    return d != NULL && d->initialised ? d : NULL;
 }
 
 static uint16_t open_interface(uint8_t itf, int baudrate)
@@ -181,8 +246,8 @@ static uint16_t open_interface(uint8_t itf, int baudrate)
 
 uint16_t InitHWProfiBus(void) { return open_interface(3, 0); }
 uint16_t InitHWCANopen(int32_t baudrate) { return open_interface(CANOPEN, baudrate); }
-uint16_t InitHWDeviceNet(int32_t baudrate) { return open_interface(2, baudrate); }
-uint16_t InitHWUART(int32_t baudrate, int32_t parity, uint8_t com, int32_t twoWire) { return open_interface(4, baudrate); }
+uint16_t InitHWDeviceNet(int32_t baudrate) { return open_interface(DEVICENET, baudrate); }
+uint16_t InitHWUART(int32_t baudrate, int32_t parity, uint8_t com, int32_t twoWire) { return open_interface(UART, baudrate); }
 uint16_t InitHWTCP(const char *ip) { return open_interface(6, 0); }
 
 uint16_t AbortHW(uint8_t itf)
@@ -207,45 +272,74 @@ uint16_t InitAED(uint8_t itf, uint8_t address, int32_t encrypted, int32_t errorL
 
 uint16_t ParameterReadINT(uint8_t itf, uint8_t address, int16_t id, int16_t sub, int32_t *data)
 {
-    Param *p = param(itf, address, id, sub);
-    if (p == NULL || p->is_text)
+    Device *d = initialised(itf, address);
+    int32_t pid = ((uint16_t)id << 8) | (sub & 0xFF);
+    Value *v = d ? value(d, pid, 0) : NULL;
+    if (v == NULL)
         return ERR_READ;
-    *data = p->value;
+    *data = pid == MSV1 ? measured(d) : pid == MSV2 ? status(d, itf, 0) : pid == RIO ? status(d, itf, 1)
+          : pid == PVA1 ? d->lowest : pid == PVA2 ? d->highest : v->value;
+    for (int i = 0; i < LOGS; i++)
+        if (pid == log_counts[i]) {
+            d->log_next[i] = 0;
+            *data = LOG_ENTRIES;
+        }
     return OK;
 }
 
 /* The text goes into a malloc'd buffer that the caller (the runtime's marshaller) frees. */
 uint16_t ParameterReadASC(uint8_t itf, uint8_t address, int16_t id, int16_t sub, char **data, int32_t length)
 {
-    Param *p = param(itf, address, id, sub);
-    if (p == NULL || !p->is_text)
+    Device *d = initialised(itf, address);
+    int32_t pid = ((uint16_t)id << 8) | (sub & 0xFF);
+    Value *v = d ? value(d, pid, 1) : NULL;
+    const char *text = v ? v->text : NULL;
+    if (v == NULL)
         return ERR_READ;
-    *data = strndup(p->text, length);
+    for (int i = 0; i < LOGS; i++)
+        if (pid == log_reads[i])
+            text = log_entries[i][d->log_next[i]++ % LOG_ENTRIES];
+    *data = strndup(text, length);
     return OK;
 }
 
 uint16_t ParameterWriteINT(uint8_t itf, uint8_t address, int16_t id, int16_t sub, int32_t data)
 {
-    Param *p = param(itf, address, id, sub);
-    if (p == NULL || p->is_text)
+    Device *d = initialised(itf, address);
+    int32_t pid = ((uint16_t)id << 8) | (sub & 0xFF);
+    Value *v = d ? value(d, pid, 0) : NULL;
+    if (v == NULL)
         return ERR_WRITE;
-    p->value = data;
+    v->value = data;
+    if (data == COMMAND && (pid == CDL || pid == LDW || pid == LWT || pid == SZA || pid == SFA))
+        v->value = d->signal;
+    else if (data == COMMAND && pid == TAR) {
+        v->value = gross(d);
+        set_int(d, TAS, 0);
+    } else if (pid == CPV)
+        d->lowest = d->highest = measured(d);
+    else if (pid == RES && itf != UART) {
+        d->baudrate = get_int(d, BDB);
+        move(d, itf, get_int(d, ADB));
+    } else if ((pid == RES || pid == TDD) && itf == UART)
+        move(d, itf, get_int(d, ADR));
     return OK;
 }
 
 uint16_t ParameterWriteASC(uint8_t itf, uint8_t address, int16_t id, int16_t sub, const char *data)
 {
-    Param *p = param(itf, address, id, sub);
-    if (p == NULL || !p->is_text)
+    Device *d = initialised(itf, address);
+    Value *v = d ? value(d, ((uint16_t)id << 8) | (sub & 0xFF), 1) : NULL;
+    if (v == NULL)
         return ERR_WRITE;
-    snprintf(p->text, TEXT_LEN, "%s", data);
+    snprintf(v->text, TEXT_LEN, "%s", data);
     return OK;
 }
 
 uint16_t StartBlockRead(uint8_t itf, uint8_t address, uint16_t numberValues, uint32_t timeoutMs, int32_t diagValues)
 {
-    Device *d = device(itf, address);
-    if (d == NULL || !d->initialised)
+    Device *d = initialised(itf, address);
+    if (d == NULL)
         return ERR_READ;
     block_device = d;
     block_count = numberValues > MAX_VALUES ? MAX_VALUES : numberValues;
@@ -256,15 +350,11 @@ uint16_t StartBlockRead(uint8_t itf, uint8_t address, uint16_t numberValues, uin
 /* Each poll adds a quarter of the block; FINISHED once all values are there. */
 uint16_t GetBlockReadData(TBlockReadData *data)
 {
-    Param *msv = NULL;
     uint16_t step = block_count / 4 + 1;
     if (block_device == NULL)
         return ERR_READ;
-    for (int i = 0; i < block_device->count; i++)
-        if (block_device->params[i].pid == MSV1)
-            msv = &block_device->params[i];
     for (; block_done < block_count && step > 0; block_done++, step--) {
-        data->measValArray[block_done] = msv->value;
+        data->measValArray[block_done] = measured(block_device);
         data->measStateArray[block_done] = 0;
     }
     data->dataCount = block_done;
@@ -316,7 +406,7 @@ uint16_t SetAddressBySerial(uint8_t itf, int32_t serial, uint8_t newAddress)
         return ERR_NOT_OPEN;
     for (int i = 0; i < DEVICES; i++)
         if (b->devices[i].serial == serial) {
-            b->devices[i].address = newAddress;
+            move(&b->devices[i], itf, newAddress);
             b->devices[i].initialised = 0;
             return OK;
         }
@@ -334,7 +424,7 @@ uint16_t AutoAddressScan(void)
         for (int j = 0; j < DEVICES; j++)
             if (b->devices[j].serial < b->devices[i].serial)
                 address++;
-        b->devices[i].address = address;
+        move(&b->devices[i], CANOPEN, address);
         b->devices[i].initialised = 0;
     }
     return OK;
@@ -347,8 +437,10 @@ uint16_t ChangeBusBaudrate(int32_t baudrate)
     if (!b->open)
         return ERR_NOT_OPEN;
     for (int i = 0; i < DEVICES; i++)
-        if (b->devices[i].baudrate == b->baudrate)
-            b->devices[i].baudrate = baudrate;
+        if (b->devices[i].baudrate == canopen_rates[b->baudrate]) {
+            b->devices[i].baudrate = canopen_rates[baudrate];
+            set_int(&b->devices[i], BDB, canopen_rates[baudrate]);
+        }
     return OK;
 }
 

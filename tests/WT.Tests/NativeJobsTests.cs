@@ -19,7 +19,7 @@ namespace WT.Tests
             yield return new object[] { InterfaceProtocol.CANOpen };
         }
 
-        private static InterfaceBasicSettings Settings(InterfaceProtocol protocol, TCANopenBaudrate baudrate = TCANopenBaudrate.coB1000)
+        private static InterfaceBasicSettings Settings(InterfaceProtocol protocol, TCANopenBaudrate baudrate = TCANopenBaudrate.coB0125)
         {
             var addresses = new HashSet<int> { 1, 2, 3 };
             if (protocol == InterfaceProtocol.UART)
@@ -126,7 +126,8 @@ namespace WT.Tests
             using (var bus = new Bus(Settings(InterfaceProtocol.UART)))
             {
                 bus.ChangeDevice(1);
-                InstructionResult[] results = bus.Run(new ParameterWriteINT(ParameterFactory.TRF, 1000000));
+                // A PID that no parameter of the framework has.
+                InstructionResult[] results = bus.Run(new ParameterWriteINT(new ParameterMember("XYZ", 0x7F0001, typeof(int)), 1));
 
                 Assert.Equal(0xF415, Assert.Throws<DeviceErrorException>(() => results[0].Result).Errorcode);
             }
@@ -175,7 +176,7 @@ namespace WT.Tests
 
             using (new Bus(Settings(InterfaceProtocol.CANOpen, TCANopenBaudrate.coB0500)))
             {
-                SELDAVIK_AED_DLL.ChangeBusBaudrate(TCANopenBaudrate.coB1000);
+                SELDAVIK_AED_DLL.ChangeBusBaudrate(TCANopenBaudrate.coB0125);
             }
         }
     }
