@@ -26,7 +26,7 @@ namespace BellaRex.Tests
     /// </summary>
     public class MainFormTests
     {
-        private static bool Pump(Func<bool> done)
+        internal static bool Pump(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
             while (!done() && DateTime.Now < end)
@@ -49,7 +49,7 @@ namespace BellaRex.Tests
         /// Clicks the shown toolbar tool or menu entry of this tool key (by its caption), then waits,
         /// as a user does, until the device has answered what the click asked for.
         /// </summary>
-        private static void Click(Form form, string key)
+        internal static void Click(Form form, string key)
         {
             string caption = TRANS_MainForm_Resource.ResourceManager.GetString(key);
             Items(form).Single(i => i.Text == caption && i.Available).PerformClick();
@@ -70,7 +70,7 @@ namespace BellaRex.Tests
         /// to the X server, leaves and connects again as it starts, and an Xvfb that resets once its
         /// last client has left may refuse the second connection: the test holds one meanwhile.
         /// </summary>
-        private static void RunWindow(string scenario)
+        internal static void RunWindow(string scenario)
         {
             var start = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + typeof(MainFormTests).Assembly.Location + "\" " + scenario)
             {
@@ -202,14 +202,14 @@ namespace BellaRex.Tests
     internal static class Program
     {
         /// <summary>
-        /// The window part of EachScreenOpensOnTheOfflineDevice. A failure ends the process with exit
-        /// code 1; otherwise it ends as the program does once its window is closed.
+        /// The window part of a test (the scenario named by the argument). A failure ends the process
+        /// with exit code 1; otherwise it ends as the program does once its window is closed.
         /// </summary>
         private static void Main(string[] args)
         {
             try
             {
-                typeof(MainFormTests).GetMethod(args[0], BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                typeof(Program).Assembly.GetTypes().Select(t => t.GetMethod(args[0], BindingFlags.NonPublic | BindingFlags.Static)).First(m => m != null).Invoke(null, null);
             }
             catch (Exception e)
             {

@@ -164,6 +164,29 @@ namespace WT.Tests
             Assert.Equal(new[] { 1, 2, 3 }, Scan(settings));
         }
 
+        /// <summary>
+        /// The scanner's baud rate change of a single DeviceNet device: BDB, then RES.
+        /// </summary>
+        [Fact]
+        public void DeviceNetBaudRateChangesAtReset()
+        {
+            var at250 = new DeviceNetInterfaceSettings(TDeviceNetBaudrate.dnB0250) { Addresses = new HashSet<int> { 2 } };
+            var at125 = new DeviceNetInterfaceSettings(TDeviceNetBaudrate.dnB0125) { Addresses = new HashSet<int> { 2 } };
+            using (var bus = new Bus(at250))
+            {
+                bus.ChangeDevice(2);
+                bus.Run(new ParameterWriteINT(ParameterFactory.BDB, 125000), new ParameterWriteINT(ParameterFactory.RES, int.MaxValue));
+            }
+            Assert.Equal(new[] { 1, 3 }, Scan(at250));
+            Assert.Equal(new[] { 2 }, Scan(at125));
+
+            using (var bus = new Bus(at125))
+            {
+                bus.ChangeDevice(2);
+                bus.Run(new ParameterWriteINT(ParameterFactory.BDB, 250000), new ParameterWriteINT(ParameterFactory.RES, int.MaxValue));
+            }
+        }
+
         [Fact]
         public void ChangeBusBaudrate()
         {
