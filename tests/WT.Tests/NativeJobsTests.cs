@@ -19,7 +19,7 @@ namespace WT.Tests
             yield return new object[] { InterfaceProtocol.CANOpen };
         }
 
-        private static InterfaceBasicSettings Settings(InterfaceProtocol protocol, TCANopenBaudrate baudrate = TCANopenBaudrate.coB1000)
+        private static InterfaceBasicSettings Settings(InterfaceProtocol protocol, TCANopenBaudrate baudrate = TCANopenBaudrate.coB0125)
         {
             var addresses = new HashSet<int> { 1, 2, 3 };
             if (protocol == InterfaceProtocol.UART)
@@ -126,7 +126,8 @@ namespace WT.Tests
             using (var bus = new Bus(Settings(InterfaceProtocol.UART)))
             {
                 bus.ChangeDevice(1);
-                InstructionResult[] results = bus.Run(new ParameterWriteINT(ParameterFactory.TRF, 1000000));
+                // A PID that no parameter of the framework has.
+                InstructionResult[] results = bus.Run(new ParameterWriteINT(new ParameterMember("XYZ", 0x7F0001, typeof(int)), 1));
 
                 Assert.Equal(0xF415, Assert.Throws<DeviceErrorException>(() => results[0].Result).Errorcode);
             }
@@ -163,6 +164,29 @@ namespace WT.Tests
             Assert.Equal(new[] { 1, 2, 3 }, Scan(settings));
         }
 
+        /// <summary>
+        /// The scanner's baud rate change of a single DeviceNet device: BDB, then RES.
+        /// </summary>
+        [Fact]
+        public void DeviceNetBaudRateChangesAtReset()
+        {
+            var at250 = new DeviceNetInterfaceSettings(TDeviceNetBaudrate.dnB0250) { Addresses = new HashSet<int> { 2 } };
+            var at125 = new DeviceNetInterfaceSettings(TDeviceNetBaudrate.dnB0125) { Addresses = new HashSet<int> { 2 } };
+            using (var bus = new Bus(at250))
+            {
+                bus.ChangeDevice(2);
+                bus.Run(new ParameterWriteINT(ParameterFactory.BDB, 125000), new ParameterWriteINT(ParameterFactory.RES, int.MaxValue));
+            }
+            Assert.Equal(new[] { 1, 3 }, Scan(at250));
+            Assert.Equal(new[] { 2 }, Scan(at125));
+
+            using (var bus = new Bus(at125))
+            {
+                bus.ChangeDevice(2);
+                bus.Run(new ParameterWriteINT(ParameterFactory.BDB, 250000), new ParameterWriteINT(ParameterFactory.RES, int.MaxValue));
+            }
+        }
+
         [Fact]
         public void ChangeBusBaudrate()
         {
@@ -175,7 +199,7 @@ namespace WT.Tests
 
             using (new Bus(Settings(InterfaceProtocol.CANOpen, TCANopenBaudrate.coB0500)))
             {
-                SELDAVIK_AED_DLL.ChangeBusBaudrate(TCANopenBaudrate.coB1000);
+                SELDAVIK_AED_DLL.ChangeBusBaudrate(TCANopenBaudrate.coB0125);
             }
         }
     }
