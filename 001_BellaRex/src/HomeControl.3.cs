@@ -564,6 +564,7 @@ namespace BellaRex
             get { return _appMode; }
             set
             {
+                _appMode = value;
                 // Drawing is suspended for the whole control so the group swap and the resize
                 // appear in one repaint.
                 VUtil.SuspendDrawing(this);

@@ -24,7 +24,7 @@ namespace BellaRex.Tests
     /// all UI work on one thread: the window is built, driven and closed on the thread of
     /// OpenEachScreen, which pumps the messages while the bus worker answers.
     /// </summary>
-    public class MainFormTests
+    public partial class MainFormTests
     {
         private static bool Pump(Func<bool> done)
         {
@@ -52,9 +52,25 @@ namespace BellaRex.Tests
         private static void Click(Form form, string key)
         {
             string caption = TRANS_MainForm_Resource.ResourceManager.GetString(key);
-            Items(form).Single(i => i.Text == caption && i.Available).PerformClick();
+            Click(Items(form).Single(i => i.Text == caption && i.Available).PerformClick);
+        }
+
+        private static void Click(IButtonControl button) => Click(button.PerformClick);
+
+        private static void Click(Action click)
+        {
+            click();
             HardwareController bus = PanelControl.HardwareController;
             Assert.True(Pump(() => bus.InstrQueueSize == 0 && !bus.ThreadInProgress));
+            Application.DoEvents();
+        }
+
+        /// <summary>Closing stops the device, disconnects and disposes the screens.</summary>
+        private static void Close(Form form)
+        {
+            form.Close();
+            Assert.True(Pump(() => form.IsDisposed));
+            Assert.Null(PanelControl.HardwareController);
         }
 
         [DllImport("libX11.so.6")]
@@ -112,25 +128,12 @@ namespace BellaRex.Tests
 
         internal static void OpenEachScreen()
         {
-            // As PanelControl starts the program, with no stored bus.
-            PanelControl.CreateControlManager();
-            PanelControl.DataStorage = new DataStorage();
-            var form = new MainForm(PanelControl.DataStorage.Valid);
-            bool shown = false;
-            form.Shown += (s, e) => shown = true;
-            form.Show();
-            Assert.True(Pump(() => shown));
-            Control.ControlCollection screens = ((UltraPanel)form.Controls.Find("Form1_Fill_Panel", true)[0]).ClientArea.Controls;
-
-            // The screens are built once the device is ready; the cursor is back once all its
-            // parameters are read.
-            form.SwitchToOfflineDevice();
-            Assert.True(Pump(() => screens.ContainsKey("tbcLimitSwitch") && form.Cursor == Cursors.Default));
+            // As PanelControl starts the program, with no stored bus. The stored level is Operator;
+            // Administrator shows all screens (no password file).
+            MainForm form = Offline(out Control.ControlCollection screens);
             Assert.True(PanelControl.HardwareController.IsReady);
 
-            // The stored level is Operator; Administrator shows all screens (no password file). The
-            // application modes show the Checkweigher's and the Filler's tool.
-            Click(form, "tcbUserAdministrator");
+            // The application modes show the Checkweigher's and the Filler's tool.
             foreach (string key in new[] { "tbcHome", "tbcScope", "tbcAdjustment", "tbcScale", "tbcFilter", "tbcLimitSwitch", "tbcIO",
                 "tbcService", "tcbAppCheckweigher", "tbcCheckweigher", "tcbAppFiller", "tbcFiller" })
             {
@@ -138,11 +141,7 @@ namespace BellaRex.Tests
                 if (key.StartsWith("tbc"))
                     Assert.Equal(new[] { key }, screens.Cast<Control>().Where(c => c.Visible).Select(c => c.Name));
             }
-
-            // Closing stops the device, disconnects and disposes the screens.
-            form.Close();
-            Assert.True(Pump(() => form.IsDisposed));
-            Assert.Null(PanelControl.HardwareController);
+            Close(form);
         }
 
         /// <summary>
@@ -202,7 +201,7 @@ namespace BellaRex.Tests
     internal static class Program
     {
         /// <summary>
-        /// The window part of EachScreenOpensOnTheOfflineDevice. A failure ends the process with exit
+        /// The window part of a window test (the scenario named by args[0]). A failure ends the process with exit
         /// code 1; otherwise it ends as the program does once its window is closed.
         /// </summary>
         private static void Main(string[] args)

@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BellaRex.Utilitys;
+using BellaRex.View.PanelView;
+using Infragistics.UltraGauge.Resources;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGauge;
+using SELDAVIK.WT.Framework;
+using Xunit;
+
+namespace BellaRex.Tests
+{
+    /// <summary>
+    /// The screens' jobs on the offline device, each as a user does them through the main window
+    /// (in a process of its own, see RunWindow).
+    /// </summary>
+    public partial class MainFormTests
+    {
+        /// <summary>The main window switched to the offline device, at Administrator level.</summary>
+        private static MainForm Offline(out Control.ControlCollection screens)
+        {
+            PanelControl.CreateControlManager();
+            PanelControl.DataStorage = new DataStorage();
+            var form = new MainForm(PanelControl.DataStorage.Valid);
+            bool shown = false;
+            form.Shown += (s, e) => shown = true;
+            form.Show();
+            Assert.True(Pump(() => shown));
+            Control.ControlCollection panel = screens = ((UltraPanel)form.Controls.Find("Form1_Fill_Panel", true)[0]).ClientArea.Controls;
+
+            // The screens are built once the device is ready; the cursor is back once all its
+            // parameters are read.
+            form.SwitchToOfflineDevice();
+            Assert.True(Pump(() => panel.ContainsKey("tbcLimitSwitch") && form.Cursor == Cursors.Default));
+            Click(form, "tcbUserAdministrator");
+            return form;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>The value the device holds (read from it, not from the program's buffer).</summary>
+        private static int Device(ParameterMember member)
+        {
+            InstructionResult[] results = null;
+            PanelControl.Run(new InstructionSet(new[] { member }), (CallbackArrayResult)(r => results = r));
+            Assert.True(Pump(() => results != null));
+            return (int)results[0].Result;
+        }
+
+        [Fact]
+        public void StopFillingIsSentInFillerMode()
+        {
+            RunWindow(nameof(StopFilling));
+        }
+
+        internal static void StopFilling()
+        {
+            MainForm form = Offline(out Control.ControlCollection screens);
+            Click(form, "tcbAppFiller");
+            Control home = screens["tbcHome"];
+            // Start filling shows the fine and coarse marks on the gauge; the stop's answer hides them.
+            var marks = ((LinearGauge)Find<UltraGauge>(home, "gbMeassureValue").Gauges[0]).Scales[0].Markers;
+            Click(Find<UltraButton>(home, "cmdMeasStart"));
+            Assert.True(marks[1].Visible && marks[2].Visible);
+            Click(Find<UltraButton>(home, "cmdMeasStop"));
+            Assert.False(marks[1].Visible || marks[2].Visible);
+            Close(form);
+        }
+    }
+}
