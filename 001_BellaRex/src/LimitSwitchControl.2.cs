@@ -126,8 +126,9 @@ namespace BellaRex
             if ((function == 1) || (function == 2))
             {
                 // Functions 1 and 2 are both hysteresis modes. The one displayed comes from the
-                // order of the two values, not from the stored function. Equal values give mode 2.
-                if (delaytime > current)
+                // order of the two values, not from the stored function: the second value above the
+                // limit is mode 1 (above), as Write stores it. Equal values give mode 2.
+                if (delaytime < current)
                 {
                     cboLIVMode.SelectedIndex = 1;
                 }
@@ -139,7 +140,7 @@ namespace BellaRex
 
             txtLimit.Text = MUtil.DigitsToDecimal(delaytime, PanelControl.Buffer_Get(ParameterFactory.DPT, false));
             // The hysteresis is the distance between the two values, whatever their order. For
-            // example, delaytime 1200 and current 1000 give mode 1, limit 1200 and hysteresis 200.
+            // example, delaytime 1200 and current 1000 give mode 2, limit 1200 and hysteresis 200.
             txtHysteresis.Text = MUtil.DigitsToDecimal(Math.Abs(delaytime - current), PanelControl.Buffer_Get(ParameterFactory.DPT, false));
 
             // Called explicitly so that the layout matches the final mode, even when setting the

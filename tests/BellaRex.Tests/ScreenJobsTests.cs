@@ -68,5 +68,33 @@ namespace BellaRex.Tests
             Assert.False(marks[1].Visible || marks[2].Visible);
             Close(form);
         }
+
+        [Fact]
+        public void LimitSwitchModesAreReadBackAsWritten()
+        {
+            RunWindow(nameof(WriteAndReadLimitSwitches));
+        }
+
+        internal static void WriteAndReadLimitSwitches()
+        {
+            MainForm form = Offline(out Control.ControlCollection screens);
+            Control screen = screens["tbcLimitSwitch"];
+            // Switch 1 above (mode 1) at 1500 with hysteresis 50, switch 2 below (mode 2) at 800 with 20.
+            foreach (var (n, mode, limit, hysteresis) in new[] { (1, 1, "1500", "50"), (2, 2, "800", "20") })
+            {
+                Find<UltraComboEditor>(screen, "cboLIV" + n + "Mode").SelectedIndex = mode;
+                Find<UltraTextEditor>(screen, "txtLIV" + n + "Limit").Text = limit;
+                Find<UltraTextEditor>(screen, "txtLIV" + n + "Hysteresis").Text = hysteresis;
+            }
+            Click(Find<UltraButton>(screen, "cmdWrite"));
+            Assert.Equal(new[] { 1550, 780 }, new[] { Device(ParameterFactory.LIV14), Device(ParameterFactory.LIV24) });
+
+            // Read shows the same modes, and writing them again changes nothing.
+            Click(Find<UltraButton>(screen, "cmdRead"));
+            Assert.Equal(new[] { 1, 2 }, new[] { 1, 2 }.Select(n => Find<UltraComboEditor>(screen, "cboLIV" + n + "Mode").SelectedIndex));
+            Click(Find<UltraButton>(screen, "cmdWrite"));
+            Assert.Equal(new[] { 1550, 780 }, new[] { Device(ParameterFactory.LIV14), Device(ParameterFactory.LIV24) });
+            Close(form);
+        }
     }
 }
