@@ -573,6 +573,10 @@ namespace BellaRex
 
         private void FilterSettingsBackupAndReset()
         {
+            // A continuous run restarts here for each block: the filter is already off and its
+            // backup is kept until the restore.
+            if (_filterBackUp)
+                return;
             // Postfilter change events are suppressed while the settings are read and zeroed, so
             // these writes are not handled as user edits.
             _preventPostfilterChangedEvents = true;

@@ -96,5 +96,29 @@ namespace BellaRex.Tests
             Assert.Equal(new[] { 1550, 780 }, new[] { Device(ParameterFactory.LIV14), Device(ParameterFactory.LIV24) });
             Close(form);
         }
+
+        [Fact]
+        public void ContinuousAnalysisRestoresTheFilter()
+        {
+            RunWindow(nameof(RunContinuousAnalysis));
+        }
+
+        internal static void RunContinuousAnalysis()
+        {
+            MainForm form = Offline(out Control.ControlCollection screens);
+            Click(() => PanelControl.Run(new InstructionSet(new IDeviceInstruction[] { new ParameterWriteINT(ParameterFactory.FMD, 1), new ParameterWriteINT(ParameterFactory.ASF, 5) }), (CallbackArrayResult)(r => { })));
+            Click(form, "tbcScope");
+            Control scope = screens["tbcScope"];
+            Find<UltraComboEditor>(scope, "cboGraphicMode").SelectedIndex = (int)GraphicMode.Analysis;
+            Find<UltraCheckEditor>(scope, "chkSingleShot").Checked = false;
+
+            // Analysis runs without the device's filter, block after block, and Stop puts it back.
+            Find<UltraButton>(scope, "cmdMeasStart").PerformClick();
+            DateTime blocks = DateTime.Now.AddSeconds(3);
+            Pump(() => DateTime.Now > blocks);
+            Click(Find<UltraButton>(scope, "cmdMeasStop"));
+            Assert.Equal(new[] { 1, 5 }, new[] { Device(ParameterFactory.FMD), Device(ParameterFactory.ASF) });
+            Close(form);
+        }
     }
 }
