@@ -42,9 +42,13 @@ namespace Infragistics.Win.UltraWinEditors
             set { if (EditorControl == null) base.Text = value; else EditorControl.Text = value ?? ""; }
         }
 
+        /// <summary>True while a combo refills its list: the change is raised by the selection that follows.</summary>
+        protected bool Refilling;
+
         /// <summary>Raises TextChanged and ValueChanged once for each real change of text or value.</summary>
         protected void EditorChanged()
         {
+            if (Refilling) return;
             var text = Text;
             if (text != _lastText) { _lastText = text; OnTextChanged(EventArgs.Empty); }
             var value = Value;
@@ -160,13 +164,18 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>True when the shown value is one of the list's items.</summary>
         public bool IsItemInList() => SelectedIndex >= 0 || Items.List.Any(i => i.DisplayText == Text);
 
+        /// <summary>
+        /// Refills the list without raising ValueChanged: BellaRex clears and rebinds a combo's list
+        /// (VUtil.InitUltraComboBox) and selects again, which raises it once if the value changed.
+        /// </summary>
         private void FillCombo()
         {
+            Refilling = true;
             _combo.BeginUpdate();
             _combo.Items.Clear();
             _combo.Items.AddRange(Items.List.Cast<object>().ToArray());
             _combo.EndUpdate();
-            EditorChanged();
+            Refilling = false;
         }
 
         /// <summary>Rebuilds the items from DataSource through DisplayMember and ValueMember.</summary>

@@ -120,5 +120,21 @@ namespace BellaRex.Tests
             Assert.Equal(new[] { 1, 5 }, new[] { Device(ParameterFactory.FMD), Device(ParameterFactory.ASF) });
             Close(form);
         }
+
+        [Fact]
+        public void LanguageIsChangedWhileConnected()
+        {
+            RunWindow(nameof(ChangeLanguage));
+        }
+
+        internal static void ChangeLanguage()
+        {
+            MainForm form = Offline(out Control.ControlCollection screens);
+            // The screens' texts and lists are made again; the Filler's filling mode stays as it was.
+            int mode = Find<UltraComboEditor>(screens["tbcFiller"], "cboDMD").SelectedIndex;
+            Click(Items(form).Single(i => i.Text == "English (en)").PerformClick);
+            Assert.Equal(mode, Find<UltraComboEditor>(screens["tbcFiller"], "cboDMD").SelectedIndex);
+            Close(form);
+        }
     }
 }
