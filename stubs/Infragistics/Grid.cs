@@ -282,8 +282,10 @@ namespace Infragistics.Win.UltraWinGrid
         internal FilterComparisionOperator Operator { get; }
         internal object Value { get; }
 
+        /// <summary>Equal values, equal texts, or an enum condition on a number column (as the log's Type) by its number.</summary>
         internal bool Matches(object cell) =>
-            Equals(cell, Value) || (cell != null && Value != null && string.Equals(cell.ToString(), Value.ToString(), StringComparison.Ordinal));
+            Equals(cell, Value) || (cell != null && Value != null && (string.Equals(cell.ToString(), Value.ToString(), StringComparison.Ordinal)
+                || Value is Enum && cell is IConvertible n && n.GetTypeCode() >= TypeCode.SByte && n.GetTypeCode() <= TypeCode.Decimal && Convert.ToDecimal(Value) == Convert.ToDecimal(cell)));
     }
 
     /// <summary>A row passes when it matches any of the conditions (or there are none).</summary>

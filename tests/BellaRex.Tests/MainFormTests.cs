@@ -52,7 +52,7 @@ namespace BellaRex.Tests
         private static void Click(Form form, string key)
         {
             string caption = TRANS_MainForm_Resource.ResourceManager.GetString(key);
-            Click(Items(form).Single(i => i.Text == caption && i.Available).PerformClick);
+            Click(Items(form).First(i => i.Text == caption && i.Available).PerformClick);
         }
 
         private static void Click(IButtonControl button) => Click(button.PerformClick);

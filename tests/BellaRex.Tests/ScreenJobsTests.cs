@@ -1,13 +1,18 @@
 using System;
+using System.Collections;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BellaRex.Utilitys;
+using BellaRex.View.LogView;
 using BellaRex.View.PanelView;
 using Infragistics.UltraGauge.Resources;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGauge;
+using Infragistics.Win.UltraWinGrid;
 using SELDAVIK.WT.Framework;
+using SELDAVIK.WT.Utilitys;
 using Xunit;
 
 namespace BellaRex.Tests
@@ -134,6 +139,35 @@ namespace BellaRex.Tests
             int mode = Find<UltraComboEditor>(screens["tbcFiller"], "cboDMD").SelectedIndex;
             Click(Items(form).Single(i => i.Text == "English (en)").PerformClick);
             Assert.Equal(mode, Find<UltraComboEditor>(screens["tbcFiller"], "cboDMD").SelectedIndex);
+            Close(form);
+        }
+
+        [Fact]
+        public void LogViewerFiltersByType()
+        {
+            RunWindow(nameof(FilterTheLog));
+        }
+
+        internal static void FilterTheLog()
+        {
+            // The log as PanelControl starts it.
+            CUtil.BeginLog(true, System.Diagnostics.SourceLevels.Verbose, VUtil.GetLogFileName());
+            CUtil.ClearLog();
+            MainForm form = Offline(out _);
+            Click(form, "tbcLogview");
+            LogViewForm log = Application.OpenForms.OfType<LogViewForm>().Single();
+            CUtil.WriteLog(CUtil.eTraceType.Error, 0, "An error to find");
+            Application.DoEvents();
+
+            // The Errors tool counts the errors and shows just them.
+            ToolStripItem errors = Items(log).Single(i => i.Text.EndsWith(" " + TRANS_LogView_Resource.tbrViewError));
+            int count = int.Parse(errors.Text.Split(' ')[0]);
+            Click(errors.PerformClick);
+            UltraGrid grid = Find<UltraGrid>(log, "grdLogView");
+            var shown = (ICollection)typeof(UltraGrid).GetMethod("ShownRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
+            Assert.True(count > 0);
+            Assert.Equal(count, shown.Count);
+            log.Close();
             Close(form);
         }
     }
