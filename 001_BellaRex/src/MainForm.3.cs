@@ -166,9 +166,10 @@ namespace BellaRex
 
                             if (PanelControl.HardwareController == null || PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.Offline)
                             {
-                                // Offline-Loading
+                                // Offline-Loading: the connect that SwitchToOfflineDevice starts inits the
+                                // device; RunAllFinished imports the file once it is read.
+                                _offlineLoadFile = loadDialog.FileName;
                                 SwitchToOfflineDevice(PanelControl.Buffer_Get(ParameterFactory.ADB, false));
-                                PanelControl.HardwareController.CurrentDeviceSession.InitDevice();
                             }                           
 
                             else

@@ -468,6 +468,12 @@ namespace BellaRex
 
             ReadMeasHomeData();
 
+            // Offline-Loading (MainForm.3.cs): only into the offline device it asked for.
+            string offlineFile = _offlineLoadFile;
+            _offlineLoadFile = null;
+            if (offlineFile != null && PanelControl.DeviceSession.Protocol == InterfaceProtocol.Offline)
+                ImportParamFile(offlineFile, new CallbackArrayResult(LoadModulSettings_Callback), true, true, false);
+
             if (PanelControl.DeviceSession.Protocol == InterfaceProtocol.Ethernet && SELDAVIK_WTX.Connected)
             {
                 // The fixed password is tried first; a rejected one opens the password dialog in

@@ -69,6 +69,9 @@ namespace BellaRex
 
       private int _validDevice = -1;
 
+      /// <summary>Module settings file that File > Load puts into the offline device once it is ready.</summary>
+      private string _offlineLoadFile;
+
       private Stopwatch _keycode_watch = new Stopwatch();
       private StringBuilder _keycode_string = new StringBuilder("");
 

@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -53,6 +55,9 @@ namespace BellaRex.Tests
             Assert.True(Pump(() => results != null));
             return (int)results[0].Result;
         }
+
+        private static void Write(ParameterMember member, int value) =>
+            Click(() => PanelControl.Run(new InstructionSet(new IDeviceInstruction[] { new ParameterWriteINT(member, value) }), (CallbackArrayResult)(r => { })));
 
         [Fact]
         public void StopFillingIsSentInFillerMode()
@@ -111,7 +116,8 @@ namespace BellaRex.Tests
         internal static void RunContinuousAnalysis()
         {
             MainForm form = Offline(out Control.ControlCollection screens);
-            Click(() => PanelControl.Run(new InstructionSet(new IDeviceInstruction[] { new ParameterWriteINT(ParameterFactory.FMD, 1), new ParameterWriteINT(ParameterFactory.ASF, 5) }), (CallbackArrayResult)(r => { })));
+            Write(ParameterFactory.FMD, 1);
+            Write(ParameterFactory.ASF, 5);
             Click(form, "tbcScope");
             Control scope = screens["tbcScope"];
             Find<UltraComboEditor>(scope, "cboGraphicMode").SelectedIndex = (int)GraphicMode.Analysis;
@@ -168,6 +174,38 @@ namespace BellaRex.Tests
             Assert.True(count > 0);
             Assert.Equal(count, shown.Count);
             log.Close();
+            Close(form);
+        }
+
+        [Fact]
+        public void ModuleSettingsAreLoadedIntoTheOfflineDevice()
+        {
+            RunWindow(nameof(LoadOfflineModuleSettings));
+        }
+
+        internal static void LoadOfflineModuleSettings()
+        {
+            MainForm form = Offline(out Control.ControlCollection screens);
+            string file = Path.Combine(Path.GetTempPath(), "BellaRex.Tests." + Process.GetCurrentProcess().Id + ".xml");
+            Write(ParameterFactory.LIV13, 1234);
+            DataIO.ExportParamFile(file);
+
+            // File > Load > Module settings, the file typed into the dialog: the offline device is
+            // made anew, with the file's values, which the limit switch screen shows.
+            var answer = new Timer { Interval = 200, Enabled = true };
+            answer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null)
+                    return;
+                answer.Dispose();
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            };
+            Click(form, "tbcLoadModuleSettings");
+            Assert.True(Pump(() => screens.ContainsKey("tbcLimitSwitch") && Find<UltraTextEditor>(screens["tbcLimitSwitch"], "txtLIV1Limit").Text == "1234"));
+            Assert.Equal(1234, Device(ParameterFactory.LIV13));
+            File.Delete(file);
             Close(form);
         }
     }
