@@ -1223,7 +1223,7 @@ namespace BellaRex
                     }
                     ,
                     false);
-                if (PanelControl.HardwareController.CurrentBusSession.Protocol  == InterfaceProtocol.ModbusTCP)
+                if (PanelControl.HardwareController.CurrentBusSession.Protocol  == InterfaceProtocol.ModbusRTU)
                 {
                     preInter.Instructions.Add(new ParameterReadINT(ParameterFactory.COF));
                     // Under ModbusRTU COF is read first and then overwritten with 8. The read must
@@ -1267,7 +1267,7 @@ namespace BellaRex
             // With ModbusRTU, result[1] is the COF read made before COF is overwritten. Only the
             // first value per address is kept, so a later start before the write-back cannot
             // replace the stored value with the one written here.
-            if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusTCP)
+            if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusRTU)
             {
                 if (!_cofBuffer.ContainsKey(result[1].Addr))
                     _cofBuffer.Add(result[1].Addr, (int)result[1].Result);
@@ -1322,7 +1322,7 @@ namespace BellaRex
 
                 if (PanelControl.HardwareController != null)
                 {
-                    if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusTCP)
+                    if (PanelControl.HardwareController.CurrentBusSession.Protocol == InterfaceProtocol.ModbusRTU)
                     {
                         //write back old COF setting
                         foreach (int deviceaddr in _itemsOfDataLog.DataLogAddr)

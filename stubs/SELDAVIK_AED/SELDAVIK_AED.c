@@ -76,7 +76,7 @@ enum {
     IDN = 3145534, TYP = 2404355, HWV = 2433034, PDT = 2433029, SWI = 2490402, SWV = 2490390,
     SRV = 2490401, PZN = 2293764, IO1 = 2379797, IO2 = 2379798, TFC = 2424851, COM = 3145523,
     SNR = 2490389, MSV1 = 2097153, LDW = 2166790, LWT = 2166791, NOV = 2166794, DPT = 2166787,
-    ENU = 2433028, TPDO1_ID = 0x180001, TPDO1_TRANSTYPE = 0x180002
+    ENU = 2433028, TPDO1_ID = 0x180001, TPDO1_TRANSTYPE = 0x180002, COF = 2490375
 };
 
 static void add_int(Device *d, int32_t pid, int32_t value)
@@ -111,6 +111,7 @@ static void add_device(Device *d, int address, const char *type, int32_t serial,
     add_int(d, LWT, 1000000);
     add_int(d, NOV, 0);
     add_int(d, DPT, 0);
+    add_int(d, COF, 0);
     add_text(d, ENU, "kg");
     add_int(d, TPDO1_ID, 0x180 + address);
     add_int(d, TPDO1_TRANSTYPE, 0xFF);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -25,8 +26,11 @@ namespace BellaRex.Tests
     /// </summary>
     public partial class MainFormTests
     {
-        /// <summary>The main window switched to the offline device, at Administrator level.</summary>
-        private static MainForm Offline(out Control.ControlCollection screens)
+        /// <summary>
+        /// The main window switched to the offline device, or connected to device 1 of this bus
+        /// as the scanner hands it over, at Administrator level.
+        /// </summary>
+        private static MainForm Offline(out Control.ControlCollection screens, InterfaceBasicSettings bus = null)
         {
             PanelControl.CreateControlManager();
             PanelControl.DataStorage = new DataStorage();
@@ -39,7 +43,13 @@ namespace BellaRex.Tests
 
             // The screens are built once the device is ready; the cursor is back once all its
             // parameters are read.
-            form.SwitchToOfflineDevice();
+            if (bus == null)
+                form.SwitchToOfflineDevice();
+            else
+            {
+                PanelControl.SetScannerResult(new Dictionary<InterfaceProtocol, InterfaceBasicSettings> { { bus.InterfaceProtocol, bus } }, bus.InterfaceProtocol, 1);
+                form.ConnectHardware();
+            }
             Assert.True(Pump(() => panel.ContainsKey("tbcLimitSwitch") && form.Cursor == Cursors.Default));
             Click(form, "tcbUserAdministrator");
             return form;
@@ -54,6 +64,21 @@ namespace BellaRex.Tests
             PanelControl.Run(new InstructionSet(new[] { member }), (CallbackArrayResult)(r => results = r));
             Assert.True(Pump(() => results != null));
             return (int)results[0].Result;
+        }
+
+        /// <summary>Answers the next dialog (Mono's file dialog or message box) with this button, as a user does.</summary>
+        private static void Answer(string button, Action<Form> fill = null)
+        {
+            var timer = new Timer { Interval = 200, Enabled = true };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null)
+                    return;
+                timer.Dispose();
+                fill?.Invoke(dialog);
+                dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+            };
         }
 
         private static void Write(ParameterMember member, int value) =>
@@ -192,20 +217,32 @@ namespace BellaRex.Tests
 
             // File > Load > Module settings, the file typed into the dialog: the offline device is
             // made anew, with the file's values, which the limit switch screen shows.
-            var answer = new Timer { Interval = 200, Enabled = true };
-            answer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (dialog == null)
-                    return;
-                answer.Dispose();
-                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-            };
+            Answer("Open", dialog => dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file);
             Click(form, "tbcLoadModuleSettings");
             Assert.True(Pump(() => screens.ContainsKey("tbcLimitSwitch") && Find<UltraTextEditor>(screens["tbcLimitSwitch"], "txtLIV1Limit").Text == "1234"));
             Assert.Equal(1234, Device(ParameterFactory.LIV13));
             File.Delete(file);
+            Close(form);
+        }
+
+        [Fact]
+        public void DataLogOnModbusTcpLeavesTheFilter()
+        {
+            RunWindow(nameof(LogOnModbusTcp));
+        }
+
+        internal static void LogOnModbusTcp()
+        {
+            MainForm form = Offline(out _, new ModbusCiA309InterfaceSettings("127.0.0.1") { Addresses = new HashSet<int> { 1 } });
+            Write(ParameterFactory.COF, 3);
+            Click(form, "tbcDataLog");
+            DataLogForm log = Application.OpenForms.OfType<DataLogForm>().Single();
+            Click(Find<UltraButton>(log, "cmdDefaultParam"));
+            Click(Find<UltraButton>(log, "cmdMeasStart"));
+            Assert.Equal(3, Device(ParameterFactory.COF));
+            Click(Find<UltraButton>(log, "cmdMeasStop"));
+            Answer("No");
+            log.Close();
             Close(form);
         }
     }

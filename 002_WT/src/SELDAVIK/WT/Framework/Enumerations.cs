@@ -197,8 +197,9 @@ namespace SELDAVIK.WT.Framework
         /// <summary>
         /// Buses and devices the BellaRex screens test for that no InterfaceBasicSettings here
         /// opens, so no bus session carries them. They follow Offline so that the values above
-        /// stay as they are.
+        /// stay as they are. Modbus RTU (serial) is one of them.
         /// </summary>
+        ModbusRTU,
         ASCII,
         Profinet,
         WTBasic1,
