@@ -1261,7 +1261,7 @@ namespace BellaRex
         public static void ShowHelp(string link = null)
         {
             // directory of running (executing) assembly
-            string dir = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+            string dir = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             string url, startDocument;
 
             // Only "de" and "zh" have their own help folders, and "zh" maps to the _CN folder.
