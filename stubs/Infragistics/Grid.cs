@@ -288,7 +288,10 @@ namespace Infragistics.Win.UltraWinGrid
                 || Value is Enum && cell is IConvertible n && n.GetTypeCode() >= TypeCode.SByte && n.GetTypeCode() <= TypeCode.Decimal && Convert.ToDecimal(Value) == Convert.ToDecimal(cell)));
     }
 
-    /// <summary>A row passes when it matches any of the conditions (or there are none).</summary>
+    /// <summary>
+    /// A row passes when it matches any of the conditions (or there are none). A change shows other
+    /// rows, so the grid's scroll bar is fitted to them again.
+    /// </summary>
     public class FilterConditionsCollection
     {
         private readonly UltraGridBand _band;
@@ -299,11 +302,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = new FilterCondition(op, value);
             List.Add(c);
-            _band.Grid?.Invalidate();
+            _band.Grid?.RowsChanged();
             return c;
         }
 
-        public void Clear() { List.Clear(); _band.Grid?.Invalidate(); }
+        public void Clear() { List.Clear(); _band.Grid?.RowsChanged(); }
     }
 
     public class ColumnFilter

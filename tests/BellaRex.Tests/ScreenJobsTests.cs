@@ -190,7 +190,8 @@ namespace BellaRex.Tests
             CUtil.WriteLog(CUtil.eTraceType.Error, 0, "An error to find");
             Application.DoEvents();
 
-            // The Errors tool counts the errors and shows just them.
+            // The Errors tool counts the errors and shows just them, from the first row the grid
+            // is scrolled to.
             ToolStripItem errors = Items(log).Single(i => i.Text.EndsWith(" " + TRANS_LogView_Resource.tbrViewError));
             int count = int.Parse(errors.Text.Split(' ')[0]);
             Click(errors.PerformClick);
@@ -198,6 +199,7 @@ namespace BellaRex.Tests
             var shown = (ICollection)typeof(UltraGrid).GetMethod("ShownRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
             Assert.True(count > 0);
             Assert.Equal(count, shown.Count);
+            Assert.InRange(grid.Controls.OfType<VScrollBar>().Single().Value, 0, count - 1);
             log.Close();
             Close(form);
         }
