@@ -43,6 +43,8 @@ namespace BellaRex
             PanelControl.DataStorage.DefaultProtocol = InterfaceProtocol.Offline;
             PanelControl.DataStorage.DefaultAddress = address;
             PanelControl.DataStorage.Addresses = settings.Addresses;
+            // ConnectHardware connects the stored Offline bus if there is one: it holds the address too.
+            PanelControl.DataStorage.GetSetting(InterfaceProtocol.Offline).Addresses.Add(address);
 
             ConnectHardware(false, false);
         }

@@ -130,7 +130,7 @@ namespace BellaRex.Tests
         {
             // As PanelControl starts the program, with no stored bus. The stored level is Operator;
             // Administrator shows all screens (no password file).
-            MainForm form = Offline(out Control.ControlCollection screens);
+            MainForm form = OpenWindow(out Control.ControlCollection screens);
             Assert.True(PanelControl.HardwareController.IsReady);
 
             // The application modes show the Checkweigher's and the Filler's tool.

@@ -30,7 +30,7 @@ namespace BellaRex.Tests
         /// The main window switched to the offline device, or connected to device 1 of this bus
         /// as the scanner hands it over, at Administrator level.
         /// </summary>
-        private static MainForm Offline(out Control.ControlCollection screens, InterfaceBasicSettings bus = null)
+        private static MainForm OpenWindow(out Control.ControlCollection screens, InterfaceBasicSettings bus = null)
         {
             PanelControl.CreateControlManager();
             PanelControl.DataStorage = new DataStorage();
@@ -92,7 +92,7 @@ namespace BellaRex.Tests
 
         internal static void StopFilling()
         {
-            MainForm form = Offline(out Control.ControlCollection screens);
+            MainForm form = OpenWindow(out Control.ControlCollection screens);
             Click(form, "tcbAppFiller");
             Control home = screens["tbcHome"];
             // Start filling shows the fine and coarse marks on the gauge; the stop's answer hides them.
@@ -112,7 +112,7 @@ namespace BellaRex.Tests
 
         internal static void WriteAndReadLimitSwitches()
         {
-            MainForm form = Offline(out Control.ControlCollection screens);
+            MainForm form = OpenWindow(out Control.ControlCollection screens);
             Control screen = screens["tbcLimitSwitch"];
             // Switch 1 above (mode 1) at 1500 with hysteresis 50, switch 2 below (mode 2) at 800 with 20.
             foreach (var (n, mode, limit, hysteresis) in new[] { (1, 1, "1500", "50"), (2, 2, "800", "20") })
@@ -140,7 +140,7 @@ namespace BellaRex.Tests
 
         internal static void RunContinuousAnalysis()
         {
-            MainForm form = Offline(out Control.ControlCollection screens);
+            MainForm form = OpenWindow(out Control.ControlCollection screens);
             Write(ParameterFactory.FMD, 1);
             Write(ParameterFactory.ASF, 5);
             Click(form, "tbcScope");
@@ -165,7 +165,7 @@ namespace BellaRex.Tests
 
         internal static void ChangeLanguage()
         {
-            MainForm form = Offline(out Control.ControlCollection screens);
+            MainForm form = OpenWindow(out Control.ControlCollection screens);
             // The screens' texts and lists are made again; the Filler's filling mode stays as it was.
             int mode = Find<UltraComboEditor>(screens["tbcFiller"], "cboDMD").SelectedIndex;
             Click(Items(form).Single(i => i.Text == "English (en)").PerformClick);
@@ -184,7 +184,7 @@ namespace BellaRex.Tests
             // The log as PanelControl starts it.
             CUtil.BeginLog(true, System.Diagnostics.SourceLevels.Verbose, VUtil.GetLogFileName());
             CUtil.ClearLog();
-            MainForm form = Offline(out _);
+            MainForm form = OpenWindow(out _);
             Click(form, "tbcLogview");
             LogViewForm log = Application.OpenForms.OfType<LogViewForm>().Single();
             CUtil.WriteLog(CUtil.eTraceType.Error, 0, "An error to find");
@@ -212,7 +212,8 @@ namespace BellaRex.Tests
 
         internal static void LoadOfflineModuleSettings()
         {
-            MainForm form = Offline(out Control.ControlCollection screens);
+            // On the Offline bus as the scanner hands it over (its devices 1 to 4).
+            MainForm form = OpenWindow(out Control.ControlCollection screens, new OfflineInterfaceSettings(new HashSet<int> { 1, 2, 3, 4 }));
             string file = Path.Combine(Path.GetTempPath(), "BellaRex.Tests." + Process.GetCurrentProcess().Id + ".xml");
             Write(ParameterFactory.LIV13, 1234);
             DataIO.ExportParamFile(file);
@@ -235,7 +236,7 @@ namespace BellaRex.Tests
 
         internal static void LogOnModbusTcp()
         {
-            MainForm form = Offline(out _, new ModbusCiA309InterfaceSettings("127.0.0.1") { Addresses = new HashSet<int> { 1 } });
+            MainForm form = OpenWindow(out _, new ModbusCiA309InterfaceSettings("127.0.0.1") { Addresses = new HashSet<int> { 1 } });
             Write(ParameterFactory.COF, 3);
             Click(form, "tbcDataLog");
             DataLogForm log = Application.OpenForms.OfType<DataLogForm>().Single();
