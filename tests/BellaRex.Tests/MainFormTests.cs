@@ -201,8 +201,8 @@ namespace BellaRex.Tests
     internal static class Program
     {
         /// <summary>
-        /// The window part of a window test (the scenario named by args[0]). A failure ends the process with exit
-        /// code 1; otherwise it ends as the program does once its window is closed.
+        /// The window part of a window test (the scenario named by args[0]). A failure ends the
+        /// process with exit code 1; otherwise it ends as the program does once its window is closed.
         /// </summary>
         private static void Main(string[] args)
         {

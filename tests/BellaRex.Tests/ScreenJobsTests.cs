@@ -21,8 +21,9 @@ using Xunit;
 namespace BellaRex.Tests
 {
     /// <summary>
-    /// The screens' jobs on the offline device, each as a user does them through the main window
-    /// (in a process of its own, see RunWindow).
+    /// The screens' jobs on the offline device (the data log's on Modbus-TCP, through the native
+    /// driver's stand-in), each as a user does them through the main window (in a process of its
+    /// own, see RunWindow).
     /// </summary>
     public partial class MainFormTests
     {
@@ -182,7 +183,7 @@ namespace BellaRex.Tests
         internal static void FilterTheLog()
         {
             // The log as PanelControl starts it.
-            CUtil.BeginLog(true, System.Diagnostics.SourceLevels.Verbose, VUtil.GetLogFileName());
+            CUtil.BeginLog(true, SourceLevels.Verbose, VUtil.GetLogFileName());
             CUtil.ClearLog();
             MainForm form = OpenWindow(out _);
             Click(form, "tbcLogview");
@@ -196,6 +197,7 @@ namespace BellaRex.Tests
             int count = int.Parse(errors.Text.Split(' ')[0]);
             Click(errors.PerformClick);
             UltraGrid grid = Find<UltraGrid>(log, "grdLogView");
+            // The rows the grid draws (the Infragistics stand-in keeps that list to itself).
             var shown = (ICollection)typeof(UltraGrid).GetMethod("ShownRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
             Assert.True(count > 0);
             Assert.Equal(count, shown.Count);
@@ -229,7 +231,7 @@ namespace BellaRex.Tests
         }
 
         [Fact]
-        public void DataLogOnModbusTcpLeavesTheFilter()
+        public void DataLogOnModbusTcpLeavesCof()
         {
             RunWindow(nameof(LogOnModbusTcp));
         }
@@ -237,6 +239,8 @@ namespace BellaRex.Tests
         internal static void LogOnModbusTcp()
         {
             MainForm form = OpenWindow(out _, new ModbusCiA309InterfaceSettings("127.0.0.1") { Addresses = new HashSet<int> { 1 } });
+            // Logging (default parameters) leaves the device's COF as it is; only on Modbus RTU is it
+            // set to 8 meanwhile.
             Write(ParameterFactory.COF, 3);
             Click(form, "tbcDataLog");
             DataLogForm log = Application.OpenForms.OfType<DataLogForm>().Single();
