@@ -282,11 +282,16 @@ namespace Infragistics.Win.UltraWinGrid
         internal FilterComparisionOperator Operator { get; }
         internal object Value { get; }
 
+        /// <summary>Equal values, equal texts, or an enum condition on a number column (as the log's Type) by its number.</summary>
         internal bool Matches(object cell) =>
-            Equals(cell, Value) || (cell != null && Value != null && string.Equals(cell.ToString(), Value.ToString(), StringComparison.Ordinal));
+            Equals(cell, Value) || (cell != null && Value != null && (string.Equals(cell.ToString(), Value.ToString(), StringComparison.Ordinal)
+                || Value is Enum && cell is IConvertible n && n.GetTypeCode() >= TypeCode.SByte && n.GetTypeCode() <= TypeCode.Decimal && Convert.ToDecimal(Value) == Convert.ToDecimal(cell)));
     }
 
-    /// <summary>A row passes when it matches any of the conditions (or there are none).</summary>
+    /// <summary>
+    /// A row passes when it matches any of the conditions (or there are none). A change shows other
+    /// rows, so the grid's scroll bar is fitted to them again.
+    /// </summary>
     public class FilterConditionsCollection
     {
         private readonly UltraGridBand _band;
@@ -297,11 +302,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = new FilterCondition(op, value);
             List.Add(c);
-            _band.Grid?.Invalidate();
+            _band.Grid?.RowsChanged();
             return c;
         }
 
-        public void Clear() { List.Clear(); _band.Grid?.Invalidate(); }
+        public void Clear() { List.Clear(); _band.Grid?.RowsChanged(); }
     }
 
     public class ColumnFilter
