@@ -13,8 +13,9 @@ namespace BellaRex
 {
     /// <summary>
     /// The WTX settings screen (tbcWTXSettings): the device's own settings tree, which the device
-    /// serves as SCX XML. setIP reads the tree and evaluates its dependencies; each visible group is shown as a heading, indented by
-    /// its depth, over a row per visible input. A changed value goes through the SCX setters, and Write sends the tree back.
+    /// serves as SCX XML. setIP reads the tree and evaluates its dependencies; each visible group is
+    /// shown as a heading, indented by its depth, over a row per visible input. A changed value goes
+    /// through the SCX setters, and Write sends the tree back.
     /// </summary>
     public class WtxSettingsControl : UserControl
     {
