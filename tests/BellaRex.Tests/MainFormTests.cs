@@ -86,6 +86,9 @@ namespace BellaRex.Tests
         /// started from this assembly next to the pictures (Program.Main). Mono's WinForms connects
         /// to the X server, leaves and connects again as it starts, and an Xvfb that resets once its
         /// last client has left may refuse the second connection: the test holds one meanwhile.
+        /// The process has a HOME of its own, removed afterwards, so that the user settings, the
+        /// log and Mono's file dialog settings (its last folder) start empty, whatever earlier runs
+        /// and the scenarios running beside it leave.
         /// </summary>
         internal static void RunWindow(string scenario, string wtxDevice = null)
         {
@@ -97,6 +100,16 @@ namespace BellaRex.Tests
             };
             if (wtxDevice != null)
                 start.EnvironmentVariables["WTX_DEVICE"] = wtxDevice;
+            // Not named after this assembly: the program's log path (VUtil.GetLogPath) replaces
+            // its company name, this assembly's name here, wherever it stands in the path.
+            string home = Path.Combine(Path.GetTempPath(), "scenario-home." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            // The X server's key stays where it was found.
+            if (!start.EnvironmentVariables.ContainsKey("XAUTHORITY"))
+                start.EnvironmentVariables["XAUTHORITY"] = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "", ".Xauthority");
+            start.EnvironmentVariables["HOME"] = home;
+            start.EnvironmentVariables.Remove("XDG_DATA_HOME");
+            start.EnvironmentVariables.Remove("XDG_CONFIG_HOME");
             IntPtr display = XOpenDisplay(null);
             try
             {
@@ -107,13 +120,14 @@ namespace BellaRex.Tests
                     bool ended = child.WaitForExit(120000);
                     if (!ended)
                         child.Kill();
-                    Assert.True(ended && child.ExitCode == 0, error.Result);
+                    Assert.True(ended && child.ExitCode == 0, (ended ? "" : scenario + " did not end within 120 s\n") + error.Result);
                 }
             }
             finally
             {
                 if (display != IntPtr.Zero)
                     XCloseDisplay(display);
+                Directory.Delete(home, true);
             }
         }
 
