@@ -190,8 +190,8 @@ namespace BellaRex
 
             entry[0] = ParseDateTime(tmp[0]);
             entry[1] = tmp[1];
-            // The group key is the code without its last two characters. For example, code "1203"
-            // gives "errGroup12" and "errDesc1203".
+            // The group key is the code without its last two characters. For example, code "0x0108"
+            // gives "errGroup0x01" and "errDesc0x0108".
             string category = "errGroup" + tmp[1].Remove(tmp[1].Length - 2);
             string code = "errDesc" + tmp[1];
             entry[2] = global::BellaRex.View.PanelView.TRANS_MainForm_Resource.ResourceManager.GetString(category) + ": " + global::BellaRex.View.PanelView.TRANS_MainForm_Resource.ResourceManager.GetString(code);

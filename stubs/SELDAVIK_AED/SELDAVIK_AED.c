@@ -125,8 +125,8 @@ static const char *const log_entries[LOGS][LOG_ENTRIES] = {
     { "5F5E1000,1,3E8,0,5,0,2", "5F5E1E10,1,7D0,64,5,0,2", "5F5E2C20,2,BB8,64,5,0,2" },
     /* environment: time, zero, reserved, highest, lowest, temperature, reserved */
     { "5F5E1000,0,0,3E8,0,16,0", "5F9A8F00,A,0,7D0,FFFFFF9C,19,0", "601E4D00,A,0,0x80000000,0x7FFFFFFF,14,0" },
-    /* error: time, code, SOV, AOV, reserved */
-    { "5F5E1000,1203,0,0,0", "5F9A8F00,2101,3E8,0,0", "601E4D00,3005,0,A,0" },
+    /* error: time, code (0x, its group's two hex digits, then the error's two), SOV, AOV, reserved */
+    { "5F5E1000,0x0108,0,0,0", "5F9A8F00,0x0C01,3E8,0,0", "601E4D00,0x0E02,0,A,0" },
 };
 
 static Value *value(Device *d, int32_t pid, int is_text)

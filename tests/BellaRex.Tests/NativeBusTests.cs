@@ -140,6 +140,9 @@ namespace BellaRex.Tests
                 Press(screen, log == "EnvironmentalLog" ? "cmdReadEnvironmaentalLog" : "cmdRead" + log);
                 var rows = ((UltraDataSource)Find<UltraGrid>(screen, "grd" + log).DataSource).Rows;
                 Assert.True(Pump(() => rows.Count == 3), log);
+                // An error's message is its group's text and its own, as the resources name them.
+                if (log == "ErrorLog")
+                    Assert.Contains(TRANS_MainForm_Resource.errGroup0x01 + ": " + TRANS_MainForm_Resource.errDesc0x0108, rows.Cast<UltraDataRow>().Select(r => r[2]));
             }
             Close(form);
         }
