@@ -259,10 +259,11 @@ namespace BellaRex
 
             err.BackColor = Color.White;
 
-            if (!_errorPictures.ContainsKey(control))
+            if (_errorPictures.ContainsKey(control))
             {
-                _errorPictures.Add(control, err);
+                control.Parent.Controls.Remove(_errorPictures[control]);
             }
+            _errorPictures[control] = err;
 
             control.Parent.Controls.Add(err);
             err.BringToFront();
