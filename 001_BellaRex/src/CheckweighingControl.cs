@@ -205,11 +205,11 @@ namespace BellaRex
 
             InitializeUserComponent();
 
-            // Setting the index can raise ValueChanged and apply mode 0. SetTriggerModePreExternal
-            // runs afterwards, so its panels and belt image are the ones in place when
-            // construction ends.
+            // Setting the index can raise ValueChanged and apply mode 0. SetTriggerMode runs
+            // afterwards with the combo's index, so the panels and belt image in place when
+            // construction ends match the selected mode.
             cboTriggerMode.SelectedIndex = 0;
-            SetTriggerModePreExternal();
+            SetTriggerMode(this.cboTriggerMode.SelectedIndex);
 
             UseBeltSettings = false;
 
@@ -219,7 +219,7 @@ namespace BellaRex
             this.chkBeltSettings_CheckedChanged(this.chkBeltSettings, new EventArgs());
 
 
-            // These are read after SetTriggerModePreExternal replaced the background, so they hold
+            // These are read after SetTriggerMode replaced the background, so they hold
             // that image's size.
             this.width = this.pnlBelt.Appearance.ImageBackground.Width;
             this.height = this.pnlBelt.Appearance.ImageBackground.Height;
