@@ -169,9 +169,9 @@ namespace BellaRex
         {
             try
             {
-                // The VCT buffer gets the combo position, not the mapped value, before the owner
+                // The VCT buffer gets the mapped value of the combo position before the owner
                 // redraws.
-                int valve = cboVCT.SelectedIndex;
+                int valve = TextForControls.VCT.Values[cboVCT.SelectedIndex];
                 PanelControl.Buffer_Set(ParameterFactory.VCT, valve);
                 _owner.IOGraphic_Update();
             }
