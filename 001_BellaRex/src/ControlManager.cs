@@ -335,9 +335,8 @@ namespace BellaRex
             {
 				_buttonReaderList.Add(TargetButton, new List<ControlUpdater>());
 				// The handler comes from the manager returned by PanelControl.ControlManager, and
-				// the click is served from that instance's lists. Clear does not detach it, so
-				// binding the same button again after Clear subscribes a second handler and one
-				// click runs it twice.
+				// the click is served from that instance's lists. Clear detaches it, so the
+				// button can be bound again after Clear.
 				TargetButton.Click += PanelControl.ControlManager.ButtonReader;
             }
             _buttonReaderList[TargetButton].Add(ControlData);
@@ -609,7 +608,7 @@ namespace BellaRex
 			}
 			catch
 			{
-				CUtil.WriteLog (CUtil.eTraceType.ERR, 0, (this.ToString() + "Error reading " + pm.ToString()));
+				CUtil.WriteLog (CUtil.eTraceType.ERR, 0, (this.ToString() + "Error reading " + (pm != null ? pm.ToString() : "unknown parameter")));
 				return false;
 			}
 			return true;
@@ -727,7 +726,7 @@ namespace BellaRex
 			}
 			catch
 			{
-				CUtil.WriteLog (CUtil.eTraceType.ERR, 0, (this.ToString() + "Error reading " + pm.ToString()));
+				CUtil.WriteLog (CUtil.eTraceType.ERR, 0, (this.ToString() + "Error reading " + (pm != null ? pm.ToString() : "unknown parameter")));
 			}
 			return true;
 		}
@@ -931,7 +930,22 @@ namespace BellaRex
         /// </summary>
 		public void Clear()
 		{
-			// Button Click subscriptions and control change subscriptions stay attached.
+			// Button Click subscriptions and control change subscriptions are detached.
+			foreach (UltraButton button in this._buttonReaderList.Keys)
+			{
+				button.Click -= PanelControl.ControlManager.ButtonReader;
+			}
+			foreach (UltraButton button in this._buttonWriterList.Keys)
+			{
+				button.Click -= PanelControl.ControlManager.ButtonWriter;
+			}
+			foreach (List<ControlUpdater> updaters in this._parameterList.Values)
+			{
+				foreach (ControlUpdater cu in updaters)
+				{
+					cu.Dispose();
+				}
+			}
 			this._parameterList.Clear();
 			this._groupControlList.Clear();
 			this._groupParameterList.Clear();
@@ -1254,6 +1268,11 @@ namespace BellaRex
 			{
 				_readHandler = null;
 				_writeHandler = null;
+				_control.TextChanged -= new System.EventHandler (ControlToUpdate_Changed);
+				if (_control is UltraCheckEditor)
+				{
+					(_control as UltraCheckEditor).CheckedChanged -= new System.EventHandler (ControlToUpdate_Changed);
+				}
 			}
 
 			public UltraControlBase Control
@@ -1603,10 +1622,9 @@ namespace BellaRex
 					}
 					else if (contype == typeof(UltraTextEditor) || contype == typeof(UltraLabel))
 					{
-                        // The text always has one decimal, whatever the divisor. A buffer of 12345
-                        // with Divide10000 shows "1.2", so the finer digits are not in the control
-                        // text.
-                        _control.Text = buff.ToString("F1");
+                        // The text has as many decimals as the divisor has zeros. A buffer of 12345
+                        // with Divide10000 shows "1.2345".
+                        _control.Text = ((double)PanelControl.Buffer_Get(_parameterMember, true) / factor).ToString("F" + (factor.ToString().Length - 1));
 					}
 				}
 				catch
@@ -1787,12 +1805,9 @@ namespace BellaRex
 						buff = Convert.ToInt32(data);
 						break;
 					case ConversionType.Direct:
-						// Direct never raises a format error. Text that does not parse becomes 0
-						// and is then range checked like any other value.
-						if (!int.TryParse(data, out buff))
-						{
-							buff = 0;
-						}
+						// Text that does not parse raises a format or overflow error, which
+						// ControlWrite turns into a field error.
+						buff = Convert.ToInt32(data);
 						break;
 					case ConversionType.ROHandler:
 						buff = Convert.ToInt32(data);
