@@ -54,7 +54,6 @@ namespace BellaRex
             catch (Exception e)
             {
                 MessageBox.Show(e.Message + "in ImportParamFile");
-                ser.SerializeObject(path, ret);
             }
         }
 
