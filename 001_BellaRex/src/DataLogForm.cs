@@ -553,6 +553,7 @@ namespace BellaRex
                     _itemsOfDataLog.RemoveChartItem(columnKey);
                 }
             }
+            _dtLogData.RowChanged -= _dtLogData_RowChanged;
             _dtLogData.RowChanged += _dtLogData_RowChanged;
         }
 
@@ -719,8 +720,8 @@ namespace BellaRex
             _itemsOfDataLog.ClearDataItems();
 
             int cof = PanelControl.Buffer_Get(ParameterFactory.IMD, false);
-            // The IMD value picks the default set, so it must be 0, 1 or 2.
-            foreach (ParameterMember mem in IMD_DEFAULTS[cof])
+            // The IMD value picks the default set. Values beyond the table use the last, default set.
+            foreach (ParameterMember mem in IMD_DEFAULTS[Math.Min(cof, IMD_DEFAULTS.Length - 1)])
             {
                 AddParameter(mem);
             }
@@ -1433,7 +1434,11 @@ namespace BellaRex
                 catch
                 {
                     //Exception handling for unkown DPT and missing parameter
-                    _resultBuffer[_bufferLookup[result.ParameterMember.Name + "&" + result.Addr]] = "ERR";
+                    int errIndex;
+                    if (_bufferLookup.TryGetValue(result.ParameterMember.Name + "&" + result.Addr, out errIndex))
+                    {
+                        _resultBuffer[errIndex] = "ERR";
+                    }
                 }
                 // Failed values also count. An "ERR" cell still moves the row toward completion,
                 // so one bad reading cannot stall logging.
