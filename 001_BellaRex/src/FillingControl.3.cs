@@ -159,9 +159,11 @@ namespace BellaRex
 
 			ControlsFWT_Write();
             // The device stores the dosing time in tenths. Math.Round rounds halves to even, so
-            // "1.25" becomes 12.5 and then 12. Text that is empty or not a number throws here,
-            // after the fill weight has already been written.
-            PanelControl.ControlManager.Write(ParameterFactory.MDT, (int)(Math.Round(Convert.ToDouble(txtMDT.Text) * 10, 0)));
+            // "1.25" becomes 12.5 and then 12. Text that is empty or not a number leaves the
+            // dosing time unwritten, and the other parameters are still written.
+            double mdtValue;
+            if (double.TryParse(txtMDT.Text, out mdtValue))
+                PanelControl.ControlManager.Write(ParameterFactory.MDT, (int)(Math.Round(mdtValue * 10, 0)));
             PanelControl.ControlManager.Write(ParameterFactory.OSN, (int)cboOSN.Value);
             PanelControl.ControlManager.Write(ParameterFactory.DMD, (int)cboDMD.Value);
             PanelControl.ControlManager.Write(ParameterFactory.WDP, WDP_Value);
