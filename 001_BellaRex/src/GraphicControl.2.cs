@@ -343,7 +343,7 @@ namespace BellaRex
             }
             get
             {
-                return _appMode;
+                return _applicationMode;
             }
         }
 
