@@ -320,7 +320,8 @@ namespace BellaRex
                     series.Series.LineStyle.Width = 2f;
                     series.Series.CursorTrackEnabled = false;
                     series.Series.Title.Text = showBit.Text;
-                    newSeriesList.Add(series.Statusbit.Text, series);
+                    if (!newSeriesList.ContainsKey(series.Statusbit.Text))
+                        newSeriesList.Add(series.Statusbit.Text, series);
                 }
                 else
                 {
@@ -473,6 +474,7 @@ namespace BellaRex
             this.chtMeasFrequency.BeginUpdate();
             {
                 var xAxis = this.chtMeasFrequency.ViewXY.XAxes[0];
+                xAxis.ValueType = AxisValueType.Number;
                 xAxis.Title.Text = BellaRex.View.PanelView.TRANS_MainForm_Resource.chtMeasFreq_xTitle;
                 xAxis.SetRange(0, 300); 
                 xAxis.RangeChanged += new AxisBase.RangeChangedHandler(chtMeasFrequency_XRangeChanged);
