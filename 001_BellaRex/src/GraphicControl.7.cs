@@ -321,7 +321,16 @@ namespace BellaRex
             // Row index and position in _status_signal_list.Values must match, because the row is
             // looked up by position. When the editor holds no valid value, its raw edit text is
             // used instead.
-            this._status_signal_list.Values.ElementAt(e.Cell.Row.Index).Visible = (bool)curValue;
+            bool visible;
+            if (curValue is bool)
+            {
+                    visible = (bool)curValue;
+            }
+            else if (!bool.TryParse(Convert.ToString(curValue), out visible))
+            {
+                    return;
+            }
+            this._status_signal_list.Values.ElementAt(e.Cell.Row.Index).Visible = visible;
 
             this.UpdateVisibleIOSeries();
         }
