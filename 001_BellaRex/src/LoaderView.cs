@@ -233,6 +233,7 @@ namespace BellaRex
                 }
                 else
                 {
+                    SetFormControlState(true);
                     lblTask.Text = "Loading failed!";
                 }
             }
@@ -253,6 +254,11 @@ namespace BellaRex
                 {
                     DataIO.ImportIniParamFile(path, LoadModulSettings_Callback, OverwriteUSerCalibration, OverwriteFactorySettings);
                 }
+            }
+            else
+            {
+                SetFormControlState(true);
+                lblTask.Text = "Loading failed!";
             }
         }
 
