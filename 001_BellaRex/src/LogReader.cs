@@ -13,6 +13,7 @@ namespace BellaRex
         private int _residual;
         private int _blocksize;
         private CallbackLogResult _callback;
+        private bool _aborted;
 
         private ParameterMember _commandReadCount;
         private ParameterMember _commandReadEntry;
@@ -82,6 +83,7 @@ namespace BellaRex
         public void Update(CallbackLogResult Callback)
         {
             _callback = Callback;
+            _aborted = false;
             PanelControl.Run(new InstructionSet(new IDeviceInstruction[] 
             {
                 new ParameterReadINT(_commandReadCount),
@@ -156,6 +158,7 @@ namespace BellaRex
             // The next block is requested before this one is parsed, so the device read overlaps
             // the parsing. A false return means nothing was left to request, which makes this the
             // last block.
+            if (_aborted) return;
             bool lastBlock = !ReadEntries();
 
             foreach (InstructionResult result in results)
@@ -176,11 +179,13 @@ namespace BellaRex
                 }
                 catch
                 {
+                    _aborted = true;
                     EndUpdate();
+                    break;
                 }
             }
 
-            if (lastBlock) EndUpdate();
+            if (lastBlock && !_aborted) EndUpdate();
         }
 
         private void AddEntry_Error(string LogEntry)
