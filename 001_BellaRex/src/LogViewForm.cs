@@ -28,7 +28,7 @@ namespace BellaRex
         private int warningCount = 0;
         private int errorCount = 0;
 
-        private StringBuilder text;
+        private StringBuilder text = new StringBuilder();
         private bool isTraceSource;
         private bool buildLine;
         private UltraDataRow row;
@@ -143,7 +143,8 @@ namespace BellaRex
             LoadLogFile();
 
             //register event for write logview directly in grid
-            listender = new LogViewTraceListener(ParseStringToGrid);
+            if (string.Equals(locationToLogfile, VUtil.GetLogFileName(), StringComparison.OrdinalIgnoreCase))
+                listender = new LogViewTraceListener(ParseStringToGrid);
 
             //jump to end
             grdLogView.ActiveRowScrollRegion.Scroll(Infragistics.Win.UltraWinGrid.RowScrollAction.LastRow);
@@ -152,7 +153,8 @@ namespace BellaRex
         private void LogViewForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Stops live lines from being posted to a closed form.
-            listender.Remove();
+            if (listender != null)
+                listender.Remove();
             listender = null;
         }
         #endregion
@@ -508,6 +510,7 @@ namespace BellaRex
         {
             //remove old filters
             grdLogView.DisplayLayout.Bands[0].ColumnFilters["Type"].FilterConditions.Clear();
+            grdLogView.DisplayLayout.Bands[0].ColumnFilters["Type"].LogicalOperator = Infragistics.Win.UltraWinGrid.FilterLogicalOperator.Or;
 
             if (_enableErrorFilter)
             {

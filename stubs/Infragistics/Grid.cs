@@ -24,6 +24,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum AutoFitStyle { Default, ResizeAllColumns, ExtendLastColumn }
     public enum CellClickAction { Default, CellSelect, RowSelect }
     public enum FilterComparisionOperator { Equals }
+    public enum FilterLogicalOperator { And, Or }
     public enum HeaderCheckBoxVisibility { Default, Always, Never }
     public enum RowConnectorStyle { Default, None }
     public enum RowScrollAction { LastRow }
@@ -289,8 +290,9 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>
-    /// A row passes when it matches any of the conditions (or there are none). A change shows other
-    /// rows, so the grid's scroll bar is fitted to them again.
+    /// A row passes when it matches all of the conditions, or any of them where the column filter's
+    /// LogicalOperator is Or (or there are none). A change shows other rows, so the grid's scroll bar
+    /// is fitted to them again.
     /// </summary>
     public class FilterConditionsCollection
     {
@@ -314,6 +316,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnFilter(UltraGridBand band, string key) { Key = key; FilterConditions = new FilterConditionsCollection(band); }
         internal string Key { get; }
         public FilterConditionsCollection FilterConditions { get; }
+        public FilterLogicalOperator LogicalOperator { get; set; }
     }
 
     public class ColumnFiltersCollection
@@ -647,7 +650,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var col = Band.Columns.Find(f.Key);
                 var v = col == null ? (r.DataRow.Table.Columns.Contains(f.Key) ? r.DataRow[f.Key] : null) : r.GetValue(col);
-                return f.FilterConditions.List.Any(c => c.Matches(v is DBNull ? null : v));
+                Func<FilterCondition, bool> matches = c => c.Matches(v is DBNull ? null : v);
+                return f.LogicalOperator == FilterLogicalOperator.Or ? f.FilterConditions.List.Any(matches) : f.FilterConditions.List.All(matches);
             })).ToList();
         }
 
