@@ -46,7 +46,7 @@ namespace BellaRex
 				// parameters. Other protocols use DPT.
 				if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory._6013_01, SetDecimalFactor);
-					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory._6015_01, SetUnit);
+					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory._6014_01, SetUnit);
 					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory.LVS, LimitSwitcher);
 				} else {
 					PanelControl.ControlManager.RegisterEvent(SELDAVIK.WT.Framework.ParameterFactory.DPT, SetDPT);
