@@ -340,6 +340,11 @@ namespace BellaRex
 		{
 			int DPT = PanelControl.Buffer_Get(ParameterFactory.DPT);
 			int NOV = PanelControl.Buffer_Get(ParameterFactory.NOV);
+			if (NOV == 0)
+			{
+				// Set default scale capacity
+				NOV = 5120000;
+			}
  
 			switch (_calibrationState[_calibrationStateIndex])
 			{
@@ -363,11 +368,6 @@ namespace BellaRex
 								break;
 							case CalibrationMode.Calculate:
 							case CalibrationMode.CalculateAndMeasureZero:
-								if (NOV == 0)
-								{
-									// Set default scale capacity
-									NOV = 5120000;
-								}
 								scale_capacity = NOV;
 								loadcell_capacity = DecimalToDigits(txtValCalLoadCellCapacity, DPT);
 								loadcell_count = (int)txtValCalLoadCellCount.Value;
