@@ -125,6 +125,8 @@ namespace BellaRex
                 {
                     i.Instructions.Add(new ParameterWriteINT(_items[ParameterName], (Int32)ParameterValue));
                 }
+
+                PanelControl.Run(i, delegate(InstructionResult[] results) { });
             }
         }
         //Writes the current values in _values to the CTI device
