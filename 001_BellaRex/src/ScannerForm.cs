@@ -1276,6 +1276,11 @@ namespace BellaRex
 
         private void SyncChangeBaudrate(int address, TDeviceNetBaudrate baudrate)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new MethodInvoker(() => SyncChangeBaudrate(address, baudrate)));
+                return;
+            }
             IDeviceInstruction[] deviceInstructions = new IDeviceInstruction[2];
             int value = 0;
 
