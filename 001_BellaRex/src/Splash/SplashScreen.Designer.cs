@@ -22,6 +22,7 @@ namespace BellaRex.Splash
         /// Statischer Thread
         /// </summary>
         private static Thread thrSplash = null;
+        private static SplashProgressMode splashRequestedMode = SplashProgressMode.SPLASH_PROGRESS_MODE_EXTERNAL;
         //******************************************************************
         private const int TIMER_INTERVAL = 50;
         private double m_dblOpacityIncrement = .02;
@@ -70,6 +71,7 @@ namespace BellaRex.Splash
             if (frmSplash != null)
                 return;
 
+            splashRequestedMode = ProgressMode;
             thrSplash = new Thread(new ThreadStart(ShowForm));
             thrSplash.IsBackground = true;
             thrSplash.SetApartmentState(ApartmentState.STA);
@@ -116,7 +118,7 @@ namespace BellaRex.Splash
         /// </summary>
         private static void ShowForm()
         {
-            frmSplash = new SplashScreen("", SplashProgressMode.SPLASH_PROGRESS_MODE_EXTERNAL, false);
+            frmSplash = new SplashScreen("", splashRequestedMode, false);
             
             // Die Form muss per Application.Run des Threads angezeigt werden, um die Botschaften bearbeiten zu können!
             System.Windows.Forms.Application.Run(frmSplash);
