@@ -469,8 +469,8 @@ namespace BellaRex
             _chart.CompositeChart.ChartLayers[_idxLayerBackground2].Series.Add(CreateSeriesTriggerTotalTimeOnBelt(1, MaxTimeOnBelt, _colorTimeOnBelt));
 
             // Mode-dependent external trigger signals; PrePost draws both pulses.
-            if (_triggerMode == TriggerMode.LevelPre) _chart.CompositeChart.ChartLayers[_idxLayerBackground2].Series.Add(CreateSeriesLevelPre(MaxTimeOnBelt, _colorTriggerExternal));
-            if (_triggerMode == TriggerMode.LevelPost) _chart.CompositeChart.ChartLayers[_idxLayerBackground2].Series.Add(CreateSeriesLevelPost(MaxTimeOnBelt, _colorTriggerExternal));
+            if (_triggerMode == TriggerMode.LevelPre) _chart.CompositeChart.ChartLayers[_idxLayerBackground].Series.Add(CreateSeriesLevelPre(MaxTimeOnBelt, _colorTriggerExternal));
+            if (_triggerMode == TriggerMode.LevelPost) _chart.CompositeChart.ChartLayers[_idxLayerBackground].Series.Add(CreateSeriesLevelPost(MaxTimeOnBelt, _colorTriggerExternal));
 
             if (_triggerMode == TriggerMode.PrePost || _triggerMode == TriggerMode.ExternalPre)
                _chart.CompositeChart.ChartLayers[_idxLayerBackground2].Series.Add(CreateSeriesTrigger(11, MaxTimeOnBelt, _colorTriggerExternal));
