@@ -93,7 +93,8 @@ namespace BellaRex.Utilitys
         /// </summary>
         public void SetHardwareData(List<InterfaceBasicSettings> value)
         {
-            _devices.Clear();
+            if (!ReferenceEquals(value, _devices))
+                _devices.Clear();
             if (value != null)
                 _devices = value;
         }
