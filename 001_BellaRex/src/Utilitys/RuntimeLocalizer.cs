@@ -23,7 +23,7 @@ namespace BellaRex.Utilitys
             // "$this" is the designer key for the form's own properties.
             resources.ApplyResources(frm, "$this", culture);
 
-            // Only direct child controls are visited; nested controls are not reapplied.
+            // Child controls are visited recursively, so nested controls are reapplied too.
             ApplyResourceToControl(resources, frm.Controls, culture);
         }
 
@@ -37,13 +37,15 @@ namespace BellaRex.Utilitys
                     Thread.Sleep(100);
                 } 
                 // User controls carry their own resources, so the manager switches to their type
-                // and stays switched for later siblings.
+                // for that control and its children only.
+                ComponentResourceManager res = resources;
                 if (c.GetType().IsSubclassOf(typeof(UserControl)) && (c.GetType() != typeof(LightningChartUltimate)))
                 {
-                    resources = new ComponentResourceManager(c.GetType());
+                    res = new ComponentResourceManager(c.GetType());
                 }
 
-                resources.ApplyResources(c, c.Name, lang);
+                res.ApplyResources(c, c.Name, lang);
+                ApplyResourceToControl(res, c.Controls, lang);
             }
         }
 
