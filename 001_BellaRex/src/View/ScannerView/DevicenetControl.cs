@@ -134,7 +134,7 @@ namespace BellaRex.View.ScannerView
         /// </summary>
         private void cmdChangeAddr_Click(object sender, EventArgs e)
         {
-            if (txtOldAddr.Value != null && txtNewAddr.Value != null)
+            if (txtOldAddr.Value != null && txtChangeAddr.Value != null)
             {
                 _owner.ChangeAddrByAddr(InterfaceProtocol.DeviceNet,
                             (int)txtOldAddr.Value,
