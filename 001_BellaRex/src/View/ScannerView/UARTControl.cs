@@ -118,7 +118,7 @@ namespace BellaRex.View.ScannerView {
         try {
           // A saved port that is no longer present either throws or leaves no list item selected.
           // Both cases fall back to the first entry.
-          this.cmdCOMPortSelect.Value = comport;
+          this.cmdCOMPortSelect.Value = (Int32)comport;
           if (!this.cmdCOMPortSelect.IsItemInList()) {
             this.cmdCOMPortSelect.SelectedIndex = 0;
           }
