@@ -245,11 +245,10 @@ namespace SELDAVIK.WT.Framework
           lock (_queueSync)
           {
             // Break proc while flag
-            if (_breakProc)
+            while (_breakProc && !_quitThread)
             {
-              // While paused the worker waits here. A pulse from ResumeProc, AddJob, PushJob,
-              // ClearJobs or DestroyInstance wakes it, and the queue is then read in the same
-              // pass.
+              // While paused the worker waits here until ResumeProc clears the pause or
+              // DestroyInstance requests a quit, and the queue is then read in the same pass.
               Monitor.Wait(_queueSync);
             }
             // Get next proc
@@ -280,7 +279,14 @@ namespace SELDAVIK.WT.Framework
 
           // The flag is written outside the lock, and ActivProc reads it without synchronisation.
           _activProc = true;
-          InteractBusSession(nextInstructureToExecute);
+          try
+          {
+            InteractBusSession(nextInstructureToExecute);
+          }
+          catch (Exception e)
+          {
+            CUtil.WriteLog(CUtil.eTraceType.Error, 0, e.Message + " (ExecuteJobs)", true);
+          }
           _activProc = false;
 
           nextInstructureToExecute = null;
