@@ -266,11 +266,14 @@ namespace SELDAVIK.WT.Framework
         {
             // Removing the selected device locks the entrance; _currDeviceSess still refers to the
             // removed session.
-            if (_currDeviceSess.Address == address)
+            if (_currDeviceSess != null && _currDeviceSess.Address == address)
             {
                 _ok = false;
             }
-            CurrentBusSession.RemoveDeviceSession(address);
+            if (CurrentBusSession != null)
+            {
+                CurrentBusSession.RemoveDeviceSession(address);
+            }
         }
 
         /// <summary>
@@ -282,8 +285,12 @@ namespace SELDAVIK.WT.Framework
             // ChangeDevice runs without a callback here, so it does not recurse back into
             // InitDevice.
             ChangeDevice(address);
-            // If ChangeDevice failed, _currDeviceSess is still the previous device (or null), and
-            // that one gets initialised.
+            // If ChangeDevice failed, _currDeviceSess is still the previous device (or null), so
+            // nothing is initialised.
+            if (!_ok)
+            {
+                return;
+            }
             DeviceSession deviceSess = _currDeviceSess;
             deviceSess.AddAutoUpdate(ExternalUpdater);
             // The state is set to connecting before queueing, so IsReady reports false until the
@@ -417,9 +424,12 @@ namespace SELDAVIK.WT.Framework
                 _theBusManager.DestroyInstance();
                 _theBusManager = null;
             }
-            // DisconnectBus runs after the manager is gone; a second Exit throws here because
+            // DisconnectBus runs after the manager is gone; a second Exit skips it because
             // _currBusSess is already null.
-            DisconnectBus();
+            if (_currBusSess != null)
+            {
+                DisconnectBus();
+            }
             _currBusSess = null;
             _currDeviceSess = null;
         }
