@@ -104,10 +104,10 @@ namespace SELDAVIK.WT.Framework
         }
         internal void SetWriteConfirm(bool result)
         {
-            // A write confirmation is given the type int although the stored value is a bool.
+            // A write confirmation is given the type bool, matching the stored value.
             if (this._type == null || !(this._type.Equals(typeof(bool))))
             {
-                this._type = typeof(int);
+                this._type = typeof(bool);
             }
             this._result = result;
         }
