@@ -67,6 +67,7 @@ namespace SELDAVIK.WT.Framework
             {
                 CUtil.WriteLog(CUtil.eTraceType.Error, 0,
                                 "Scan error: " + ex.Message, false);
+                _DataInputOutput.SetError(new DeviceErrorException(0, session));
             }
         }
 
