@@ -172,10 +172,11 @@ namespace SELDAVIK.WT.Framework
 		}
         public static UInt16 GetBlockReadData(IntPtr DataBS)
         {
-            // The structure is copied out of the pointer and filled, but the copy is never
-            // marshalled back, so the caller's memory stays unchanged.
+            // The structure is copied out of the pointer, filled, and marshalled back into the
+            // caller's memory.
             TBlockReadData data = (TBlockReadData)Marshal.PtrToStructure(DataBS, typeof(TBlockReadData));
              GetBlockReadData(ref data);
+            Marshal.StructureToPtr(data, DataBS, false);
             return 0x00FF;
         }
 		public static UInt16 GetBlockReadData(ref TBlockReadData DataBS)
