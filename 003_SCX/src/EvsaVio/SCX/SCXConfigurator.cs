@@ -59,6 +59,7 @@ namespace EvsaVio.SCX
             }
             catch
             {
+                client.Close();
                 return new Tuple<string, bool>("Unable to connect to the device!", false);
             }
             
@@ -135,47 +136,56 @@ namespace EvsaVio.SCX
             }
             catch
             {
+                client.Close();
                 return "Unable to connect!";
             }
 
             NetworkStream stream = client.GetStream();
-            Thread.Sleep(100);
-
-            Int32 bytes = stream.Read(data, 0, data.Length);
-
-            Thread.Sleep(100);
-
-            data = System.Text.Encoding.ASCII.GetBytes("send scale request system \r\n");
-            stream.Write(data, 0, data.Length);
-
-            Thread.Sleep(100);
-            stream.Read(data, 0, 4);
-
-            data = new byte[1024];
-
-            using (MemoryStream ms = new MemoryStream())
+            try
             {
-                int read = 0;
+                Thread.Sleep(100);
 
-                while ((read = stream.Read(data, 0, data.Length)) > 0)
+                Int32 bytes = stream.Read(data, 0, data.Length);
+
+                Thread.Sleep(100);
+
+                data = System.Text.Encoding.ASCII.GetBytes("send scale request system \r\n");
+                stream.Write(data, 0, data.Length);
+
+                Thread.Sleep(100);
+                stream.Read(data, 0, 4);
+
+                data = new byte[1024];
+
+                using (MemoryStream ms = new MemoryStream())
                 {
-                    if (read == 4 && ms.Length > 0)
+                    int read = 0;
+
+                    while ((read = stream.Read(data, 0, data.Length)) > 0)
                     {
-                        break;
+                        if (read == 4 && ms.Length > 0)
+                        {
+                            break;
+                        }
+                        ms.Write(data, 0, read);
                     }
-                    ms.Write(data, 0, read);
+
+                    responseData = System.Text.Encoding.ASCII.GetString(ms.ToArray(), 0, (int)ms.Length);
                 }
 
-                responseData = System.Text.Encoding.ASCII.GetString(ms.ToArray(), 0, (int)ms.Length);
-            }
+                responseData = responseData.Remove(0, responseData.IndexOf('<'));
 
-            responseData = responseData.Remove(0, responseData.IndexOf('<'));
+                String dataString = "<?xml version=\"1.0\"?>" + responseData;
 
-            String dataString = "<?xml version=\"1.0\"?>" + responseData;
-
-            dataString = dataString.Replace("\\", "");
+                dataString = dataString.Replace("\\", "");
            
-            return dataString;
+                return dataString;
+            }
+            finally
+            {
+                stream.Close();
+                client.Close();
+            }
 
         }
 
@@ -296,6 +306,7 @@ namespace EvsaVio.SCX
             catch
             {
                 result = new Tuple<string, string, bool>("Unable to connect to device!", "Error - Update failed", false);
+                client.Close();
                 return result;
             }
             NetworkStream stream = client.GetStream();
