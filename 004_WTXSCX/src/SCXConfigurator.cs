@@ -76,14 +76,23 @@ namespace WTX.SCX
                 stream.ReadTimeout = 20000;
 
                 int bytesRead;
-                while ((bytesRead = stream.Read(data, 0, data.Length)) > 0)
+                try
                 {
-                    // A 4-byte read after data has arrived is treated as the end marker and is not
-                    // kept.
-                    if (bytesRead == 4 && tempStream.Length > 0)
-                        break;
+                    while ((bytesRead = stream.Read(data, 0, data.Length)) > 0)
+                    {
+                        // A 4-byte read after data has arrived is treated as the end marker and is not
+                        // kept.
+                        if (bytesRead == 4 && tempStream.Length > 0)
+                            break;
 
-                    tempStream.Write(data, 0, bytesRead);
+                        tempStream.Write(data, 0, bytesRead);
+                    }
+                }
+                catch (IOException)
+                {
+                    // No further chunk after data has arrived: the end marker came with the last chunk.
+                    if (tempStream.Length == 0)
+                        throw;
                 }
                 rx_cfg = Encoding.ASCII.GetString(tempStream.ToArray(), 0, (int)tempStream.Length);
             }
@@ -91,6 +100,7 @@ namespace WTX.SCX
             // Drops any leading bytes before the first tag; throws if the reply holds no '<' at
             // all.
             rx_cfg = rx_cfg.Remove(0, rx_cfg.IndexOf('<')); //Remove characters in front if there are anny
+            rx_cfg = rx_cfg.Substring(0, rx_cfg.LastIndexOf('>') + 1); // Drop bytes after the last tag
             string xml_string = "<?xml version=\"1.0\"?>" + rx_cfg;
             // The device escapes quotes with backslashes; removing every backslash makes the text
             // parse as XML.
@@ -104,8 +114,7 @@ namespace WTX.SCX
         }
 
         /// <summary>
-        /// Same exchange as UpdateFromDevice but returns the raw XML text instead of parsing it,
-        /// and sets no read timeout.
+        /// Same exchange as UpdateFromDevice but returns the raw XML text instead of parsing it.
         /// </summary>
         public string ReadXMLConfigString(string ipaddress)
         {
@@ -139,18 +148,29 @@ namespace WTX.SCX
             string rx_cfg;
             using (var tempStream = new MemoryStream())
             {
-                int bytesRead;
-                while ((bytesRead = stream.Read(data, 0, data.Length)) > 0)
-                {
-                    if (bytesRead == 4 && tempStream.Length > 0)
-                        break;
+                stream.ReadTimeout = 20000;
 
-                    tempStream.Write(data, 0, bytesRead);
+                int bytesRead;
+                try
+                {
+                    while ((bytesRead = stream.Read(data, 0, data.Length)) > 0)
+                    {
+                        if (bytesRead == 4 && tempStream.Length > 0)
+                            break;
+
+                        tempStream.Write(data, 0, bytesRead);
+                    }
+                }
+                catch (IOException)
+                {
+                    if (tempStream.Length == 0)
+                        throw;
                 }
                 rx_cfg = Encoding.ASCII.GetString(tempStream.ToArray(), 0, (int)tempStream.Length);
             }
 
             rx_cfg = rx_cfg.Remove(0, rx_cfg.IndexOf('<')); //Remove characters in front if there are anny
+            rx_cfg = rx_cfg.Substring(0, rx_cfg.LastIndexOf('>') + 1); // Drop bytes after the last tag
             string xml_string = "<?xml version=\"1.0\"?>" + rx_cfg;
             xml_string = xml_string.Replace("\\", "");
             return xml_string;
@@ -276,13 +296,13 @@ namespace WTX.SCX
             Thread.Sleep(500);
             stream.Write(data, 0, data.Length);
             Thread.Sleep(500);
-            // Reads the 4-byte status into the start of the command buffer; the check below scans
-            // the whole buffer, which still holds the rest of the sent command.
-            stream.Read(data, 0, 4);
+            // Reads the 4-byte status into the start of the command buffer; the check below looks
+            // only at the bytes just read.
+            int statusLength = stream.Read(data, 0, 4);
 
-            // Any reply without "OK" is reported as a failure; the connection is left open in that
-            // path.
-            if (!System.Text.Encoding.ASCII.GetString(data).Contains("OK")) //NOK or something else than OK - show error
+            // Any reply not starting with "OK" is reported as a failure; the connection is left
+            // open in that path.
+            if (!System.Text.Encoding.ASCII.GetString(data, 0, statusLength).StartsWith("OK")) //NOK or something else than OK - show error
             {
                 return new Tuple<string, string, bool>("Invalid Data. Device returned an error.!", "Error - Update failed", false);
             }
