@@ -28,10 +28,9 @@ namespace WTX.SCX
 
         private static string[] expressionOperators = { " or ", " and " };
         /// <summary>
-        /// Compared longest first, so "&lt;=" is split before "&lt;"; with "=!" listed, an
-        /// expression using "!=" splits on "==" only if present, otherwise leaves "!" on the name.
+        /// Compared longest first, so "&lt;=" is split before "&lt;".
         /// </summary>
-        private static string[] operators = { "==", "=!", "<=", ">=", "<", ">" };
+        private static string[] operators = { "==", "!=", "<=", ">=", "<", ">" };
 
         /// <summary>
         /// Checks the visibility of the group element based on the dependacy expressiion created by the original author.
@@ -67,6 +66,7 @@ namespace WTX.SCX
             foreach (var item in tokens)
             {
                 string expItem = item;
+                isNot = false;
 
                 if (expItem.Contains("not "))
                 {
@@ -76,13 +76,12 @@ namespace WTX.SCX
 
                 condition = expItem.Split(operators, StringSplitOptions.RemoveEmptyEntries);
 
-                // Parentheses are not stripped, so a name next to "(" is not found and that term
-                // is skipped.
-                string name = condition[0].Replace(".value", "").Trim();
+                // Parentheses are stripped from the name and the compared value.
+                string name = condition[0].Replace(".value", "").Replace("(", "").Trim();
 
                 if (condition.Length > 1)
                 {
-                    condition[1] = condition[1].Trim();
+                    condition[1] = condition[1].Replace(")", "").Trim();
                 }
 
                 // Terms naming unknown items leave the result unchanged.
@@ -117,13 +116,12 @@ namespace WTX.SCX
                         isTrue = ((SCXInput)groupItems[name]).Value == condition[1];
                     }
 
-                    // A "not " prefix inverts the term. isNot is never reset, so it applies to
-                    // every later term as well.
+                    // A "not " prefix inverts the term. isNot is reset for each term.
                     isTrue = isTrue ^ isNot;
 
-                    // The first term and any term after "or" are combined with AND into the
-                    // result; terms after "and" with OR.
-                    if (i == 0 || !andOperators[i - 1])
+                    // The first term and any term after "and" are combined with AND into the
+                    // result; terms after "or" with OR.
+                    if (i == 0 || andOperators[i - 1])
                     {
                         andChainStartFlag &= isTrue;
                     }
@@ -132,6 +130,7 @@ namespace WTX.SCX
                         andChainStartFlag |= isTrue;
                     }
                 }
+                i++;
             }
 
             return andChainStartFlag;
