@@ -84,7 +84,13 @@ namespace WTX.SCX
                         {
                             // Append the number to the end of the element... Some SCX files have 
                             // duplicated elements.
-                            Items.Add(itemName + (duplicateCounter++), scxDataElement);
+                            string uniqueName;
+                            do
+                            {
+                                uniqueName = itemName + (duplicateCounter++);
+                            }
+                            while (Items.ContainsKey(uniqueName));
+                            Items.Add(uniqueName, scxDataElement);
                         }
                     }
                 }
