@@ -87,15 +87,24 @@ namespace EvsaVio.SCX
 
                 int read = 0;
 
-                while ((read = stream.Read(data, 0, data.Length)) > 0)
+                try
                 {
-                    // A 4-byte chunk after data has arrived is taken as the end marker and is not
-                    // stored.
-                    if (read == 4 && ms.Length > 0)
+                    while ((read = stream.Read(data, 0, data.Length)) > 0)
                     {
-                        break;
+                        // A 4-byte chunk after data has arrived is taken as the end marker and is not
+                        // stored.
+                        if (read == 4 && ms.Length > 0)
+                        {
+                            break;
+                        }
+                        ms.Write(data, 0, read);
                     }
-                    ms.Write(data, 0, read);
+                }
+                catch (IOException)
+                {
+                    // No further chunk after data has arrived: the end marker came with the last chunk.
+                    if (ms.Length == 0)
+                        throw;
                 }
 
                 responseData = System.Text.Encoding.ASCII.GetString(ms.ToArray(), 0, (int)ms.Length);
@@ -104,6 +113,7 @@ namespace EvsaVio.SCX
             // Drops any leading text before the first '<'; if no '<' arrived, IndexOf gives -1 and
             // Remove throws.
             responseData = responseData.Remove(0, responseData.IndexOf('<'));
+            responseData = responseData.Substring(0, responseData.LastIndexOf('>') + 1); // Drop bytes after the last tag
 
             String dataString = "<?xml version=\"1.0\"?>" + responseData;
 
@@ -121,8 +131,7 @@ namespace EvsaVio.SCX
         }
 
         /// <summary>
-        /// Same exchange as UpdateFromDevice but returns the raw XML text instead of parsing it,
-        /// and sets no read timeout.
+        /// Same exchange as UpdateFromDevice but returns the raw XML text instead of parsing it.
         /// </summary>
         public string ReadXMLConfigString(string ipaddress)
         {
@@ -159,21 +168,32 @@ namespace EvsaVio.SCX
 
                 using (MemoryStream ms = new MemoryStream())
                 {
+                    stream.ReadTimeout = 20000;
+
                     int read = 0;
 
-                    while ((read = stream.Read(data, 0, data.Length)) > 0)
+                    try
                     {
-                        if (read == 4 && ms.Length > 0)
+                        while ((read = stream.Read(data, 0, data.Length)) > 0)
                         {
-                            break;
+                            if (read == 4 && ms.Length > 0)
+                            {
+                                break;
+                            }
+                            ms.Write(data, 0, read);
                         }
-                        ms.Write(data, 0, read);
+                    }
+                    catch (IOException)
+                    {
+                        if (ms.Length == 0)
+                            throw;
                     }
 
                     responseData = System.Text.Encoding.ASCII.GetString(ms.ToArray(), 0, (int)ms.Length);
                 }
 
                 responseData = responseData.Remove(0, responseData.IndexOf('<'));
+                responseData = responseData.Substring(0, responseData.LastIndexOf('>') + 1); // Drop bytes after the last tag
 
                 String dataString = "<?xml version=\"1.0\"?>" + responseData;
 
