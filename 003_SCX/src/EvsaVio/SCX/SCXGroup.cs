@@ -82,7 +82,13 @@ namespace EvsaVio.SCX
                         }
                         else
                         {
-                            Items.Add(name + sameNameCount++, item);
+                            string uniqueName;
+                            do
+                            {
+                                uniqueName = name + sameNameCount++;
+                            }
+                            while (Items.ContainsKey(uniqueName));
+                            Items.Add(uniqueName, item);
                         }
                     }
                 }
