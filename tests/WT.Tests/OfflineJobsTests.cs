@@ -76,6 +76,20 @@ namespace WT.Tests
         }
 
         [Fact]
+        public void AFailingJobLeavesTheBusRunning()
+        {
+            var settings = Settings();
+            using (var bus = new Bus(settings))
+            {
+                bus.ChangeDevice(1);
+                // A bus scan needs a scan controller: on this one the job fails.
+                bus.Controller.Run(new InstructionSet(new[] { new ParameterScanBus(ParameterFactory.SCAN, settings.SCAN_TIMEOUT, settings.MAX_ADDR) }), r => { }, true);
+
+                Assert.Equal(1000000, bus.Run(new ParameterReadINT(ParameterFactory.TRF))[0].Result);
+            }
+        }
+
+        [Fact]
         public void WriteAndReadBack()
         {
             using (var bus = new Bus(Settings()))
