@@ -123,5 +123,15 @@ namespace SCX.Tests
 
             Assert.Equal(new[] { "unit" }, ((SCXGroup)config.Items["system"]).Items.Keys);
         }
+
+        [Fact]
+        public void RepeatedNamesAreAllKept()
+        {
+            var config = new SCXConfigurator();
+            config.LoadConfigFile("<group name=\"system\"><input name=\"x\" type=\"string\" value=\"1\"/><input name=\"x0\" type=\"string\" value=\"2\"/><input name=\"x\" type=\"string\" value=\"3\"/></group>");
+
+            var root = (SCXGroup)config.Items["system"];
+            Assert.Equal(new[] { "1", "2", "3" }, root.Items.Values.Select(i => ((SCXInputString)i).Value));
+        }
     }
 }
