@@ -106,6 +106,23 @@ namespace BellaRex.Tests
         }
 
         [Fact]
+        public void ScaleFieldThatIsNoNumberIsNotWritten()
+        {
+            RunWindow(nameof(WriteScaleFieldThatIsNoNumber));
+        }
+
+        internal static void WriteScaleFieldThatIsNoNumber()
+        {
+            MainForm form = OpenWindow(out Control.ControlCollection screens);
+            Control screen = screens["tbcScale"];
+            Write(ParameterFactory.CRC, 5);
+            Find<UltraTextEditor>(screen, "txtCRC").Text = "five";
+            Click(Find<UltraButton>(screen, "cmdWrite"));
+            Assert.Equal(5, Device(ParameterFactory.CRC));
+            Close(form);
+        }
+
+        [Fact]
         public void LimitSwitchModesAreReadBackAsWritten()
         {
             RunWindow(nameof(WriteAndReadLimitSwitches));
@@ -189,6 +206,7 @@ namespace BellaRex.Tests
             Click(form, "tbcLogview");
             LogViewForm log = Application.OpenForms.OfType<LogViewForm>().Single();
             CUtil.WriteLog(CUtil.eTraceType.Error, 0, "An error to find");
+            CUtil.WriteLog(CUtil.eTraceType.Warning, 0, "A warning to find");
             Application.DoEvents();
 
             // The Errors tool counts the errors and shows just them, from the first row the grid
@@ -202,6 +220,13 @@ namespace BellaRex.Tests
             Assert.True(count > 0);
             Assert.Equal(count, shown.Count);
             Assert.InRange(grid.Controls.OfType<VScrollBar>().Single().Value, 0, count - 1);
+
+            // With Warnings as well, both kinds are shown.
+            ToolStripItem warnings = Items(log).Single(i => i.Text.EndsWith(" " + TRANS_LogView_Resource.tbrViewWarings));
+            count += int.Parse(warnings.Text.Split(' ')[0]);
+            Click(warnings.PerformClick);
+            shown = (ICollection)typeof(UltraGrid).GetMethod("ShownRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
+            Assert.Equal(count, shown.Count);
             log.Close();
             Close(form);
         }
@@ -226,6 +251,18 @@ namespace BellaRex.Tests
             Click(form, "tbcLoadModuleSettings");
             Assert.True(Pump(() => screens.ContainsKey("tbcLimitSwitch") && Find<UltraTextEditor>(screens["tbcLimitSwitch"], "txtLIV1Limit").Text == "1234"));
             Assert.Equal(1234, Device(ParameterFactory.LIV13));
+
+            // A file that holds no settings is reported, and left as it was.
+            File.WriteAllText(file, "no settings");
+            bool reported = false;
+            Answer("Open", dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                Answer("OK", _ => reported = true);
+            });
+            Click(form, "tbcLoadModuleSettings");
+            Assert.True(Pump(() => reported && Application.OpenForms.Count == 1));
+            Assert.Equal("no settings", File.ReadAllText(file));
             File.Delete(file);
             Close(form);
         }
