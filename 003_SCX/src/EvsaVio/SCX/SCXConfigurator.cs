@@ -59,6 +59,7 @@ namespace EvsaVio.SCX
             }
             catch
             {
+                client.Close();
                 return new Tuple<string, bool>("Unable to connect to the device!", false);
             }
             
@@ -86,15 +87,24 @@ namespace EvsaVio.SCX
 
                 int read = 0;
 
-                while ((read = stream.Read(data, 0, data.Length)) > 0)
+                try
                 {
-                    // A 4-byte chunk after data has arrived is taken as the end marker and is not
-                    // stored.
-                    if (read == 4 && ms.Length > 0)
+                    while ((read = stream.Read(data, 0, data.Length)) > 0)
                     {
-                        break;
+                        // A 4-byte chunk after data has arrived is taken as the end marker and is not
+                        // stored.
+                        if (read == 4 && ms.Length > 0)
+                        {
+                            break;
+                        }
+                        ms.Write(data, 0, read);
                     }
-                    ms.Write(data, 0, read);
+                }
+                catch (IOException)
+                {
+                    // No further chunk after data has arrived: the end marker came with the last chunk.
+                    if (ms.Length == 0)
+                        throw;
                 }
 
                 responseData = System.Text.Encoding.ASCII.GetString(ms.ToArray(), 0, (int)ms.Length);
@@ -103,6 +113,7 @@ namespace EvsaVio.SCX
             // Drops any leading text before the first '<'; if no '<' arrived, IndexOf gives -1 and
             // Remove throws.
             responseData = responseData.Remove(0, responseData.IndexOf('<'));
+            responseData = responseData.Substring(0, responseData.LastIndexOf('>') + 1); // Drop bytes after the last tag
 
             String dataString = "<?xml version=\"1.0\"?>" + responseData;
 
@@ -120,8 +131,7 @@ namespace EvsaVio.SCX
         }
 
         /// <summary>
-        /// Same exchange as UpdateFromDevice but returns the raw XML text instead of parsing it,
-        /// and sets no read timeout.
+        /// Same exchange as UpdateFromDevice but returns the raw XML text instead of parsing it.
         /// </summary>
         public string ReadXMLConfigString(string ipaddress)
         {
@@ -135,47 +145,67 @@ namespace EvsaVio.SCX
             }
             catch
             {
+                client.Close();
                 return "Unable to connect!";
             }
 
             NetworkStream stream = client.GetStream();
-            Thread.Sleep(100);
-
-            Int32 bytes = stream.Read(data, 0, data.Length);
-
-            Thread.Sleep(100);
-
-            data = System.Text.Encoding.ASCII.GetBytes("send scale request system \r\n");
-            stream.Write(data, 0, data.Length);
-
-            Thread.Sleep(100);
-            stream.Read(data, 0, 4);
-
-            data = new byte[1024];
-
-            using (MemoryStream ms = new MemoryStream())
+            try
             {
-                int read = 0;
+                Thread.Sleep(100);
 
-                while ((read = stream.Read(data, 0, data.Length)) > 0)
+                Int32 bytes = stream.Read(data, 0, data.Length);
+
+                Thread.Sleep(100);
+
+                data = System.Text.Encoding.ASCII.GetBytes("send scale request system \r\n");
+                stream.Write(data, 0, data.Length);
+
+                Thread.Sleep(100);
+                stream.Read(data, 0, 4);
+
+                data = new byte[1024];
+
+                using (MemoryStream ms = new MemoryStream())
                 {
-                    if (read == 4 && ms.Length > 0)
+                    stream.ReadTimeout = 20000;
+
+                    int read = 0;
+
+                    try
                     {
-                        break;
+                        while ((read = stream.Read(data, 0, data.Length)) > 0)
+                        {
+                            if (read == 4 && ms.Length > 0)
+                            {
+                                break;
+                            }
+                            ms.Write(data, 0, read);
+                        }
                     }
-                    ms.Write(data, 0, read);
+                    catch (IOException)
+                    {
+                        if (ms.Length == 0)
+                            throw;
+                    }
+
+                    responseData = System.Text.Encoding.ASCII.GetString(ms.ToArray(), 0, (int)ms.Length);
                 }
 
-                responseData = System.Text.Encoding.ASCII.GetString(ms.ToArray(), 0, (int)ms.Length);
-            }
+                responseData = responseData.Remove(0, responseData.IndexOf('<'));
+                responseData = responseData.Substring(0, responseData.LastIndexOf('>') + 1); // Drop bytes after the last tag
 
-            responseData = responseData.Remove(0, responseData.IndexOf('<'));
+                String dataString = "<?xml version=\"1.0\"?>" + responseData;
 
-            String dataString = "<?xml version=\"1.0\"?>" + responseData;
-
-            dataString = dataString.Replace("\\", "");
+                dataString = dataString.Replace("\\", "");
            
-            return dataString;
+                return dataString;
+            }
+            finally
+            {
+                stream.Close();
+                client.Close();
+            }
 
         }
 
@@ -296,6 +326,7 @@ namespace EvsaVio.SCX
             catch
             {
                 result = new Tuple<string, string, bool>("Unable to connect to device!", "Error - Update failed", false);
+                client.Close();
                 return result;
             }
             NetworkStream stream = client.GetStream();
