@@ -468,7 +468,7 @@ namespace BellaRex
 
             ReadMeasHomeData();
 
-            // Offline-Loading (MainForm.3.cs): only into the offline device it asked for.
+            // Offline-Loading (MainForm.Menu.cs): only into the offline device it asked for.
             string offlineFile = _offlineLoadFile;
             _offlineLoadFile = null;
             if (offlineFile != null && PanelControl.DeviceSession.Protocol == InterfaceProtocol.Offline)

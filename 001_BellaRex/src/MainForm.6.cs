@@ -1,6 +1,0 @@
-namespace BellaRex
-{
-    public partial class MainForm
-    {
-    }
-}
