@@ -1,6 +1,6 @@
 using System;
 
-namespace SELDAVIK.WT. Framework
+namespace SELDAVIK.WT.Framework
 {
     /// <summary>
     /// Storage class for bufferresults

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using SELDAVIK.WT.Utilitys;
 using SELDAVIK.WT.Exceptions;
 
-namespace SELDAVIK.WT. Framework
+namespace SELDAVIK.WT.Framework
 {
     /// <summary>
     /// Manages the connection to a bus line

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
-namespace SELDAVIK.WT. Framework
+namespace SELDAVIK.WT.Framework
 {
     /// <summary>
     /// User settings for ProfiBus
