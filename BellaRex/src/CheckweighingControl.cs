@@ -397,18 +397,18 @@ namespace BellaRex
             this.SetTriggerMode(this.cboTriggerMode.SelectedIndex);
         }
 
-        private void SetTriggerMode(int trcpar2)
+        private void SetTriggerMode(int modeIndex)
         {
             // SelectedIndex is -1 when nothing is selected; that falls back to mode 0.
-            if (trcpar2 < 0)
-                trcpar2 = 0;
+            if (modeIndex < 0)
+                modeIndex = 0;
 
             // The painter gets the mode before the panels switch. The int is cast directly to
             // TriggerMode.
-            this._painter.TriggerMode = (TriggerMode)trcpar2;
+            this._painter.TriggerMode = (TriggerMode)modeIndex;
             // Cases 0 to 3 match the combo item order: level pre, external pre, level post and
             // external post. Values above 4 get the level pre-trigger layout.
-            switch (trcpar2)
+            switch (modeIndex)
             {
                 case 1:
                     this.SetTriggerModePreExternal();

@@ -719,9 +719,9 @@ namespace BellaRex
             }
             _itemsOfDataLog.ClearDataItems();
 
-            int cof = PanelControl.Buffer_Get(ParameterFactory.IMD, false);
+            int imd = PanelControl.Buffer_Get(ParameterFactory.IMD, false);
             // The IMD value picks the default set. Values beyond the table use the last, default set.
-            foreach (ParameterMember mem in IMD_DEFAULTS[Math.Min(cof, IMD_DEFAULTS.Length - 1)])
+            foreach (ParameterMember mem in IMD_DEFAULTS[Math.Min(imd, IMD_DEFAULTS.Length - 1)])
             {
                 AddParameter(mem);
             }

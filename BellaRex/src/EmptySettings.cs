@@ -124,25 +124,25 @@ namespace BellaRex
 		{
 			try
 			{
-				StringBuilder stringBuilder = new StringBuilder();
-				StringBuilder stringBuilder2 = new StringBuilder();
-				int num = PanelControl.Buffer_Get(ParameterFactory.DMD, false);
-				// The picture key is the mode name plus suffixes, e.g. FILLING_MODE[num] +
+				StringBuilder emptyImageKey = new StringBuilder();
+				StringBuilder setEmptyImageKey = new StringBuilder();
+				int fillingMode = PanelControl.Buffer_Get(ParameterFactory.DMD, false);
+				// The picture key is the mode name plus suffixes, e.g. FILLING_MODE[fillingMode] +
 				// "_Empty" + "_ON". The second key adds "_Set_Empty" and feeds this panel's own
 				// picture.
-				stringBuilder.Append(FillingControl.FILLING_MODE[num]).Append("_Empty");
-				stringBuilder2.Append(FillingControl.FILLING_MODE[num]).Append("_Set_Empty");
+				emptyImageKey.Append(FillingControl.FILLING_MODE[fillingMode]).Append("_Empty");
+				setEmptyImageKey.Append(FillingControl.FILLING_MODE[fillingMode]).Append("_Set_Empty");
 				// In filling mode 1 only the emptying time decides the picture: above zero is
 				// "_ON", zero or less is "_OFF". The zeroing delays are ignored here.
-				if (num == 1)
+				if (fillingMode == 1)
 				{
 					if (float.Parse(this.txtEPT.Text) > 0f)
 					{
-						stringBuilder.Append("_ON");
+						emptyImageKey.Append("_ON");
 					}
 					else
 					{
-						stringBuilder.Append("_OFF");
+						emptyImageKey.Append("_OFF");
 					}
 				}
 				else
@@ -165,37 +165,37 @@ namespace BellaRex
 					// discharge-with-zeroing picture wins even when EPT is also above zero.
 					if (float.Parse(this.txtCD1.Text) > 0f || float.Parse(this.txtCD2.Text) > 0f)
 					{
-						stringBuilder.Append("_Discharge_Null");
+						emptyImageKey.Append("_Discharge_Null");
 					}
 					else if (float.Parse(this.txtEPT.Text) > 0f)
 					{
-						stringBuilder.Append("_ON");
+						emptyImageKey.Append("_ON");
 					}
 					else
 					{
-						stringBuilder.Append("_Discharge");
+						emptyImageKey.Append("_Discharge");
 					}
 				}
 				// Empty weight is offered only for emptying mode index 1 outside filling mode 1.
 				// Even then it stays hidden when the EWT parameter is not enabled.
-				if (this.cboEMD.SelectedIndex == 1 && num != 1)
+				if (this.cboEMD.SelectedIndex == 1 && fillingMode != 1)
 				{
-					stringBuilder2.Append("_ON_EWT");
-					bool flag = PanelControl.ControlManager.ParameterIsEnabled(ParameterFactory.EWT);
-					this.txtEWT.Visible = flag;
-					this.lblEWTUnit.Visible = flag;
-					this.lblEWTCaption.Visible = flag;
+					setEmptyImageKey.Append("_ON_EWT");
+					bool ewtEnabled = PanelControl.ControlManager.ParameterIsEnabled(ParameterFactory.EWT);
+					this.txtEWT.Visible = ewtEnabled;
+					this.lblEWTUnit.Visible = ewtEnabled;
+					this.lblEWTCaption.Visible = ewtEnabled;
 				}
 				else
 				{
-					stringBuilder2.Append("_ON");
+					setEmptyImageKey.Append("_ON");
 					this.txtEWT.Visible = false;
 					this.lblEWTUnit.Visible = false;
 					this.lblEWTCaption.Visible = false;
 				}
 				// The first key goes to the owner. Only the second one is drawn here.
-				this._owner.Image_Empty = stringBuilder;
-				this.pbxEmptying.Image = FillingControl.ToImage(stringBuilder2);
+				this._owner.Image_Empty = emptyImageKey;
+				this.pbxEmptying.Image = FillingControl.ToImage(setEmptyImageKey);
 			}
 			catch
 			{

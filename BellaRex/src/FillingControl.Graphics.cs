@@ -58,16 +58,16 @@ namespace BellaRex
                 StringBuilder CoarseImage = new StringBuilder(@"IO_Coarse");
                 StringBuilder FineImage = new StringBuilder(@"IO_Fine");
 
-                Int32 IsFinal = PanelControl.Buffer_Get(ParameterFactory.FFL);
-                Int32 IsBoosting = PanelControl.Buffer_Get(ParameterFactory.VCT);
+                Int32 ffl = PanelControl.Buffer_Get(ParameterFactory.FFL);
+                Int32 vct = PanelControl.Buffer_Get(ParameterFactory.VCT);
                 // VCT 0 and 1 share a diagram. 2 switches only the fine output to the "_2"
                 // variant, and 3 switches both. Any other value adds no suffix and loads the bare
                 // "IO_Coarse"/"IO_Fine" names.
-                switch(IsBoosting)
+                switch(vct)
                 {
                     case 0:
                     case 1:
-                        if(IsFinal > 0)
+                        if(ffl > 0)
                         {
                             CoarseImage.Append(@"_FFL1_1");
                             FineImage.Append(@"_FFL1_1");
@@ -80,7 +80,7 @@ namespace BellaRex
                         break;
 
                     case 2:
-                        if(IsFinal > 0)
+                        if(ffl > 0)
                         {
                             CoarseImage.Append(@"_FFL1_1");
                             FineImage.Append(@"_FFL1_2");
@@ -93,7 +93,7 @@ namespace BellaRex
                         break;
 
                     case 3:
-                        if(IsFinal > 0)
+                        if(ffl > 0)
                         {
                             CoarseImage.Append(@"_FFL1_2");
                             FineImage.Append(@"_FFL1_2");

@@ -482,10 +482,10 @@ namespace BellaRex {
                         imageOFF.Append("_CBK");
 
 
-                    var lbl0101Col0 = tblCoarses.GetControlFromPosition(0, 0);
+                    var firstCell = tblCoarses.GetControlFromPosition(0, 0);
                     // The cell at column 0, row 0 of tblCoarses spans one column while FFL is
                     // active and two columns otherwise.
-                    tblCoarses.SetColumnSpan(lbl0101Col0, 1);
+                    tblCoarses.SetColumnSpan(firstCell, 1);
                 }
                 else {
                     // With FFL off, LTC is marked only on the fast-fill picture and CBK on both.
@@ -502,8 +502,8 @@ namespace BellaRex {
                         imageON.Append("_CBK");
                     }
 
-                    var lbl0101Col0 = tblCoarses.GetControlFromPosition(0, 0);
-                    tblCoarses.SetColumnSpan(lbl0101Col0, 2);
+                    var firstCell = tblCoarses.GetControlFromPosition(0, 0);
+                    tblCoarses.SetColumnSpan(firstCell, 2);
                 }
 
                 // If the second picture fails to load, the fast-fill panel already shows its new

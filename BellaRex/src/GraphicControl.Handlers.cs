@@ -589,7 +589,7 @@ namespace BellaRex
 
             // An HSM value of exactly 1 selects the high-speed ASF table; any other value selects
             // the normal one.
-            int tmp = PanelControl.Buffer_Get(ParameterFactory.HSM);  // read directly from Twin-Panel!
+            int hsm = PanelControl.Buffer_Get(ParameterFactory.HSM);  // read directly from Twin-Panel!
 
             try
             {
@@ -605,7 +605,7 @@ namespace BellaRex
                 fmd = (int)this.cboFMD.Value;
             }
 
-            VUtil.InitUltraComboBox(this.cboASF, GetASFData(tmp == 1, fmd, tfc));
+            VUtil.InitUltraComboBox(this.cboASF, GetASFData(hsm == 1, fmd, tfc));
             // Refilling can drop the selection; the first entry is then chosen when the list is
             // not empty.
             if (this.cboASF.SelectedIndex == -1)

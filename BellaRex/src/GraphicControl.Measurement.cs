@@ -145,29 +145,29 @@ namespace BellaRex
                                 cboTimeWindow.SelectedIndex = 0;
                         }
 
-                        int idgv = (int)cboTimeWindow.Value;
+                        int valueCount = (int)cboTimeWindow.Value;
                         
                         // Calc time for Block in ms
-                        uint cblocktime = (uint)MUtil.MeasurmentsToTime(idgv, PanelControl.Buffer_Get(ParameterFactory.HSM), PanelControl.Buffer_Get(ParameterFactory.ICR), PanelControl.Buffer_Get(ParameterFactory.FMD), PanelControl.Buffer_Get(ParameterFactory.ASF), PanelControl.DeviceSession.DeviceInfo.TFC);
+                        uint blockTimeoutMs = (uint)MUtil.MeasurmentsToTime(valueCount, PanelControl.Buffer_Get(ParameterFactory.HSM), PanelControl.Buffer_Get(ParameterFactory.ICR), PanelControl.Buffer_Get(ParameterFactory.FMD), PanelControl.Buffer_Get(ParameterFactory.ASF), PanelControl.DeviceSession.DeviceInfo.TFC);
 
                         // add 10% for delays
-                        cblocktime = cblocktime + cblocktime / 10;
+                        blockTimeoutMs = blockTimeoutMs + blockTimeoutMs / 10;
 
                         // lets wait about 2s for start
-                        cblocktime = cblocktime + 2000;
+                        blockTimeoutMs = blockTimeoutMs + 2000;
 
-                        InstructionSet is1;
+                        InstructionSet blockRead;
 
                         if (this.chkDeviceBuffered.Checked == true)
                         {
                                 // lets wait custom time for device to buffer data
                                 if (this.cboDGS.SelectedIndex <= 1)
                                 {
-                                        cblocktime = cblocktime + 20000;
+                                        blockTimeoutMs = blockTimeoutMs + 20000;
                                 }
                                 else
                                 {
-                                        cblocktime = cblocktime + 120000;
+                                        blockTimeoutMs = blockTimeoutMs + 120000;
                                         // This timer is started only for the long device-buffer
                                         // wait.
                                         this._waitDeviceBufferTimer.Start();
@@ -208,16 +208,16 @@ namespace BellaRex
                                         // callbacks.
                                         PanelControl.Run(instructions, CommonReadCallback);
                                 }
-                                is1 = new InstructionSet(new IDeviceInstruction[]
+                                blockRead = new InstructionSet(new IDeviceInstruction[]
                                                                 {
-                                                                        new ParameterMeasBlock( ParameterFactory.BLOCK,true,(ushort)idgv,cblocktime,200),
+                                                                        new ParameterMeasBlock( ParameterFactory.BLOCK,true,(ushort)valueCount,blockTimeoutMs,200),
                                                                 });
                         }
                         else
                         {
-                                is1 = new InstructionSet(new IDeviceInstruction[]
+                                blockRead = new InstructionSet(new IDeviceInstruction[]
                                                                 {
-                                                                        new ParameterMeasBlock( ParameterFactory.BLOCK,false,(ushort)idgv,cblocktime,200),
+                                                                        new ParameterMeasBlock( ParameterFactory.BLOCK,false,(ushort)valueCount,blockTimeoutMs,200),
                                                                 });
                         }
 
@@ -226,7 +226,7 @@ namespace BellaRex
 
                         // The finished block is handled by BlockReadFinished rather than
                         // CommonReadCallback.
-                        PanelControl.Run(is1, BlockReadFinished, true);
+                        PanelControl.Run(blockRead, BlockReadFinished, true);
                 }
                 /// <summary>
                 /// Stop measurement
@@ -376,12 +376,12 @@ namespace BellaRex
                                 icr = 0;
                                 tfc = 0;
                         }
-                        var fs = MUtil.ConversionRate_hz(hsm, icr, fmd, asf, tfc);
+                        var conversionRateHz = MUtil.ConversionRate_hz(hsm, icr, fmd, asf, tfc);
 
                         // The basic list goes up to 512 values. It grows to 8192 for buffered
                         // reads on generation 4 devices, or when that check throws, and for
                         // unbuffered CANopen or EtherCAT.
-                        int[] dgvs = new int[] { 64, 128, 256, 512 };
+                        int[] valueCounts = new int[] { 64, 128, 256, 512 };
 
                         if (this.chkDeviceBuffered.Checked)
                         {
@@ -389,19 +389,19 @@ namespace BellaRex
                                 {
                                         if (PanelControl.DeviceSession.DeviceInfo.IsGeneration4)
                                         {
-                                                dgvs = new int[] { 64, 128, 256, 512, 1 << 10, 1 << 11, 1 << 12, 1 << 13 };
+                                                valueCounts = new int[] { 64, 128, 256, 512, 1 << 10, 1 << 11, 1 << 12, 1 << 13 };
                                         }
                                 }
                                 catch
                                 {
-                                        dgvs = new int[] { 64, 128, 256, 512, 1 << 10, 1 << 11, 1 << 12, 1 << 13 };
+                                        valueCounts = new int[] { 64, 128, 256, 512, 1 << 10, 1 << 11, 1 << 12, 1 << 13 };
                                 }
                         }
                         else
                         {
                                 if (this.DeviceSession.Protocol == InterfaceProtocol.CANOpen || this.DeviceSession.Protocol == InterfaceProtocol.EtherCAT)
                                 {
-                                        dgvs = new int[] { 64, 128, 256, 512, 1 << 10, 1 << 11, 1 << 12, 1 << 13 };
+                                        valueCounts = new int[] { 64, 128, 256, 512, 1 << 10, 1 << 11, 1 << 12, 1 << 13 };
                                 }
                         }
 
@@ -410,12 +410,12 @@ namespace BellaRex
                         string sText;
                         double mSecs;
 
-                        foreach (int i in dgvs)
+                        foreach (int i in valueCounts)
                         {
                                 // Each entry shows its length in time. For example, 1024 values at
                                 // 600 Hz come to about 1707 ms, shown as "1024 (1.7 s)". Entries
                                 // under 1000 ms are shown in whole ms.
-                                mSecs = (i * 1000 / fs);
+                                mSecs = (i * 1000 / conversionRateHz);
 
                                 if (mSecs < 1000)
                                 {

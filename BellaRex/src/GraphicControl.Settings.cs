@@ -217,33 +217,33 @@ namespace BellaRex
             // block is held yet; otherwise the last block is written out unchanged.
             if ((int)cboGraphicMode.Value == 0 || _lastMeasData == null)
             {
-                double num;
+                double timeStep;
                 if (_measBuffer.Count > 1)
                 {
                     // The time step is the gap between the first two buffered time stamps, e.g.
                     // 120.0 and 130.0 give 10.0. With fewer than two points it falls back to 10.0.
-                    num = _measBuffer[1].Item3 - _measBuffer[0].Item3;
+                    timeStep = _measBuffer[1].Item3 - _measBuffer[0].Item3;
                 }
                 else
                 {
-                    num = 10.0;
+                    timeStep = 10.0;
                 }
-                int num2 = (int)PanelControl.Buffer_Get(ParameterFactory.NOV, false);
+                int nominalValue = (int)PanelControl.Buffer_Get(ParameterFactory.NOV, false);
                 // A NOV of zero is replaced by 5120000 before it is scaled by _decimals.
-                if (num2 == 0)
+                if (nominalValue == 0)
                 {
-                    num2 = 5120000;
+                    nominalValue = 5120000;
                 }
-                MeasPointValues scopeData = new MeasPointValues(_measBuffer.Count, num, _decimals, MUtil.DigitsToDouble(num2, _decimals), PanelControl.DeviceSession.DeviceInfo.TFC, _statusprovider.IMD, _statusprovider.CSM, _statusprovider.DiagnosisMode, _statusprovider.Deviceinterface);
+                MeasPointValues scopeData = new MeasPointValues(_measBuffer.Count, timeStep, _decimals, MUtil.DigitsToDouble(nominalValue, _decimals), PanelControl.DeviceSession.DeviceInfo.TFC, _statusprovider.IMD, _statusprovider.CSM, _statusprovider.DiagnosisMode, _statusprovider.Deviceinterface);
                 // This walks the buffer from its end, so the export is in reverse buffer order:
                 // entries a, b, c are written as c, b, a.
-                int num3 = _measBuffer.Count - 1;
+                int bufferIndex = _measBuffer.Count - 1;
                 for (int i = 0; i < _measBuffer.Count; i++)
                 {
-                    scopeData.Measurement[i] = _measBuffer[num3].Item1;
-                    scopeData.Status[i] = _measBuffer[num3].Item2;
-                    scopeData.Time[i] = _measBuffer[num3].Item3;
-                    num3--;
+                    scopeData.Measurement[i] = _measBuffer[bufferIndex].Item1;
+                    scopeData.Status[i] = _measBuffer[bufferIndex].Item2;
+                    scopeData.Time[i] = _measBuffer[bufferIndex].Item3;
+                    bufferIndex--;
                 }
                 // Data built from the live buffer is always tagged Standard, whatever the combo
                 // shows.

@@ -228,11 +228,11 @@ namespace BellaRex {
             displayStr = Regex.Replace(displayStr, "([a-zA-Z])", string.Empty);
 
             if (PanelControl.HardwareController != null && PanelControl.HardwareController.IsReady) {
-                int decADC = PanelControl.Buffer_Get(ParameterFactory.DPT);
-                double devideADC = Math.Pow(10, decADC);
+                int decimals = PanelControl.Buffer_Get(ParameterFactory.DPT);
+                double divisor = Math.Pow(10, decimals);
                 // With DPT 2, a tick label "1500" becomes 15. Letters are stripped first; any
                 // other text that double.Parse cannot read throws here.
-                double measADCValue = double.Parse(displayStr) / devideADC;
+                double measADCValue = double.Parse(displayStr) / divisor;
                 e.Text = ((measADCValue.ToString() + " ") + PanelControl.Buffer_Get(ParameterFactory.ENU));
             } else {
                 e.Text = "----";

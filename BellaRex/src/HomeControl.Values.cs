@@ -34,7 +34,7 @@ namespace BellaRex
         /// <param name="InNumber"></param>
         public void SetINLabel(int InNumber, UltraLabel InLabel)
         {
-            bool OMsame = true;
+            bool sameOutputMode = true;
             string InLabelTextFirst = "";
             string InLabelTextSecond = "";
             int IMD = 0;
@@ -75,14 +75,14 @@ namespace BellaRex
                         break;
                 }
 
-                OMsame = true; // same output mode on all outputs.
+                sameOutputMode = true; // same output mode on all outputs.
                 IMD = PanelControl.Buffer_Get(ParameterFactory.IMD);
                 if (PanelControl.HardwareController.CurrentDeviceSession.Protocol != InterfaceProtocol.ModbusTCP)
                 {
                     // Outside ModbusTCP, IOM of 0 selects per-output modes. Over ModbusTCP, IOM is
                     // not read and the same-mode default holds.
                     if (PanelControl.Buffer_Get(ParameterFactory.IOM) == 0)
-                        OMsame = false;
+                        sameOutputMode = false;
                 }
             }
             catch
@@ -91,13 +91,13 @@ namespace BellaRex
                 // modes, e.g. "IN3" for input 3. The finally block still builds the label from
                 // these values.
                 InLabelTextFirst = "IN" + InNumber.ToString();
-                OMsame = true;
+                sameOutputMode = true;
                 IMx = 0;
                 IMD = 0;
             }
             finally
             {
-                InLabelTextSecond = GetINText(OMsame, IMx, InNumber, IMD);
+                InLabelTextSecond = GetINText(sameOutputMode, IMx, InNumber, IMD);
 
                 InLabel.Text = InLabelTextFirst;
                 // The separator is only added when there is a second text, so "No Function" style

@@ -338,34 +338,34 @@ namespace BellaRex
         //Beschriftung der OUT-Rahmen
         private void SetOutputLabels()
         {
-            // omd holds the IMD input mode and o11 the OMD value. o21 to o51 hold the limit values
-            // LIV11 to LIV41 for outputs 1 to 4.
+            // omd holds the IMD input mode and outputMode the OMD value. liv11 to liv41 hold the
+            // limit values LIV11 to LIV41 for outputs 1 to 4.
             int omd;
-            int o11;
-            int o21;
-            int o31;
-            int o41;
-            int o51;
+            int outputMode;
+            int liv11;
+            int liv21;
+            int liv31;
+            int liv41;
             try
             {
                 // If any of the six reads fails, all six are set to 0, including values already
                 // read. Outputs 1 to 4 then get OMX_01, because input mode 0 takes the per-limit
                 // branch.
                 omd = PanelControl.Buffer_Get(ParameterFactory.IMD);
-                o11 = PanelControl.Buffer_Get(ParameterFactory.OMD);
-                o21 = PanelControl.Buffer_Get(ParameterFactory.LIV11);
-                o31 = PanelControl.Buffer_Get(ParameterFactory.LIV21);
-                o41 = PanelControl.Buffer_Get(ParameterFactory.LIV31);
-                o51 = PanelControl.Buffer_Get(ParameterFactory.LIV41);
+                outputMode = PanelControl.Buffer_Get(ParameterFactory.OMD);
+                liv11 = PanelControl.Buffer_Get(ParameterFactory.LIV11);
+                liv21 = PanelControl.Buffer_Get(ParameterFactory.LIV21);
+                liv31 = PanelControl.Buffer_Get(ParameterFactory.LIV31);
+                liv41 = PanelControl.Buffer_Get(ParameterFactory.LIV41);
             }
             catch
             {
                 omd = 0;
-                o11 = 0;
-                o21 = 0;
-                o31 = 0;
-                o41 = 0;
-                o51 = 0;
+                outputMode = 0;
+                liv11 = 0;
+                liv21 = 0;
+                liv31 = 0;
+                liv41 = 0;
             }
             // Input mode 2 gives fixed labels to outputs 1 to 3, and outputs 4 to 6 follow the OMD
             // value. Any OMD value other than 1, 2 or 3, including 0 from a failed read, gives
@@ -375,7 +375,7 @@ namespace BellaRex
                 lblOUT1.Text = TRANS_Resources.OMX_07;
                 lblOUT2.Text = TRANS_Resources.OMX_08;
                 lblOUT3.Text = TRANS_Resources.OMX_09;
-                switch (o11)
+                switch (outputMode)
                 {
                     case 1:
                         lblOUT4.Text = TRANS_Resources.OMX_12;
@@ -402,7 +402,7 @@ namespace BellaRex
             else
             {
                 //-------- Output A
-                if (o21 == 0)
+                if (liv11 == 0)
                 {
                     lblOUT1.Text = TRANS_Resources.OMX_01;
                 }
@@ -411,7 +411,7 @@ namespace BellaRex
                     lblOUT1.Text = TRANS_Resources.OMX_02;
                 }
                 //-------- Output B
-                if (o31 == 0)
+                if (liv21 == 0)
                 {
                     lblOUT2.Text = TRANS_Resources.OMX_01;
                 }
@@ -420,7 +420,7 @@ namespace BellaRex
                     lblOUT2.Text = TRANS_Resources.OMX_03;
                 }
                 //-------- Output C
-                if (o41 == 0)
+                if (liv31 == 0)
                 {
                     lblOUT3.Text = TRANS_Resources.OMX_01;
                 }
@@ -429,7 +429,7 @@ namespace BellaRex
                     lblOUT3.Text = TRANS_Resources.OMX_04;
                 }
                 //-------- Output D
-                if (o51 == 0)
+                if (liv41 == 0)
                 {
                     lblOUT4.Text = TRANS_Resources.OMX_01;
                 }
@@ -481,30 +481,30 @@ namespace BellaRex
         private void EnableOutputs()
         {
             int omd;
-            int o11;
-            int o21;
-            int o31;
-            int o41;
-            int o51;
+            int outputMode;
+            int liv11;
+            int liv21;
+            int liv31;
+            int liv41;
             try
             {
                 // Same rule as the labels: one failed read sets all six to 0. With IOMode off,
                 // outputs 1 to 4 then stay switchable, since every limit value counts as 0.
                 omd = PanelControl.Buffer_Get(ParameterFactory.IMD);
-                o11 = PanelControl.Buffer_Get(ParameterFactory.OMD);
-                o21 = PanelControl.Buffer_Get(ParameterFactory.LIV11);
-                o31 = PanelControl.Buffer_Get(ParameterFactory.LIV21);
-                o41 = PanelControl.Buffer_Get(ParameterFactory.LIV31);
-                o51 = PanelControl.Buffer_Get(ParameterFactory.LIV41);
+                outputMode = PanelControl.Buffer_Get(ParameterFactory.OMD);
+                liv11 = PanelControl.Buffer_Get(ParameterFactory.LIV11);
+                liv21 = PanelControl.Buffer_Get(ParameterFactory.LIV21);
+                liv31 = PanelControl.Buffer_Get(ParameterFactory.LIV31);
+                liv41 = PanelControl.Buffer_Get(ParameterFactory.LIV41);
             }
             catch
             {
                 omd = 0;
-                o11 = 0;
-                o21 = 0;
-                o31 = 0;
-                o41 = 0;
-                o51 = 0;
+                outputMode = 0;
+                liv11 = 0;
+                liv21 = 0;
+                liv31 = 0;
+                liv41 = 0;
             }
 
             // In IOMode, an output can be switched only through its chkOS box, and only when its
@@ -550,10 +550,10 @@ namespace BellaRex
                 }
                 else
                 {
-                    chkOUT1.Enabled = o21 == 0;
-                    chkOUT2.Enabled = o31 == 0;
-                    chkOUT3.Enabled = o41 == 0;
-                    chkOUT4.Enabled = o51 == 0;
+                    chkOUT1.Enabled = liv11 == 0;
+                    chkOUT2.Enabled = liv21 == 0;
+                    chkOUT3.Enabled = liv31 == 0;
+                    chkOUT4.Enabled = liv41 == 0;
                     chkOUT5.Enabled = true;
                     chkOUT6.Enabled = true;
                 }

@@ -272,9 +272,9 @@ namespace BellaRex
                 CUtil.WriteDebugLog(CUtil.eTraceType.SUCCESS, RESULT_TIMER_INTERVAL_MS, "Bus connect successful \t <time> ");
 
                 // Set DeviceSelectControl
-                var test = PanelControl.HardwareController.DeviceDetails;
+                var devices = PanelControl.HardwareController.DeviceDetails;
 
-                dcpDeviceSelect.Initialize(test, this);
+                dcpDeviceSelect.Initialize(devices, this);
 
                 Application.DoEvents();
                 dcpDeviceSelect.ResumeLayout(true);
@@ -286,14 +286,14 @@ namespace BellaRex
                     {
                         // The default address is skipped here because ChangeDevice below
                         // initialises it.
-                        foreach (DeviceInfo d in test)
+                        foreach (DeviceInfo d in devices)
                         {
                             if (d.Address != PanelControl.DataStorage.DefaultAddress)
                                 PanelControl.InitDevice(d.Address, SyncInitDevice);
                         }
                     }
 
-                    dcpDeviceSelect.Update(test);
+                    dcpDeviceSelect.Update(devices);
 
                     // Change to last connected device
                     PanelControl.ChangeDevice(PanelControl.DataStorage.DefaultAddress, g =>

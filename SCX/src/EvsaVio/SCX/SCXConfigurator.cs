@@ -306,9 +306,9 @@ namespace EvsaVio.SCX
         public Tuple<string, string, bool> UpdateDevice(string ipaddress)
         {
             // The payload is the gathered configuration followed by a sequence number and CRLF.
-            string test = "send scale set system  ";
-            test = test + GatherData();
-            test = test + " seqno=6\r\n";
+            string command = "send scale set system  ";
+            command = command + GatherData();
+            command = command + " seqno=6\r\n";
            
             Byte[] data = new byte[200000];
             Tuple<string, string, bool> result = new Tuple<string, string, bool>("", "", false);
@@ -336,7 +336,7 @@ namespace EvsaVio.SCX
 
             // Discards the device greeting before sending.
             Int32 bytes = stream.Read(data, 0, data.Length);
-            data = System.Text.Encoding.ASCII.GetBytes(test);
+            data = System.Text.Encoding.ASCII.GetBytes(command);
            
             Thread.Sleep(200);
 
@@ -351,12 +351,12 @@ namespace EvsaVio.SCX
                 // after the finally closes the connection.
                 stream.ReadTimeout = 2000;
                 bytes = stream.Read(data, 0, 4);
-                string OK = System.Text.Encoding.ASCII.GetString(data);
+                string reply = System.Text.Encoding.ASCII.GetString(data);
                 // Accepted only if the 4-byte reply starts with "OK" ("NOK" is a refusal).
-                deviceAccepted = OK.StartsWith("OK");
+                deviceAccepted = reply.StartsWith("OK");
                 if (!deviceAccepted)
                     result = new Tuple<string, string, bool>("Invalid Data. Device returned an error.!", "Error - Update failed", false);
-                Console.Write(OK);
+                Console.Write(reply);
             }
             finally
             {
