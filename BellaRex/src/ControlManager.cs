@@ -297,8 +297,8 @@ namespace BellaRex
 		public void Write (ParameterMember pm)
 		{
 			// The buffered value is sent as an integer whatever the parameter type.
-			IDeviceInstruction[] ii = new IDeviceInstruction[] { new ParameterWriteINT(pm, PanelControl.Buffer_Get(pm, false)) };
-			PanelControl.Run(new InstructionSet(ii, false, -1, true, false), WriterCallback);
+			IDeviceInstruction[] writes = new IDeviceInstruction[] { new ParameterWriteINT(pm, PanelControl.Buffer_Get(pm, false)) };
+			PanelControl.Run(new InstructionSet(writes, false, -1, true, false), WriterCallback);
 		}
 		/// <summary>
 		/// Writes the given value to the parameter buffer as well as to the device.
@@ -315,13 +315,13 @@ namespace BellaRex
 			{
 				// The buffer is already set, whatever the write result. Strings go as ASC and
 				// every other type as INT; a null value fails at GetType.
-				IDeviceInstruction[] ii = new IDeviceInstruction[] { new ParameterWriteASC(pm, value) };
-				PanelControl.Run(new InstructionSet(ii, false, -1, true, false), WriterCallback);
+				IDeviceInstruction[] writes = new IDeviceInstruction[] { new ParameterWriteASC(pm, value) };
+				PanelControl.Run(new InstructionSet(writes, false, -1, true, false), WriterCallback);
 			}
 			else
 			{
-				IDeviceInstruction[] ii = new IDeviceInstruction[] { new ParameterWriteINT(pm, value) };
-				PanelControl.Run(new InstructionSet(ii, false, -1, true, false), WriterCallback);
+				IDeviceInstruction[] writes = new IDeviceInstruction[] { new ParameterWriteINT(pm, value) };
+				PanelControl.Run(new InstructionSet(writes, false, -1, true, false), WriterCallback);
 			}
 		}
 		/// <summary>
@@ -1316,21 +1316,21 @@ namespace BellaRex
 				// failed read, returns it, and the range check in ControlToInteger then rejects it
 				// unless Max reaches Int32.MaxValue.
 				String buff = "2147483647";
-				Type contype = _control.GetType();
+				Type controlType = _control.GetType();
 				try
 				{
-					if (contype == typeof(UltraComboEditor))
+					if (controlType == typeof(UltraComboEditor))
 					{
                         if (((UltraComboEditor)_control).Value != null)
                         {
                             buff = ((UltraComboEditor)_control).Value.ToString();
                         }
 					}
-					else if (contype == typeof(UltraTextEditor))
+					else if (controlType == typeof(UltraTextEditor))
 					{
 						buff = ((UltraTextEditor)_control).Text;
 					}
-					else if (contype == typeof(UltraCheckEditor))
+					else if (controlType == typeof(UltraCheckEditor))
 					{
 						if (((UltraCheckEditor)_control).Checked)
 						{
@@ -1341,7 +1341,7 @@ namespace BellaRex
 							buff = "0";
 						}
 					}
-					else if (contype == typeof(UltraNumericEditor))
+					else if (controlType == typeof(UltraNumericEditor))
 					{
 						buff = ((UltraNumericEditor)_control).Value.ToString();
 					}
@@ -1589,15 +1589,15 @@ namespace BellaRex
 			/// </summary>
 			private void BufferToControlMultiply(int factor)
 			{
-				Type contype = _control.GetType();
+				Type controlType = _control.GetType();
 				try
 				{
 					int buff = (int)PanelControl.Buffer_Get(_parameterMember, true) * factor;
-					if (contype == typeof(UltraComboEditor))
+					if (controlType == typeof(UltraComboEditor))
 					{
 						((UltraComboEditor)_control).Value = buff;
 					}
-					else if (contype == typeof(UltraTextEditor) || contype == typeof(UltraLabel))
+					else if (controlType == typeof(UltraTextEditor) || controlType == typeof(UltraLabel))
 					{
 						_control.Text = buff.ToString();
 					}
@@ -1612,15 +1612,15 @@ namespace BellaRex
 			/// </summary>
 			private void BufferToControlDivide(int factor)
 			{
-				Type contype = _control.GetType();
+				Type controlType = _control.GetType();
 				try
 				{
 					float buff = (float)PanelControl.Buffer_Get(_parameterMember, true) / factor;
-					if (contype == typeof(UltraComboEditor))
+					if (controlType == typeof(UltraComboEditor))
 					{
 						((UltraComboEditor)_control).Value = buff;
 					}
-					else if (contype == typeof(UltraTextEditor) || contype == typeof(UltraLabel))
+					else if (controlType == typeof(UltraTextEditor) || controlType == typeof(UltraLabel))
 					{
                         // The text has as many decimals as the divisor has zeros. A buffer of 12345
                         // with Divide10000 shows "1.2345".
@@ -1637,12 +1637,12 @@ namespace BellaRex
 			/// </summary>
 			private void BufferToControl_d_dB()
 			{
-				Type contype = _control.GetType();
+				Type controlType = _control.GetType();
 				try
 				{
 					int buff = (int)PanelControl.Buffer_Get(_parameterMember, true);
 					buff = MUtil.DigitsToDeziBel(buff);
-					if (contype == typeof(UltraTextEditor) || contype == typeof(UltraLabel))
+					if (controlType == typeof(UltraTextEditor) || controlType == typeof(UltraLabel))
 					{
 						_control.Text = buff.ToString();
 					}
@@ -1659,9 +1659,9 @@ namespace BellaRex
 			{
 				try
 				{
-					Type contype = _control.GetType();
+					Type controlType = _control.GetType();
 					String buff = MUtil.DigitsToDecimal((int)PanelControl.Buffer_Get(_parameterMember, true), decimals).ToString();
-					if (contype == typeof(UltraTextEditor) || contype == typeof(UltraLabel))
+					if (controlType == typeof(UltraTextEditor) || controlType == typeof(UltraLabel))
 					{
 						_control.Text = buff;
 					}
@@ -1678,9 +1678,9 @@ namespace BellaRex
 			{
 				try
 				{
-					Type contype = _control.GetType();
+					Type controlType = _control.GetType();
 					String buff = MUtil.dToDecimal((int)PanelControl.Buffer_Get(_parameterMember, true), decimals, nominalvalue).ToString();
-					if (contype == typeof(UltraTextEditor) || contype == typeof(UltraLabel))
+					if (controlType == typeof(UltraTextEditor) || controlType == typeof(UltraLabel))
 					{
 						_control.Text = buff;
 					}
@@ -1697,11 +1697,11 @@ namespace BellaRex
 			{
 				try
 				{
-					Type contype = _control.GetType();
+					Type controlType = _control.GetType();
 					String buff = MUtil.MeasurmentsToTime(
 						(int)PanelControl.Buffer_Get(_parameterMember, true),
 						hsm, icr, fmd, asf, PanelControl.DeviceSession.DeviceInfo.TFC).ToString("0.#");
-					if (contype == typeof(UltraTextEditor) || contype == typeof(UltraLabel))
+					if (controlType == typeof(UltraTextEditor) || controlType == typeof(UltraLabel))
 					{
 						_control.Text = buff;
 					}

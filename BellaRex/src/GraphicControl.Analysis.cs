@@ -21,7 +21,7 @@ namespace BellaRex
     {
         private void FitMeasurementX()
         {
-            UpdateBeginner(this.chtMeasTime);
+            BeginChartUpdate(this.chtMeasTime);
             try
             {
                 if (this.cboGraphicMode.SelectedIndex == 0)
@@ -50,7 +50,7 @@ namespace BellaRex
             }
             finally
             {
-                UpdateEnder(this.chtMeasTime);
+                EndChartUpdate(this.chtMeasTime);
             }
         }
 
@@ -63,7 +63,7 @@ namespace BellaRex
 
         private void FitMeasurementYRange(double Range, double MeasurementValue)
         {
-            UpdateBeginner(this.chtMeasTime);
+            BeginChartUpdate(this.chtMeasTime);
 
             double min = this.chtMeasTime.ViewXY.YAxes[0].Minimum;
             double max;
@@ -95,7 +95,7 @@ namespace BellaRex
             }
 
             this.chtMeasTime.ViewXY.YAxes[0].SetRange(min, max);
-            UpdateEnder(this.chtMeasTime);
+            EndChartUpdate(this.chtMeasTime);
         }
 
         private void RealTime(MeasPointValues Values, bool AutoVerticalZoom = true)
@@ -918,7 +918,7 @@ namespace BellaRex
 
         private void PostionCursorAnnotation(LineSeriesCursor CurrentCursor)
         {
-            UpdateBeginner(chtMeasTime);
+            BeginChartUpdate(chtMeasTime);
 
             AnnotationXY CurrentAnnotation;
             CurrentAnnotation = GetAnnotationFromCursor(CurrentCursor);
@@ -938,7 +938,7 @@ namespace BellaRex
             CurrentAnnotation.TargetAxisValues.Y = ActiveYValue;
             // Clipping is off so the label stays visible when it sits on the graph edge.
             CurrentAnnotation.ClipInsideGraph = false;
-            UpdateEnder(chtMeasTime);
+            EndChartUpdate(chtMeasTime);
         }
 
         #endregion

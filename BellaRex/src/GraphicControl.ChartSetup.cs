@@ -346,7 +346,7 @@ namespace BellaRex
         {
             InitChartBasic(chtMeasTime);
 
-            UpdateBeginner(this.chtMeasTime);
+            BeginChartUpdate(this.chtMeasTime);
 
             #region ViewXY
 
@@ -458,7 +458,7 @@ namespace BellaRex
 
             #endregion
 
-            UpdateEnder(this.chtMeasTime);
+            EndChartUpdate(this.chtMeasTime);
         }
 
         /// <summary>

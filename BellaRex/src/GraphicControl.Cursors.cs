@@ -61,7 +61,7 @@ namespace BellaRex
             // selection text keep their last state.
             if (chkCursor.Checked)
             {
-                UpdateBeginner(chtMeasTime);
+                BeginChartUpdate(chtMeasTime);
 
                 // Two cursors bound the selection. With fewer, ySelectedValues stays empty, and
                 // the bands and the statistics annotation are hidden below.
@@ -200,7 +200,7 @@ namespace BellaRex
                 chtMeasTime.ViewXY.Bands[0].Visible = ySelectedValues.Length != 0;
                 chtMeasTime.ViewXY.Bands[1].Visible = ySelectedValues.Length != 0;
 
-                UpdateEnder(chtMeasTime);
+                EndChartUpdate(chtMeasTime);
             }
         }
 

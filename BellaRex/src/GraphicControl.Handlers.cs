@@ -420,7 +420,7 @@ namespace BellaRex
 
         private void cmdFindCursor_Click(object sender, EventArgs e)
         {
-            UpdateBeginner(chtMeasTime);
+            BeginChartUpdate(chtMeasTime);
 
             // Places the two cursors at one third and two thirds of the visible X range: an axis
             // of 0..6 gives 2 and 4.
@@ -430,7 +430,7 @@ namespace BellaRex
             chtMeasTime.ViewXY.LineSeriesCursors[1].ValueAtXAxis = chtMeasTime.ViewXY.XAxes[0].Minimum + (chtMeasTime.ViewXY.XAxes[0].Maximum - chtMeasTime.ViewXY.XAxes[0].Minimum) * 2 / 3;
             chtMeasTime.ViewXY.Annotations[1].LocationRelativeOffset.X = 1;
             chtMeasTime.ViewXY.Annotations[1].LocationRelativeOffset.Y = 10;
-            UpdateEnder(chtMeasTime);
+            EndChartUpdate(chtMeasTime);
 
             this.chtMeasFrequency.BeginUpdate();
             // The frequency cursor goes to the middle of its visible X range.

@@ -299,7 +299,7 @@ namespace BellaRex
                         if (series.Title.Text == staseries.Series.Title.Text)
                         {
                             exists = true;
-                            UpdateBeginner(chtMeasTime);
+                            BeginChartUpdate(chtMeasTime);
                             try
                             {
                                 // YAxes[0] carries the measurement and is never removed here.
@@ -320,7 +320,7 @@ namespace BellaRex
                             }
                             finally
                             {
-                                UpdateEnder(chtMeasTime);
+                                EndChartUpdate(chtMeasTime);
                             }
                         }
                     }
@@ -422,7 +422,7 @@ namespace BellaRex
                 }
 
 
-                UpdateBeginner(chtMeasTime);
+                BeginChartUpdate(chtMeasTime);
 
                 SeriesPoint[] dataX = new SeriesPoint[1]; //Get the point for point line series, which size of 1
 
@@ -461,7 +461,7 @@ namespace BellaRex
                 // Reapplied for every sample, so any range change on the IO axes is overwritten.
                 ArrangeIO_YAxes();
 
-                UpdateEnder(chtMeasTime);
+                EndChartUpdate(chtMeasTime);
             }
         }
 
@@ -507,7 +507,7 @@ namespace BellaRex
         {
             if (Values.Count > 0)
             {
-                UpdateBeginner(chtMeasTime);
+                BeginChartUpdate(chtMeasTime);
 
                 SeriesPoint[] dataX = new SeriesPoint[1]; //Get the point for point line series, which size of 1
 
@@ -532,7 +532,7 @@ namespace BellaRex
                     }
                 }
 
-                UpdateEnder(chtMeasTime);
+                EndChartUpdate(chtMeasTime);
             }
         }
 
@@ -552,7 +552,7 @@ namespace BellaRex
                     _lastMeasData.Mode = (GraphicMode)cboGraphicMode.SelectedIndex;
                 }
 
-                UpdateBeginner(chtMeasTime);
+                BeginChartUpdate(chtMeasTime);
 
                 SeriesPoint[] dataX = new SeriesPoint[Values.Count];
                 if (SeriesIndex == 0)
@@ -596,7 +596,7 @@ namespace BellaRex
 
                 UpdateChartTitle();
 
-                UpdateEnder(chtMeasTime);
+                EndChartUpdate(chtMeasTime);
             }
         }
 
@@ -650,15 +650,15 @@ namespace BellaRex
         }
 
         /// <summary>
-        /// Every BeginUpdate here must be matched by UpdateEnder on the same chart, otherwise the
+        /// Every BeginUpdate here must be matched by EndChartUpdate on the same chart, otherwise the
         /// chart stops redrawing.
         /// </summary>
-        private void UpdateBeginner(LightningChartUltimate TargetChart)
+        private void BeginChartUpdate(LightningChartUltimate TargetChart)
         {
             TargetChart.BeginUpdate();
         }
 
-        private void UpdateEnder(LightningChartUltimate TargetChart)
+        private void EndChartUpdate(LightningChartUltimate TargetChart)
         {
             TargetChart.EndUpdate();
         }

@@ -250,7 +250,7 @@ namespace BellaRex
         {
             ParameterMember LIVInput, LIVMode, LIVLimit, LIVHysteresis;
             Infragistics.Win.UltraWinEditors.UltraComboEditor InputCombobox, ModeCombobox;
-            Infragistics.Win.UltraWinEditors.UltraTextEditor LimitTextedior, HysteresisTextedior;
+            Infragistics.Win.UltraWinEditors.UltraTextEditor LimitTextEditor, HysteresisTextEditor;
 
             // Any number other than 2, 3 or 4 falls through to switch 1. SetLimitSwitch and
             // SetLimitSwitchMode map switch numbers the same way.
@@ -259,45 +259,45 @@ namespace BellaRex
                 case 1:
                 default:
                     InputCombobox = cboLIV1Input;
-                    LimitTextedior = txtLIV1Limit;
+                    LimitTextEditor = txtLIV1Limit;
                     LIVInput = ParameterFactory.LIV11;
                     LIVMode = ParameterFactory.LIV12;
                     LIVLimit = ParameterFactory.LIV13;
                     LIVHysteresis = ParameterFactory.LIV14;
                     ModeCombobox = cboLIV1Mode;
-                    HysteresisTextedior = txtLIV1Hysteresis;
+                    HysteresisTextEditor = txtLIV1Hysteresis;
                     break;
                 case 2:
                     InputCombobox = cboLIV2Input;
-                    LimitTextedior = txtLIV2Limit;
+                    LimitTextEditor = txtLIV2Limit;
                     LIVInput = ParameterFactory.LIV21;
                     LIVMode = ParameterFactory.LIV22;
                     LIVLimit = ParameterFactory.LIV23;
                     LIVHysteresis = ParameterFactory.LIV24;
                     ModeCombobox = cboLIV2Mode;
-                    HysteresisTextedior = txtLIV2Hysteresis;
+                    HysteresisTextEditor = txtLIV2Hysteresis;
 
                     break;
                 case 3:
                     InputCombobox = cboLIV3Input;
                     LIVInput = ParameterFactory.LIV31;
-                    LimitTextedior = txtLIV3Limit;
+                    LimitTextEditor = txtLIV3Limit;
                     LIVMode = ParameterFactory.LIV32;
                     LIVLimit = ParameterFactory.LIV33;
                     LIVHysteresis = ParameterFactory.LIV34;
                     ModeCombobox = cboLIV3Mode;
-                    HysteresisTextedior = txtLIV3Hysteresis;
+                    HysteresisTextEditor = txtLIV3Hysteresis;
 
                     break;
                 case 4:
                     InputCombobox = cboLIV4Input;
                     LIVInput = ParameterFactory.LIV41;
-                    LimitTextedior = txtLIV4Limit;
+                    LimitTextEditor = txtLIV4Limit;
                     LIVMode = ParameterFactory.LIV42;
                     LIVLimit = ParameterFactory.LIV43;
                     LIVHysteresis = ParameterFactory.LIV44;
                     ModeCombobox = cboLIV4Mode;
-                    HysteresisTextedior = txtLIV4Hysteresis;
+                    HysteresisTextEditor = txtLIV4Hysteresis;
                     break;
             }
 
@@ -321,8 +321,8 @@ namespace BellaRex
             bool hasLimit = false;
             // Clear the marks from the previous write first, so that only errors from this
             // conversion remain flagged.
-            ControlManager_ValidationReset(LimitTextedior);
-            ControlManager_ValidationReset(HysteresisTextedior);
+            ControlManager_ValidationReset(LimitTextEditor);
+            ControlManager_ValidationReset(HysteresisTextEditor);
 
             try
             {
@@ -331,9 +331,9 @@ namespace BellaRex
                 // write.
                 int DecPoint = PanelControl.Buffer_Get(ParameterFactory.DPT);
 
-                int LIVLimit_int = MUtil.DecimalToDigits(LimitTextedior.Text, DecPoint);
+                int LIVLimit_int = MUtil.DecimalToDigits(LimitTextEditor.Text, DecPoint);
                 hasLimit = true;
-                int LIVHysteresis_int = MUtil.DecimalToDigits(HysteresisTextedior.Text, DecPoint);
+                int LIVHysteresis_int = MUtil.DecimalToDigits(HysteresisTextEditor.Text, DecPoint);
 
                 // Limit and hysteresis are stored only when both texts convert. On a
                 // FormatException or OverflowException neither is stored, while the input and mode
@@ -346,17 +346,17 @@ namespace BellaRex
 
                 // hasLimit is still false only if the limit text itself could not be converted.
                 if (!hasLimit)
-                    ControlManager_ValidationError(LimitTextedior, PanelView.TRANS_MainForm_Resource.errMsgFormat);
+                    ControlManager_ValidationError(LimitTextEditor, PanelView.TRANS_MainForm_Resource.errMsgFormat);
                 else
-                    ControlManager_ValidationError(HysteresisTextedior, PanelView.TRANS_MainForm_Resource.errMsgFormat);
+                    ControlManager_ValidationError(HysteresisTextEditor, PanelView.TRANS_MainForm_Resource.errMsgFormat);
             }
             catch (OverflowException)
             {
 
                 if (!hasLimit)
-                    ControlManager_ValidationError(LimitTextedior, PanelView.TRANS_MainForm_Resource.errMsgOverflow);
+                    ControlManager_ValidationError(LimitTextEditor, PanelView.TRANS_MainForm_Resource.errMsgOverflow);
                 else
-                    ControlManager_ValidationError(HysteresisTextedior, PanelView.TRANS_MainForm_Resource.errMsgOverflow);
+                    ControlManager_ValidationError(HysteresisTextEditor, PanelView.TRANS_MainForm_Resource.errMsgOverflow);
             }
         }
 
@@ -376,7 +376,7 @@ namespace BellaRex
 
             ParameterMember LIVInput, LIVMode, LIVLimit, LIVHysteresis;
             Infragistics.Win.UltraWinEditors.UltraComboEditor InputCombobox, ModeCombobox;
-            Infragistics.Win.UltraWinEditors.UltraTextEditor LimitTextedior, HysteresisTextedior;
+            Infragistics.Win.UltraWinEditors.UltraTextEditor LimitTextEditor, HysteresisTextEditor;
             Infragistics.Win.Misc.UltraLabel HysteresisLabel;
 
             switch (NumberOfSwitch)
@@ -389,8 +389,8 @@ namespace BellaRex
                     LIVHysteresis = ParameterFactory.LIV14;
                     InputCombobox = cboLIV1Input;
                     ModeCombobox = cboLIV1Mode;
-                    LimitTextedior = txtLIV1Limit;
-                    HysteresisTextedior = txtLIV1Hysteresis;
+                    LimitTextEditor = txtLIV1Limit;
+                    HysteresisTextEditor = txtLIV1Hysteresis;
                     HysteresisLabel = lblLIV1Hysteresis;
                     break;
                 case 2:
@@ -400,8 +400,8 @@ namespace BellaRex
                     LIVHysteresis = ParameterFactory.LIV24;
                     InputCombobox = cboLIV2Input;
                     ModeCombobox = cboLIV2Mode;
-                    LimitTextedior = txtLIV2Limit;
-                    HysteresisTextedior = txtLIV2Hysteresis;
+                    LimitTextEditor = txtLIV2Limit;
+                    HysteresisTextEditor = txtLIV2Hysteresis;
                     HysteresisLabel = lblLIV2Hysteresis;
                     break;
                 case 3:
@@ -411,8 +411,8 @@ namespace BellaRex
                     LIVHysteresis = ParameterFactory.LIV34;
                     InputCombobox = cboLIV3Input;
                     ModeCombobox = cboLIV3Mode;
-                    LimitTextedior = txtLIV3Limit;
-                    HysteresisTextedior = txtLIV3Hysteresis;
+                    LimitTextEditor = txtLIV3Limit;
+                    HysteresisTextEditor = txtLIV3Hysteresis;
                     HysteresisLabel = lblLIV3Hysteresis;
                     break;
                 case 4:
@@ -422,8 +422,8 @@ namespace BellaRex
                     LIVHysteresis = ParameterFactory.LIV44;
                     InputCombobox = cboLIV4Input;
                     ModeCombobox = cboLIV4Mode;
-                    LimitTextedior = txtLIV4Limit;
-                    HysteresisTextedior = txtLIV4Hysteresis;
+                    LimitTextEditor = txtLIV4Limit;
+                    HysteresisTextEditor = txtLIV4Hysteresis;
                     HysteresisLabel = lblLIV4Hysteresis;
                     break;
             }
@@ -450,8 +450,8 @@ namespace BellaRex
             // parameters.
             ModeCombobox.Enabled = PanelControl.ControlManager.ParameterIsEnabled(ParameterFactory.LIV11);
 
-            LimitTextedior.Text = MUtil.DigitsToDecimal(LIV_Limit, DecPoint);
-            HysteresisTextedior.Text = MUtil.DigitsToDecimal(LIV_Hysteresis, DecPoint);
+            LimitTextEditor.Text = MUtil.DigitsToDecimal(LIV_Limit, DecPoint);
+            HysteresisTextEditor.Text = MUtil.DigitsToDecimal(LIV_Hysteresis, DecPoint);
 
             // Pass the combo's resulting index, not the raw device mode, so that the rows shown
             // match the selection. An input of 0 always gives layout 0.

@@ -190,33 +190,33 @@ namespace BellaRex
 
         private void AddEntry_Error(string LogEntry)
         {
-            string[] tmp = LogEntry.Split(',');
-            string[] entry = new string[tmp.Length];
+            string[] fields = LogEntry.Split(',');
+            string[] entry = new string[fields.Length];
 
-            entry[0] = ParseDateTime(tmp[0]);
-            entry[1] = tmp[1];
+            entry[0] = ParseDateTime(fields[0]);
+            entry[1] = fields[1];
             // The group key is the code without its last two characters. For example, code "0x0108"
             // gives "errGroup0x01" and "errDesc0x0108".
-            string category = "errGroup" + tmp[1].Remove(tmp[1].Length - 2);
-            string code = "errDesc" + tmp[1];
+            string category = "errGroup" + fields[1].Remove(fields[1].Length - 2);
+            string code = "errDesc" + fields[1];
             entry[2] = global::BellaRex.View.PanelView.TRANS_MainForm_Resource.ResourceManager.GetString(category) + ": " + global::BellaRex.View.PanelView.TRANS_MainForm_Resource.ResourceManager.GetString(code);
-            entry[3] = ParseNumeric(tmp[2]);
-            entry[4] = ParseNumeric(tmp[3]);
+            entry[3] = ParseNumeric(fields[2]);
+            entry[4] = ParseNumeric(fields[3]);
 
             _callback(entry);
         }
         private void AddEntry_Data(string LogEntry)
         {
-            string[] tmp = LogEntry.Split(',');
+            string[] fields = LogEntry.Split(',');
             // Fields 5 and 6 (decimals and unit index) are folded into the two weight strings, so
             // the row is two shorter than the raw entry.
-            string[] entry = new string[tmp.Length - 2];
+            string[] entry = new string[fields.Length - 2];
 
-            entry[0] = ParseDateTime(tmp[0]);
-            entry[1] = Convert.ToInt32(tmp[1], 16).ToString();
-            entry[2] = MUtil.DigitsToDecimal(Convert.ToInt32(tmp[2], 16), Convert.ToInt32(tmp[5], 16)) + " " + units[Convert.ToInt32(tmp[6], 16)];
-            entry[3] = MUtil.DigitsToDecimal(Convert.ToInt32(tmp[3], 16), Convert.ToInt32(tmp[5], 16)) + " " + units[Convert.ToInt32(tmp[6], 16)];
-            entry[4] = Convert.ToInt32(tmp[4], 16).ToString();
+            entry[0] = ParseDateTime(fields[0]);
+            entry[1] = Convert.ToInt32(fields[1], 16).ToString();
+            entry[2] = MUtil.DigitsToDecimal(Convert.ToInt32(fields[2], 16), Convert.ToInt32(fields[5], 16)) + " " + units[Convert.ToInt32(fields[6], 16)];
+            entry[3] = MUtil.DigitsToDecimal(Convert.ToInt32(fields[3], 16), Convert.ToInt32(fields[5], 16)) + " " + units[Convert.ToInt32(fields[6], 16)];
+            entry[4] = Convert.ToInt32(fields[4], 16).ToString();
 
             _callback(entry);
         }

@@ -903,7 +903,7 @@ namespace BellaRex
             PlaceholderTool1,
             tbcLoadFirmware1,
             tbcWTXSettings1});
-      this.mainToolbar.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
+      this.mainToolbar.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.mainToolbar_ToolClick);
       // 
       // MainForm
       // 

@@ -25,7 +25,7 @@ namespace BellaRex
     {
         #region Click-Functions
 
-        private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
+        private void mainToolbar_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
             switch (e.Tool.Key)
             {
@@ -244,7 +244,7 @@ namespace BellaRex
                         {
                             this.ImportParamFile(ScopeDialog.FileName.Replace(".csv", ".xml"), new CallbackArrayResult(LoadModulSettings_Callback), true, true, false);
                         }
-                        ToolClicker("tbcScope");
+                        PerformToolClick("tbcScope");
                     }
                     ScopeDialog.Dispose();
                     break;
@@ -438,7 +438,7 @@ namespace BellaRex
                 }
             if (Args != null)
 
-                ultraToolbarsManager1_ToolClick(this, Args);
+                mainToolbar_ToolClick(this, Args);
         }
         #endregion
         #region Language

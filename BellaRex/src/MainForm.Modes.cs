@@ -217,7 +217,7 @@ namespace BellaRex
                 _ctlScope.AppMode = ApplicationMode;
             // Applying the same mode again does not navigate to Home.
             if (appModeHasChanged)
-                ToolClicker("tbcHome");
+                PerformToolClick("tbcHome");
         }
         #endregion
 

@@ -62,7 +62,7 @@ namespace BellaRex
         }
 
         /// <summary>
-        /// Control names equal the toolbar tool keys. ToolClicker and LoadHelp rely on this match.
+        /// Control names equal the toolbar tool keys. PerformToolClick and LoadHelp rely on this match.
         /// </summary>
         private System.Windows.Forms.UserControl CreateUserControl(System.Windows.Forms.UserControl control, string controlname)
         {
@@ -319,7 +319,7 @@ namespace BellaRex
             if (Path.GetExtension(data[0]) == ".csv")
             {
                 _ctlScope.ImportScopeData(data[0]);
-                ToolClicker("tbcScope");
+                PerformToolClick("tbcScope");
             }        
         }
 
@@ -328,14 +328,14 @@ namespace BellaRex
         /// This simulates a toolbar click by calling the handler directly with no list item. An
         /// unknown key or a null toolbar is ignored.
         /// </summary>
-        private void ToolClicker(string Key)
+        private void PerformToolClick(string Key)
         {
             if (mainToolbar != null)
             {
                 if (mainToolbar.Tools.Exists(Key))
                 {
                     Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e = new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(mainToolbar.Tools[Key], (Infragistics.Win.UltraWinToolbars.ListToolItem)null);
-                    ultraToolbarsManager1_ToolClick(this, e);
+                    mainToolbar_ToolClick(this, e);
                 }
             }
         }

@@ -18,7 +18,7 @@ namespace BellaRex
         {
             private const int PANEL_GAP = 4;
             private ScannerForm _owner;
-            private DeviceSession ds = null;
+            private DeviceSession _session = null;
 
 #region Initialization
 
@@ -170,7 +170,7 @@ namespace BellaRex
                     WTXPasswordDialog dialog = new WTXPasswordDialog("Password required", "Please enter the wtx device password:");
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
-                        ds.Authentificate(EvalResult, dialog.EnteredPassword);
+                        _session.Authentificate(EvalResult, dialog.EnteredPassword);
                     }
                     dialog.Dispose();
                 }
@@ -188,24 +188,24 @@ namespace BellaRex
             {
                 // Kept in a field so EvalResult can reach the same session when it retries
                 // authentication.
-                ds = new DeviceSession(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtOldIP.Text));
+                _session = new DeviceSession(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtOldIP.Text));
                 try
                 {
-                    ds.InitDevice();
+                    _session.InitDevice();
                     // Authenticates with "wtx" first; EvalResult asks the user for a password only
                     // if this is not accepted.
-                    ds.Authentificate(EvalResult, "wtx");
+                    _session.Authentificate(EvalResult, "wtx");
 
-                    ds.ParamReadINT(ParameterFactory._4282_15);
+                    _session.ParamReadINT(ParameterFactory._4282_15);
                     // _4282_1F is set to 0 before the three address writes and to 1 after them;
                     // keep the writes between these two.
-                    ds.ParamWriteINT(ParameterFactory._4282_1F, 0);
-                    ds.ParamWriteINT(ParameterFactory._4282_15, MUtil.IPToAddress2(txtNewIP.Text));
-                    ds.ParamWriteINT(ParameterFactory._4282_16, MUtil.IPToAddress2(txtSubnet.Text));
-                    ds.ParamWriteINT(ParameterFactory._4282_17, MUtil.IPToAddress2(txtGateway.Text));
-                    ds.ParamWriteINT(ParameterFactory._4282_1F, 1);
+                    _session.ParamWriteINT(ParameterFactory._4282_1F, 0);
+                    _session.ParamWriteINT(ParameterFactory._4282_15, MUtil.IPToAddress2(txtNewIP.Text));
+                    _session.ParamWriteINT(ParameterFactory._4282_16, MUtil.IPToAddress2(txtSubnet.Text));
+                    _session.ParamWriteINT(ParameterFactory._4282_17, MUtil.IPToAddress2(txtGateway.Text));
+                    _session.ParamWriteINT(ParameterFactory._4282_1F, 1);
 
-                    ds.DeinitDevice();
+                    _session.DeinitDevice();
                 }
                 catch
                 {

@@ -212,17 +212,17 @@ namespace SELDAVIK.WT.Framework
         {
             // Fallback result used when the parameter is not cached: an empty string for string
             // parameters, otherwise 0.
-            InstructionResult irh = new InstructionResult(parameter); 
+            InstructionResult fallback = new InstructionResult(parameter); 
             if (parameter.Type == typeof(string))
-                irh.SetResult("");
+                fallback.SetResult("");
             else
-                irh.SetResult(0);
+                fallback.SetResult(0);
 
             lock (_bufferSync)
             {
                 // A hit returns the cached object itself, so callers share it with the buffer.
                 if (_buffer.Count > 0 && _buffer.ContainsKey(parameter))
-                    irh = _buffer[parameter];
+                    fallback = _buffer[parameter];
                 else
                 {
                     CUtil.WriteDebugLog(CUtil.eTraceType.Error, 0, parameter.Name + " not contained", false);
@@ -232,7 +232,7 @@ namespace SELDAVIK.WT.Framework
                 }
             }
             
-            return irh;
+            return fallback;
         }
 
 

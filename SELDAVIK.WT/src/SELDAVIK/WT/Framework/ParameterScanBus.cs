@@ -24,21 +24,21 @@ namespace SELDAVIK.WT.Framework
         {
             // The cast throws InvalidCastException unless the session is a BusScanSession, for
             // example the one made by a scan controller.
-            BusScanSession bssess = (BusScanSession)session;
+            BusScanSession scanSession = (BusScanSession)session;
 
-            bssess.StartScanBus(_timeout, _maxAddr);
+            scanSession.StartScanBus(_timeout, _maxAddr);
             // Progress is polled every 20 ms and reported as progress callbacks until the driver
             // ends the scan.
-            while (bssess.DoBusScanData())
+            while (scanSession.DoBusScanData())
             {
-                _DataInputOutput.SetResult(bssess.ScanProgress);
+                _DataInputOutput.SetResult(scanSession.ScanProgress);
                 Thread.Sleep(20);
                 BusManager.Instance.CurrentCallback.Race_SingleCallback(_DataInputOutput,true);
                 CUtil.WriteDebugLog(CUtil.eTraceType.Verbose, 0,
-                                "Scan loop results: " + bssess.ScanProgress, true);
+                                "Scan loop results: " + scanSession.ScanProgress, true);
             }
  
-            int[] results = bssess.BusScanAddresses;
+            int[] results = scanSession.BusScanAddresses;
             try
             {
                 // parameter result contains not only device id's also network address
@@ -52,7 +52,7 @@ namespace SELDAVIK.WT.Framework
                                     true);
                     // GetDeviceID is called once per found address, so the list pairs each address
                     // with its identification.
-                    lst.Add(bssess.GetDeviceID(results[i]));
+                    lst.Add(scanSession.GetDeviceID(results[i]));
                 }
                 CUtil.WriteDebugLog(CUtil.eTraceType.Verbose, 0,
                                 "Devices found: " + ToString(lst), true);
