@@ -594,8 +594,8 @@ namespace BellaRex
         /// </summary>
         private void pnlTriggerBackground_Resize(object sender, EventArgs e)
         {
-            float Background_fRatio = (float)this.pnlTriggerBackground.ClientRectangle.Width / (float)this.pnlTriggerBackground.ClientRectangle.Height;
-            float BeltRatio = (float)this.pnlBelt.Appearance.ImageBackground.Height / (float)this.pnlBelt.Appearance.ImageBackground.Width;
+            float Background_fRatio = pnlTriggerBackground.ClientRectangle.Width / (float)this.pnlTriggerBackground.ClientRectangle.Height;
+            float BeltRatio = pnlBelt.Appearance.ImageBackground.Height / (float)this.pnlBelt.Appearance.ImageBackground.Width;
 
             this.pnlBelt.Width = this.tlpTrigger.Width;
             float height = this.pnlBelt.Width * BeltRatio;

@@ -1284,7 +1284,7 @@ namespace BellaRex
             // The interval is in seconds. For example 5 becomes 5000 ms. Elapsed fires on a
             // thread-pool thread, which is why Interval_Tick, UpdateStatusDisplay and StopInterval
             // marshal to the UI thread.
-            _timer = new System.Timers.Timer((double)(interval * 1000));
+            _timer = new System.Timers.Timer(interval * 1000);
             _timer.Elapsed += Interval_Tick;
             _receivedResult = true;
             // Reads once right away, so the first row does not wait a full interval.

@@ -70,11 +70,11 @@ namespace BellaRex
 		{
 			this.InitializeComponent();
 			this._owner = owner;
-			PanelControl.ControlManager.RegisterControl(this.cmdWrite, ParameterFactory.LDW, true, (Infragistics.Win.Misc.UltraButton)null);
+			PanelControl.ControlManager.RegisterControl(this.cmdWrite, ParameterFactory.LDW, true, null);
 			// EWT follows the unit in ENU. That unit label has no write button, so it is read
 			// only.
 			PanelControl.ControlManager.RegisterControl(this.txtEWT, ParameterFactory.EWT, ConversionType.MeasurementUnit_ENU, this.cmdRead, this.cmdWrite, null, null, false);
-			PanelControl.ControlManager.RegisterControl(this.lblEWTUnit, ParameterFactory.ENU, ConversionType.Direct, this.cmdRead, (Infragistics.Win.Misc.UltraButton)null, null, null, false);
+			PanelControl.ControlManager.RegisterControl(this.lblEWTUnit, ParameterFactory.ENU, ConversionType.Direct, this.cmdRead, null, null, null, false);
 			PanelControl.ControlManager.RegisterControl(this.cboEMD, ParameterFactory.EMD, ConversionType.Handler, this.cmdRead, this.cmdWrite, new UpdateEventHandler(this._owner.IOReadyGraphic_Update), new UpdateEventHandler(this.ControlsEmpty_Write), false);
 			// EPT converts with a 10 ms step, while CD1 and CD2 use a 1 ms step. All three show
 			// seconds, as their unit labels say.

@@ -152,7 +152,7 @@ namespace BellaRex
             {
                 // The cast loses nothing because the start value and the step are whole numbers.
                 values[idx] = (int)startValue;
-                captions[idx] = (startValue / (double)1000).ToString("0.###");
+                captions[idx] = (startValue / 1000).ToString("0.###");
                 startValue -= 150;
             }
 

@@ -72,7 +72,7 @@ namespace BellaRex
             PanelControl.ControlManager.RegisterControl(cboVCT, ParameterFactory.VCT, ConversionType.Direct, cmdRead, cmdWrite);
             // The same combo is registered a second time with IOGraphic_Update as both the read
             // and the write handler, so the owner's I/O diagram is refreshed on both.
-            PanelControl.ControlManager.RegisterControl(cboVCT, ParameterFactory.VCT, ConversionType.Handler, cmdRead, cmdWrite, ((FillingControl)_owner).IOGraphic_Update, ((FillingControl)_owner).IOGraphic_Update);
+            PanelControl.ControlManager.RegisterControl(cboVCT, ParameterFactory.VCT, ConversionType.Handler, cmdRead, cmdWrite, _owner.IOGraphic_Update, _owner.IOGraphic_Update);
             // SDF goes through handlers because this check box maps to a single bit, not to the
             // whole value.
             PanelControl.ControlManager.RegisterControl(chkSDF1, ParameterFactory.SDF, ConversionType.Handler, cmdRead, cmdWrite,ControlSDF1_Read,ControlSDF1_Write);
@@ -94,11 +94,11 @@ namespace BellaRex
             PanelControl.ControlManager.RegisterControl(txtFPT, ParameterFactory.FPT, ConversionType.TimeUnit_10ms, cmdRead, cmdWrite);
 
             //now register Events for Graphics
-            ((TextEditorControlBase)txtFBK).ValueChanged += ControlsFine_Update;
-            ((TextEditorControlBase)txtLTF).ValueChanged += ControlsFine_Update;
-            ((TextEditorControlBase)cboVCT).ValueChanged += IOFields_ValueChanged;
-            ((TextEditorControlBase)txtFPS).VisibleChanged += ControlsPredict_VisibleChanged;
-            ((TextEditorControlBase)txtFPT).VisibleChanged += ControlsPredict_VisibleChanged;
+            txtFBK.ValueChanged += ControlsFine_Update;
+            txtLTF.ValueChanged += ControlsFine_Update;
+            cboVCT.ValueChanged += IOFields_ValueChanged;
+            txtFPS.VisibleChanged += ControlsPredict_VisibleChanged;
+            txtFPT.VisibleChanged += ControlsPredict_VisibleChanged;
             // Lockout time can only be edited while automatic mode is off.
             chkATP.CheckedChanged += ControlATP_Changed;
 

@@ -515,7 +515,7 @@ namespace BellaRex
             // YAxisIndex must be a valid index into YAxes, or the indexer throws.
             var series = new PointLineSeries(TargetChart.ViewXY, TargetChart.ViewXY.XAxes[0], TargetChart.ViewXY.YAxes[YAxisIndex]);
             series.LineStyle.Color = SeriesColor;
-            series.LineStyle.Width = (float)LineWidth;
+            series.LineStyle.Width = LineWidth;
             // MouseInteraction is turned off so that the series does not take mouse events.
             series.MouseInteraction = false;
             series.CursorTrackEnabled = TrackEnabled;

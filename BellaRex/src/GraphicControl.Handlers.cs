@@ -303,7 +303,7 @@ namespace BellaRex
             {
                 // Integer arithmetic truncates before the cast: num 1000 gives 1640, num 5 gives 8
                 // (820 / 100). DigitsToDouble then applies the DPT decimals.
-                _currentOVFLValue = MUtil.DigitsToDouble((long)((num * 164) / 100), dec);
+                _currentOVFLValue = MUtil.DigitsToDouble((num * 164) / 100, dec);
             }
         }
         #endregion INPUTRANGE
@@ -743,7 +743,7 @@ namespace BellaRex
                 // Worked example: 115200 Bd without parity gives 115200 / (11/8) / 32 ≈ 2618, so
                 // any rate of 2619 or more counts as too low; with parity, 115200 / (10/8) / 32 =
                 // 2880.
-                baudrateMax = baud_rate / Nettodatenrate / (double)32;
+                baudrateMax = baud_rate / Nettodatenrate / 32;
 
             }
             else if (session.Protocol == InterfaceProtocol.CANOpen)
@@ -764,7 +764,7 @@ namespace BellaRex
                 Nettodatenrate = 0.4174;
                 // Worked example: 1000000 Bd gives 1000000 * 0.4174 / 48 ≈ 8696; 125000 Bd gives
                 // about 1087.
-                baudrateMax = baud_rate * Nettodatenrate / (double)48;
+                baudrateMax = baud_rate * Nettodatenrate / 48;
 
             }
             return (MeasurementRate > baudrateMax);

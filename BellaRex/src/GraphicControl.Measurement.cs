@@ -181,7 +181,7 @@ namespace BellaRex
                                         // Turning the text into digits and back rewrites the box
                                         // in its normalised form. Any failure to parse sends a
                                         // trigger level of 0 and shows 0 in the box.
-                                        IntegerValue = (int)MUtil.DecimalToDigits(this.txtDGL.Text, _decimals);
+                                        IntegerValue = MUtil.DecimalToDigits(this.txtDGL.Text, _decimals);
                                         this.txtDGL.Text = MUtil.DigitsToDecimal(IntegerValue, _decimals);
                                 }
                                 catch

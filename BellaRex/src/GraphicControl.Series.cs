@@ -489,11 +489,11 @@ namespace BellaRex
 
             // Only the first DataCount entries are copied, so the source arrays must hold at least
             // that many.
-            int[] Measurements = new int[(int)Values.DataCount];
-            int[] States = new int[(int)Values.DataCount];
+            int[] Measurements = new int[Values.DataCount];
+            int[] States = new int[Values.DataCount];
 
-            Array.Copy(Values.MeasValArray, 0, Measurements, 0, (int)Values.DataCount);
-            Array.Copy(Values.MeasStateArray, 0, States, 0, (int)Values.DataCount);
+            Array.Copy(Values.MeasValArray, 0, Measurements, 0, Values.DataCount);
+            Array.Copy(Values.MeasStateArray, 0, States, 0, Values.DataCount);
 
             mpv = new MeasPointValues(Measurements,
                 States, dSetTickCount, inTDPT,

@@ -17,32 +17,32 @@ namespace BellaRex
 	{
 		public override void UpdateControls()
 		{
-			((Control)cmdMeasStart).Text = TRANS_MainForm_Resource.cmdMeasStart;
-			((Control)cmdMeasStop).Text = TRANS_MainForm_Resource.cmdMeasStop;
-			((Control)chkSingleShot).Text = TRANS_MainForm_Resource.chkSingleShot;
-			((Control)chkCopyChart).Text = TRANS_MainForm_Resource.chkCopyChart;
-			((Control)lblVerticalZoom).Text = TRANS_MainForm_Resource.lblVerticalZoom;
+            cmdMeasStart.Text = TRANS_MainForm_Resource.cmdMeasStart;
+            cmdMeasStop.Text = TRANS_MainForm_Resource.cmdMeasStop;
+            chkSingleShot.Text = TRANS_MainForm_Resource.chkSingleShot;
+            chkCopyChart.Text = TRANS_MainForm_Resource.chkCopyChart;
+            lblVerticalZoom.Text = TRANS_MainForm_Resource.lblVerticalZoom;
 			rbtVerticalZoomAuto.Text = TRANS_MainForm_Resource.rbtVerticalZoomAuto;
 			rbtVerticalZoomRange.Text = TRANS_MainForm_Resource.rbtVerticalZoomRange;
 			rbtVerticalFixed.Text = TRANS_MainForm_Resource.rbtVerticalFixed;
-			((Control)chkCursor).Text = TRANS_MainForm_Resource.chkCursor;
-			((Control)lblGraphicMode).Text = TRANS_MainForm_Resource.lblGraphicMode;
-			((Control)lblTimeWindow).Text = TRANS_MainForm_Resource.lblMeasGraphicWindows;
-			((Control)lblColorScheme).Text = TRANS_MainForm_Resource.lblColorScheme;
-			((Control)cmdContinueAutoZoom).Text = TRANS_MainForm_Resource.cmdContinueAutoZoom;
-			((Control)cmdFindCursor).Text = TRANS_MainForm_Resource.cmdFindCursor;
+            chkCursor.Text = TRANS_MainForm_Resource.chkCursor;
+            lblGraphicMode.Text = TRANS_MainForm_Resource.lblGraphicMode;
+            lblTimeWindow.Text = TRANS_MainForm_Resource.lblMeasGraphicWindows;
+            lblColorScheme.Text = TRANS_MainForm_Resource.lblColorScheme;
+            cmdContinueAutoZoom.Text = TRANS_MainForm_Resource.cmdContinueAutoZoom;
+            cmdFindCursor.Text = TRANS_MainForm_Resource.cmdFindCursor;
 			rbtSchemeDark.Text = TRANS_MainForm_Resource.rbtSchemeDark;
 			rbtSchemeLight.Text = TRANS_MainForm_Resource.rbtSchemeLight;
-			((Control)chkAutomaticFilling).Text = TRANS_MainForm_Resource.chkAutomaticFilling;
-			((Control)cmdLoadSample).Text = TRANS_MainForm_Resource.cmdLoadSample;
-			((Control)cmdSetDevice).Text = TRANS_MainForm_Resource.cmdSetDevice;
+            chkAutomaticFilling.Text = TRANS_MainForm_Resource.chkAutomaticFilling;
+            cmdLoadSample.Text = TRANS_MainForm_Resource.cmdLoadSample;
+            cmdSetDevice.Text = TRANS_MainForm_Resource.cmdSetDevice;
 			VUtil.InitUltraComboBox(cboTimeWindow, PanelControl.TextForControls.TimeWindow);
 			InitGraphicModeCombo();
 			VUtil.InitUltraComboBox(cboDGS, PanelControl.TextForControls.DGS);
 			VUtil.InitUltraComboBox(cboDGV, PanelControl.TextForControls.DGV);
-			((Control)lblDGV).Text = PanelControl.TextForControls.DGV.Caption;
-			((Control)lblDGS).Text = PanelControl.TextForControls.DGS.Caption;
-			((Control)lblDGL).Text = PanelControl.TextForControls.DGL.Caption;
+            lblDGV.Text = PanelControl.TextForControls.DGV.Caption;
+            lblDGS.Text = PanelControl.TextForControls.DGS.Caption;
+            lblDGL.Text = PanelControl.TextForControls.DGL.Caption;
 			// This runs after the mode, time window and DGS combos are filled, so stored
 			// selections have items to match.
 			LoadGraphicSettings();
@@ -51,43 +51,43 @@ namespace BellaRex
 			if (DeviceSession.Protocol == InterfaceProtocol.IEPE)
 			{
 				cboGraphicMode.SelectedIndex = 0;
-				((Control)cboGraphicMode).Visible = (((Control)lblGraphicMode).Visible = false);
-				((Control)pnlDiagnosisTrigger).Visible = false;
+                cboGraphicMode.Visible = (lblGraphicMode.Visible = false);
+                pnlDiagnosisTrigger.Visible = false;
 			}
 			else
 			{
-				((Control)cboGraphicMode).Visible = (((Control)lblGraphicMode).Visible = true);
-				((Control)pnlDiagnosisTrigger).Visible = true;
+                cboGraphicMode.Visible = (lblGraphicMode.Visible = true);
+                pnlDiagnosisTrigger.Visible = true;
 			}
-			((UltraTabControlBase)tbcViewSettings).Tabs["tbtPostfilter"].Text = TRANS_MainForm_Resource.tbtPostfilter;
-			((UltraTabControlBase)tbcViewSettings).Tabs["tbtChart"].Text = TRANS_MainForm_Resource.tbtChart;
-			((UltraTabControlBase)tbcViewSettings).Tabs["tbtSignals"].Text = TRANS_MainForm_Resource.tbtSignals;
+            tbcViewSettings.Tabs["tbtPostfilter"].Text = TRANS_MainForm_Resource.tbtPostfilter;
+            tbcViewSettings.Tabs["tbtChart"].Text = TRANS_MainForm_Resource.tbtChart;
+            tbcViewSettings.Tabs["tbtSignals"].Text = TRANS_MainForm_Resource.tbtSignals;
 			if (chtMeasTime != null)
 			{
-				((TitleBase)chtMeasTime.ViewXY.XAxes[0].Title).Text = TRANS_MainForm_Resource.chtMeasTime_xTitle;
-				((TitleBase)chtMeasTime.ViewXY.YAxes[0].Title).Text = TRANS_MainForm_Resource.chtMeasTime_yTitle;
+                chtMeasTime.ViewXY.XAxes[0].Title.Text = TRANS_MainForm_Resource.chtMeasTime_xTitle;
+                chtMeasTime.ViewXY.YAxes[0].Title.Text = TRANS_MainForm_Resource.chtMeasTime_yTitle;
 			}
 			if (chtMeasFrequency != null)
 			{
-				((TitleBase)chtMeasFrequency.ViewXY.XAxes[0].Title).Text = TRANS_MainForm_Resource.chtMeasFreq_xTitle;
-				((TitleBase)chtMeasFrequency.ViewXY.YAxes[0].Title).Text = TRANS_MainForm_Resource.chtMeasFreq_yTitle;
+                chtMeasFrequency.ViewXY.XAxes[0].Title.Text = TRANS_MainForm_Resource.chtMeasFreq_xTitle;
+                chtMeasFrequency.ViewXY.YAxes[0].Title.Text = TRANS_MainForm_Resource.chtMeasFreq_yTitle;
 			}
 			// The postfilter tab is set up only for non-IEPE devices without the AD105 filter
 			// type.
 			if (DeviceSession.Protocol != InterfaceProtocol.IEPE && !DeviceSession.DeviceInfo.IsFilterTypeAD105)
 			{
-				((Control)grpNotchFilter).Text = TRANS_MainForm_Resource.grpNotchFilter;
-				((Control)grpLowPass).Text = TRANS_MainForm_Resource.grpLowPass;
-				((Control)chkDeviceBuffered).Text = TRANS_MainForm_Resource.chkDeviceBuffered;
-				((Control)chkBMW).Text = PanelControl.TextForControls.BMW.Caption;
-				((Control)lblFMD).Text = PanelControl.TextForControls.FMD.Caption;
-				((Control)lblASF).Text = PanelControl.TextForControls.ASF.Caption;
-				((Control)lblNTF1).Text = PanelControl.TextForControls.NTF1.Caption;
-				((Control)lblNTF2).Text = PanelControl.TextForControls.NTF2.Caption;
-				((Control)lblNFA).Text = PanelControl.TextForControls.NFA.Caption;
-				((Control)lblMAC).Text = PanelControl.TextForControls.MAC.Caption;
-				((Control)lblFTL).Text = PanelControl.TextForControls.FTL.Caption;
-				((Control)lblFTM).Text = PanelControl.TextForControls.FTM.Caption;
+                grpNotchFilter.Text = TRANS_MainForm_Resource.grpNotchFilter;
+                grpLowPass.Text = TRANS_MainForm_Resource.grpLowPass;
+                chkDeviceBuffered.Text = TRANS_MainForm_Resource.chkDeviceBuffered;
+                chkBMW.Text = PanelControl.TextForControls.BMW.Caption;
+                lblFMD.Text = PanelControl.TextForControls.FMD.Caption;
+                lblASF.Text = PanelControl.TextForControls.ASF.Caption;
+                lblNTF1.Text = PanelControl.TextForControls.NTF1.Caption;
+                lblNTF2.Text = PanelControl.TextForControls.NTF2.Caption;
+                lblNFA.Text = PanelControl.TextForControls.NFA.Caption;
+                lblMAC.Text = PanelControl.TextForControls.MAC.Caption;
+                lblFTL.Text = PanelControl.TextForControls.FTL.Caption;
+                lblFTM.Text = PanelControl.TextForControls.FTM.Caption;
 				VUtil.InitUltraComboBox(cboFMD, PanelControl.TextForControls.FMD);
 				// All three lists are built from the same HSM buffer value.
 				VUtil.InitUltraComboBox(cboNTF1, GetNTFData(PanelControl.Buffer_Get(ParameterFactory.HSM, false)));
@@ -102,9 +102,9 @@ namespace BellaRex
 				VUtil.SetPropSettingToCombo(cboNTF1, "cboNTF1");
 				VUtil.SetPropSettingToCombo(cboNTF2, "cboNTF2");
 				SetASF();
-				((Control)txtNFA).Text = Properties.Settings.Default.txtNFA;
-				((Control)txtFTL).Text = Properties.Settings.Default.txtFTL;
-				((Control)txtFTM).Text = Properties.Settings.Default.txtFTM;
+                txtNFA.Text = Properties.Settings.Default.txtNFA;
+                txtFTL.Text = Properties.Settings.Default.txtFTL;
+                txtFTM.Text = Properties.Settings.Default.txtFTM;
 				_statusprovider.UpdateText();
 				_preventPostfilterChangedEvents = false;
 			}
@@ -114,13 +114,13 @@ namespace BellaRex
 		{
 			if (chtMeasTime != null)
 			{
-				((TitleBase)chtMeasTime.ViewXY.YAxes[0].Title).Text = TRANS_MainForm_Resource.chtMeasTime_yTitle;
+                chtMeasTime.ViewXY.YAxes[0].Title.Text = TRANS_MainForm_Resource.chtMeasTime_yTitle;
 				// The title is reset before the unit is added, so repeated calls never stack
 				// units. An empty unit leaves the plain title; "kg" gives "<title> / kg".
 				if (unit != "")
 				{
 					AxisYTitle title = chtMeasTime.ViewXY.YAxes[0].Title;
-					((TitleBase)title).Text = ((TitleBase)title).Text + " / " + unit;
+                    title.Text = title.Text + " / " + unit;
 				}
 			}
 		}
@@ -322,7 +322,7 @@ namespace BellaRex
             if (measPointValues.Mode != 0)
             {
                 splTimeFrequency.Collapsed = false;
-                ((Control)splTimeFrequency).Enabled = true;
+                splTimeFrequency.Enabled = true;
             }
         }
 
@@ -334,11 +334,11 @@ namespace BellaRex
                 // The automatic filling option is shown only in Filler mode.
                 if (value == ApplicationMode.Filler)
                 {
-                    ((Control)chkAutomaticFilling).Visible = true;
+                    chkAutomaticFilling.Visible = true;
                 }
                 else
                 {
-                    ((Control)chkAutomaticFilling).Visible = false;
+                    chkAutomaticFilling.Visible = false;
                 }
             }
             get
@@ -361,16 +361,16 @@ namespace BellaRex
             // Only the time chart handles click-to-zoom; both charts handle copy and double click.
             if (chtMeasTime != null)
             {
-                ((Control)chtMeasTime).Dock = DockStyle.Fill;
-                ((Control)chtMeasTime).Click += chtManualZoom_Click;
-                ((Control)chtMeasTime).Click += chtCopy_Click;
-                ((Control)chtMeasTime).DoubleClick += chtMeas_DoubleClick;
+                chtMeasTime.Dock = DockStyle.Fill;
+                chtMeasTime.Click += chtManualZoom_Click;
+                chtMeasTime.Click += chtCopy_Click;
+                chtMeasTime.DoubleClick += chtMeas_DoubleClick;
             }
             else
             {
                 CUtil.WriteLog(CUtil.eTraceType.Fatal, 0, "chtMeasTime = null ");
             }
-            ((Control)pnlChartMeas.ClientArea).Controls.Add((Control)(object)chtMeasTime);
+            pnlChartMeas.ClientArea.Controls.Add((Control)(object)chtMeasTime);
             try
             {
                 chtMeasFrequency = new LightningChartUltimate("YOUR_LIGHTNINGCHART_LICENSE_KEY");
@@ -381,10 +381,10 @@ namespace BellaRex
             }
             if (chtMeasFrequency != null)
             {
-                ((Control)chtMeasFrequency).Dock = DockStyle.Fill;
-                ((Control)chtMeasFrequency).Click += chtCopy_Click;
-                ((Control)chtMeasFrequency).DoubleClick += chtMeas_DoubleClick;
-                ((Control)pnlChartFrequency.ClientArea).Controls.Add((Control)(object)chtMeasFrequency);
+                chtMeasFrequency.Dock = DockStyle.Fill;
+                chtMeasFrequency.Click += chtCopy_Click;
+                chtMeasFrequency.DoubleClick += chtMeas_DoubleClick;
+                pnlChartFrequency.ClientArea.Controls.Add((Control)(object)chtMeasFrequency);
             }
             else
             {

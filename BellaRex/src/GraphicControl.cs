@@ -283,30 +283,30 @@ namespace BellaRex
 
             // Each panel here is registered to the same parameter as its editor in the block
             // further down. A parameter added to one list usually needs its partner in the other.
-            manager.RegisterControl(pnlMAC, ParameterFactory.MAC, false, (UltraButton)null);
-            manager.RegisterControl(pnlNTF1, ParameterFactory.NTF1, false, (UltraButton)null);
-            manager.RegisterControl(pnlNTF2, ParameterFactory.NTF2, false, (UltraButton)null);
-            manager.RegisterControl(pnlNFA, ParameterFactory.NFA, false, (UltraButton)null);
-            manager.RegisterControl(pnlFTL, ParameterFactory.FTL, false, (UltraButton)null);
-            manager.RegisterControl(pnlFTM, ParameterFactory.FTM, false, (UltraButton)null);
-            manager.RegisterControl(pnlBMW, ParameterFactory.BMW, false, (UltraButton)null);
-            manager.RegisterControl(lblFTLunit, ParameterFactory.ENU, false, (UltraButton)null);
-            manager.RegisterControl(lblDGV, ParameterFactory.DGV, true, (UltraButton)null);
-            manager.RegisterControl(cboDGV, ParameterFactory.DGV, false, (UltraButton)null);
-            manager.RegisterControl(txtDGL, ParameterFactory.DGL, ConversionType.MeasurementUnit_ENU, (UpdateEventHandler)null);
+            manager.RegisterControl(pnlMAC, ParameterFactory.MAC, false, null);
+            manager.RegisterControl(pnlNTF1, ParameterFactory.NTF1, false, null);
+            manager.RegisterControl(pnlNTF2, ParameterFactory.NTF2, false, null);
+            manager.RegisterControl(pnlNFA, ParameterFactory.NFA, false, null);
+            manager.RegisterControl(pnlFTL, ParameterFactory.FTL, false, null);
+            manager.RegisterControl(pnlFTM, ParameterFactory.FTM, false, null);
+            manager.RegisterControl(pnlBMW, ParameterFactory.BMW, false, null);
+            manager.RegisterControl(lblFTLunit, ParameterFactory.ENU, false, null);
+            manager.RegisterControl(lblDGV, ParameterFactory.DGV, true, null);
+            manager.RegisterControl(cboDGV, ParameterFactory.DGV, false, null);
+            manager.RegisterControl(txtDGL, ParameterFactory.DGL, ConversionType.MeasurementUnit_ENU, null);
 
             // These editors are tied to cmdSetDevice, unlike the registrations above, which name
             // no button.
-            manager.RegisterControl(chkBMW, ParameterFactory.BMW, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(cboFMD, ParameterFactory.FMD, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(cboNTF1, ParameterFactory.NTF1, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(cboNTF2, ParameterFactory.NTF2, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(txtFTL, ParameterFactory.FTL, ConversionType.MeasurementUnit_ENU, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(txtFTM, ParameterFactory.FTM, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(cboMAC, ParameterFactory.MAC, ConversionType.Direct, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
-            manager.RegisterControl(txtNFA, ParameterFactory.NFA, ConversionType.Divide10, (UltraButton)null, cmdSetDevice, (UpdateEventHandler)null, (UpdateEventHandler)null, false);
+            manager.RegisterControl(chkBMW, ParameterFactory.BMW, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(cboFMD, ParameterFactory.FMD, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(cboNTF1, ParameterFactory.NTF1, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(cboNTF2, ParameterFactory.NTF2, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(cboASF, ParameterFactory.ASF, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(txtFTL, ParameterFactory.FTL, ConversionType.MeasurementUnit_ENU, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(txtFTM, ParameterFactory.FTM, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(cboMAC, ParameterFactory.MAC, ConversionType.Direct, null, cmdSetDevice, null, null, false);
+            manager.RegisterControl(txtNFA, ParameterFactory.NFA, ConversionType.Divide10, null, cmdSetDevice, null, null, false);
         }
 
         /// <summary>

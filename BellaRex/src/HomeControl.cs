@@ -396,8 +396,8 @@ namespace BellaRex
             PanelControl.ControlManager.RegisterEvent(ParameterFactory.LIV31, SetOUT3Label);
             PanelControl.ControlManager.RegisterEvent(ParameterFactory.LIV41, SetOUT4Label);
 
-            ((gbMeassureValue.Gauges[0] as LinearGauge).Scales[0].Markers[1] as GaugeMarker).Visible = false;
-            ((gbMeassureValue.Gauges[0] as LinearGauge).Scales[0].Markers[2] as GaugeMarker).Visible = false;
+            (gbMeassureValue.Gauges[0] as LinearGauge).Scales[0].Markers[1].Visible = false;
+            (gbMeassureValue.Gauges[0] as LinearGauge).Scales[0].Markers[2].Visible = false;
         }
 
         public void DPTReader()

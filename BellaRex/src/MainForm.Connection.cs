@@ -104,9 +104,9 @@ namespace BellaRex
                     // are plotted raw, without DecimalFactor. Example: 12345 with a factor of 0.01
                     // plots 123.45.
                     if(dcpMeasurement.MeasurementValue > -8388608 && dcpMeasurement.MeasurementValue < 8388607)
-                        tempValue = ((double)dcpMeasurement.MeasurementValue) * dcpMeasurement.DecimalFactor;
+                        tempValue = dcpMeasurement.MeasurementValue * dcpMeasurement.DecimalFactor;
                     else 
-                        tempValue = (double)dcpMeasurement.MeasurementValue;
+                        tempValue = dcpMeasurement.MeasurementValue;
 
                     _ctlScope.AddMeasurement(tempValue, dcpMeasurement.MeasurementState, dcpMeasurement.RIO);
                 }

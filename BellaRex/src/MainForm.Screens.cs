@@ -334,7 +334,7 @@ namespace BellaRex
             {
                 if (mainToolbar.Tools.Exists(Key))
                 {
-                    Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e = new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(mainToolbar.Tools[Key], (Infragistics.Win.UltraWinToolbars.ListToolItem)null);
+                    Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e = new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(mainToolbar.Tools[Key], null);
                     mainToolbar_ToolClick(this, e);
                 }
             }

@@ -322,64 +322,64 @@ namespace BellaRex
       /// </summary>
       private void UpdateControls_PreConnect()
       {
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcHome"].SharedProps).Caption = TRANS_MainForm_Resource.tbcHome;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcScope"].SharedProps).Caption = TRANS_MainForm_Resource.tbcScope;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcService"].SharedProps).Caption = TRANS_MainForm_Resource.tbcService;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcScale"].SharedProps).Caption = TRANS_MainForm_Resource.tbcScale;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcAdjustment"].SharedProps).Caption = TRANS_MainForm_Resource.tbcAdjustment;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcFilter"].SharedProps).Caption = TRANS_MainForm_Resource.tbcFilter;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcIO"].SharedProps).Caption = TRANS_MainForm_Resource.tbcIO;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcLimitSwitch"].SharedProps).Caption = TRANS_MainForm_Resource.tbcLimitSwitch;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcFiller"].SharedProps).Caption = TRANS_MainForm_Resource.tbcFiller;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcCheckweigher"].SharedProps).Caption = TRANS_MainForm_Resource.tbcCheckweigher;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcWTXSettings"].SharedProps).Caption = TRANS_MainForm_Resource.tbcWTXSettings;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcStyle"].SharedProps).Caption = TRANS_MainForm_Resource.tbcStyle;
+            mainToolbar.Tools["tbcHome"].SharedProps.Caption = TRANS_MainForm_Resource.tbcHome;
+            mainToolbar.Tools["tbcScope"].SharedProps.Caption = TRANS_MainForm_Resource.tbcScope;
+            mainToolbar.Tools["tbcService"].SharedProps.Caption = TRANS_MainForm_Resource.tbcService;
+            mainToolbar.Tools["tbcScale"].SharedProps.Caption = TRANS_MainForm_Resource.tbcScale;
+            mainToolbar.Tools["tbcAdjustment"].SharedProps.Caption = TRANS_MainForm_Resource.tbcAdjustment;
+            mainToolbar.Tools["tbcFilter"].SharedProps.Caption = TRANS_MainForm_Resource.tbcFilter;
+            mainToolbar.Tools["tbcIO"].SharedProps.Caption = TRANS_MainForm_Resource.tbcIO;
+            mainToolbar.Tools["tbcLimitSwitch"].SharedProps.Caption = TRANS_MainForm_Resource.tbcLimitSwitch;
+            mainToolbar.Tools["tbcFiller"].SharedProps.Caption = TRANS_MainForm_Resource.tbcFiller;
+            mainToolbar.Tools["tbcCheckweigher"].SharedProps.Caption = TRANS_MainForm_Resource.tbcCheckweigher;
+            mainToolbar.Tools["tbcWTXSettings"].SharedProps.Caption = TRANS_MainForm_Resource.tbcWTXSettings;
+            mainToolbar.Tools["tbcStyle"].SharedProps.Caption = TRANS_MainForm_Resource.tbcStyle;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcDeviceScan"].SharedProps).Caption = TRANS_MainForm_Resource.tbcDeviceScan;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcReconnect"].SharedProps).Caption = TRANS_MainForm_Resource.tbcReconnect;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcDisconnect"].SharedProps).Caption = TRANS_MainForm_Resource.tbcDisconnect;
+            mainToolbar.Tools["tbcDeviceScan"].SharedProps.Caption = TRANS_MainForm_Resource.tbcDeviceScan;
+            mainToolbar.Tools["tbcReconnect"].SharedProps.Caption = TRANS_MainForm_Resource.tbcReconnect;
+            mainToolbar.Tools["tbcDisconnect"].SharedProps.Caption = TRANS_MainForm_Resource.tbcDisconnect;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcExit"].SharedProps).Caption = TRANS_MainForm_Resource.tbcExit;
+            mainToolbar.Tools["tbcExit"].SharedProps.Caption = TRANS_MainForm_Resource.tbcExit;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcLogview"].SharedProps).Caption = TRANS_MainForm_Resource.tbcLogview;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcDataLog"].SharedProps).Caption = TRANS_MainForm_Resource.tbcDataLog;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcAppStylist"].SharedProps).Caption = TRANS_MainForm_Resource.tbcAppStylist;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcStyle"].SharedProps).Caption = TRANS_MainForm_Resource.tbcStyle;
+            mainToolbar.Tools["tbcLogview"].SharedProps.Caption = TRANS_MainForm_Resource.tbcLogview;
+            mainToolbar.Tools["tbcDataLog"].SharedProps.Caption = TRANS_MainForm_Resource.tbcDataLog;
+            mainToolbar.Tools["tbcAppStylist"].SharedProps.Caption = TRANS_MainForm_Resource.tbcAppStylist;
+            mainToolbar.Tools["tbcStyle"].SharedProps.Caption = TRANS_MainForm_Resource.tbcStyle;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcSettings"].SharedProps).Caption = TRANS_MainForm_Resource.tbcSettings;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcLoadModuleSettings"].SharedProps).Caption = TRANS_MainForm_Resource.tbcLoadModuleSettings;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcSaveModuleSettings"].SharedProps).Caption = TRANS_MainForm_Resource.tbcSaveModuleSettings;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcLoadFirmware"].SharedProps).Caption = TRANS_MainForm_Resource.tbcLoadFirmware;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcSaveScopeData"].SharedProps).Caption = TRANS_MainForm_Resource.tbcSaveScopeData;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcLoadScopeData"].SharedProps).Caption = TRANS_MainForm_Resource.tbcLoadScopeData;
+            mainToolbar.Tools["tbcSettings"].SharedProps.Caption = TRANS_MainForm_Resource.tbcSettings;
+            mainToolbar.Tools["tbcLoadModuleSettings"].SharedProps.Caption = TRANS_MainForm_Resource.tbcLoadModuleSettings;
+            mainToolbar.Tools["tbcSaveModuleSettings"].SharedProps.Caption = TRANS_MainForm_Resource.tbcSaveModuleSettings;
+            mainToolbar.Tools["tbcLoadFirmware"].SharedProps.Caption = TRANS_MainForm_Resource.tbcLoadFirmware;
+            mainToolbar.Tools["tbcSaveScopeData"].SharedProps.Caption = TRANS_MainForm_Resource.tbcSaveScopeData;
+            mainToolbar.Tools["tbcLoadScopeData"].SharedProps.Caption = TRANS_MainForm_Resource.tbcLoadScopeData;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmFile"].SharedProps).Caption = TRANS_MainForm_Resource.tbmFile;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmView"].SharedProps).Caption = TRANS_MainForm_Resource.tbmView;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmOptions"].SharedProps).Caption = TRANS_MainForm_Resource.tbmOptions;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmLoad"].SharedProps).Caption = TRANS_MainForm_Resource.tbmLoad;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmSave"].SharedProps).Caption = TRANS_MainForm_Resource.tbmSave;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmLoad"].SharedProps).Caption = TRANS_MainForm_Resource.tbmLoad;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmLanguage"].SharedProps).Caption = TRANS_MainForm_Resource.tbmLanguage;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmApplicationWizzard"].SharedProps).Caption = TRANS_MainForm_Resource.tbmApplicationWizzard;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmUserLevel"].SharedProps).Caption = TRANS_MainForm_Resource.tbmUserLevel;
-         ((ToolPropsBase)this.mainToolbar.Tools["tbmHelp"].SharedProps).Caption = TRANS_MainForm_Resource.tbmHelp;
+            mainToolbar.Tools["tbmFile"].SharedProps.Caption = TRANS_MainForm_Resource.tbmFile;
+            mainToolbar.Tools["tbmView"].SharedProps.Caption = TRANS_MainForm_Resource.tbmView;
+            mainToolbar.Tools["tbmOptions"].SharedProps.Caption = TRANS_MainForm_Resource.tbmOptions;
+            mainToolbar.Tools["tbmLoad"].SharedProps.Caption = TRANS_MainForm_Resource.tbmLoad;
+            mainToolbar.Tools["tbmSave"].SharedProps.Caption = TRANS_MainForm_Resource.tbmSave;
+            mainToolbar.Tools["tbmLoad"].SharedProps.Caption = TRANS_MainForm_Resource.tbmLoad;
+            mainToolbar.Tools["tbmLanguage"].SharedProps.Caption = TRANS_MainForm_Resource.tbmLanguage;
+            mainToolbar.Tools["tbmApplicationWizzard"].SharedProps.Caption = TRANS_MainForm_Resource.tbmApplicationWizzard;
+            mainToolbar.Tools["tbmUserLevel"].SharedProps.Caption = TRANS_MainForm_Resource.tbmUserLevel;
+            mainToolbar.Tools["tbmHelp"].SharedProps.Caption = TRANS_MainForm_Resource.tbmHelp;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcViewHelp"].SharedProps).Caption = TRANS_MainForm_Resource.tbcViewHelp; 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcAbout"].SharedProps).Caption = TRANS_MainForm_Resource.tbcAbout;
+            mainToolbar.Tools["tbcViewHelp"].SharedProps.Caption = TRANS_MainForm_Resource.tbcViewHelp;
+            mainToolbar.Tools["tbcAbout"].SharedProps.Caption = TRANS_MainForm_Resource.tbcAbout;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tbcChangePassword"].SharedProps).Caption = TRANS_MainForm_Resource.lblPasswordChange;
+            mainToolbar.Tools["tbcChangePassword"].SharedProps.Caption = TRANS_MainForm_Resource.lblPasswordChange;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbAppStandard"].SharedProps).Caption = TRANS_MainForm_Resource.tcbAppStandard;
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbAppCheckweigher"].SharedProps).Caption = TRANS_MainForm_Resource.tcbAppCheckweigher;
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbAppFiller"].SharedProps).Caption = TRANS_MainForm_Resource.tcbAppFiller;
+            mainToolbar.Tools["tcbAppStandard"].SharedProps.Caption = TRANS_MainForm_Resource.tcbAppStandard;
+            mainToolbar.Tools["tcbAppCheckweigher"].SharedProps.Caption = TRANS_MainForm_Resource.tcbAppCheckweigher;
+            mainToolbar.Tools["tcbAppFiller"].SharedProps.Caption = TRANS_MainForm_Resource.tcbAppFiller;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbMeasurement"].SharedProps).Caption = TRANS_MainForm_Resource.tcbMeasurement;
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbDevices"].SharedProps).Caption = TRANS_MainForm_Resource.tcbDevices;
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbTouchMode"].SharedProps).Caption = TRANS_MainForm_Resource.tcbTouchMode;
+            mainToolbar.Tools["tcbMeasurement"].SharedProps.Caption = TRANS_MainForm_Resource.tcbMeasurement;
+            mainToolbar.Tools["tcbDevices"].SharedProps.Caption = TRANS_MainForm_Resource.tcbDevices;
+            mainToolbar.Tools["tcbTouchMode"].SharedProps.Caption = TRANS_MainForm_Resource.tcbTouchMode;
 
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbUserOperator"].SharedProps).Caption = TRANS_MainForm_Resource.tcbUserOperator;
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbUserMaintenance"].SharedProps).Caption = TRANS_MainForm_Resource.tcbUserMaintenance;
-         ((ToolPropsBase)this.mainToolbar.Tools["tcbUserAdministrator"].SharedProps).Caption = TRANS_MainForm_Resource.tcbUserAdministrator;
+            mainToolbar.Tools["tcbUserOperator"].SharedProps.Caption = TRANS_MainForm_Resource.tcbUserOperator;
+            mainToolbar.Tools["tcbUserMaintenance"].SharedProps.Caption = TRANS_MainForm_Resource.tcbUserMaintenance;
+            mainToolbar.Tools["tcbUserAdministrator"].SharedProps.Caption = TRANS_MainForm_Resource.tcbUserAdministrator;
 
          this.theDockManager.ControlPanes["dcpMeasurement"].Text = TRANS_MainForm_Resource.pnlMeasurement;
          this.theDockManager.ControlPanes["dcpDevices"].Text = TRANS_MainForm_Resource.pnlDevices;

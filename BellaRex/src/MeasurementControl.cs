@@ -26,7 +26,7 @@ namespace BellaRex
 			pnlMeasurment.Enabled = false;
 			// Taken from the designer size before any resize, e.g. 365 / 160 = 2.28.
 			// MeasurementControl_Resize keeps the view at this width-to-height ratio.
-			_measurmentRatio = (double)tlpMeasurmentView.Width / (double)tlpMeasurmentView.Height;
+			_measurmentRatio = tlpMeasurmentView.Width / (double)tlpMeasurmentView.Height;
 			// SystemEvents is static and would keep this control alive, so Dispose removes the
 			// handler.
 			Microsoft.Win32.SystemEvents.UserPreferenceChanged += UserPreferenceChanged;
@@ -466,7 +466,7 @@ namespace BellaRex
 		private void MultiRanger() {
 			if(DeviceSession.Protocol == SELDAVIK.WT.Framework.InterfaceProtocol.Ethernet) {
 				try {
-					switch((int)((int)PanelControl.Buffer_Get(SELDAVIK.WT.Framework.ParameterFactory._6012_01) & 0x0300) >> 8) {
+					switch(((int)PanelControl.Buffer_Get(SELDAVIK.WT.Framework.ParameterFactory._6012_01) & 0x0300) >> 8) {
 						case 0x02: lblMeasurementMultiRange.Text = ">|3|<"; break;
 						case 0x01: lblMeasurementMultiRange.Text = ">|2|<"; break;
 						case 0x00: 
@@ -641,7 +641,7 @@ namespace BellaRex
 			this.SuspendLayout();
 			float Width = (float)Math.Round((pnlMeasurment.Width - 16) * BUTTON_TOTAL_WIDTH_PERCENT / 4);
 			
-			float margin = (float)Math.Round((pnlMeasurment.Width - Width * 4 - 16) / (float)3);
+			float margin = (float)Math.Round((pnlMeasurment.Width - Width * 4 - 16) / 3);
 			cmdMeasX10.Width = cmdMeasZero.Width = cmdMeasTare.Width = cmdMeasGrossNet.Width = (int)Width;
 			cmdMeasGrossNet.Left = 8;
 			cmdMeasTare.Left = cmdMeasGrossNet.Left + (int)margin + cmdMeasGrossNet.Width;

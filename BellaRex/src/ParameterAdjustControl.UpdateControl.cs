@@ -153,7 +153,7 @@ namespace BellaRex
 
 			for (int i = 0; i < sourceVal.GetLength(0); i++)
 			{
-				subCaption[i] = MUtil.DigitsToDecimal((int)sourceVal[i], NewDPT);
+				subCaption[i] = MUtil.DigitsToDecimal(sourceVal[i], NewDPT);
 			}
 
 			// The captions depend on the decimal count, so the list must be rebuilt whenever DPT

@@ -221,7 +221,7 @@ namespace BellaRex
             // UltraDataSource.
             if (result != null)
             {
-                ((grid.DataSource as Infragistics.Win.UltraWinDataSource.UltraDataSource).Rows).Add((object[])result);
+                ((grid.DataSource as Infragistics.Win.UltraWinDataSource.UltraDataSource).Rows).Add(result);
                 
                 // Progress shows entries already read. For example, Count 200 with Residual 150
                 // shows 50 of 200.

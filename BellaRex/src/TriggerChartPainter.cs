@@ -306,8 +306,8 @@ namespace BellaRex
             double xpose = triggerStart_ms + triggerCDT_ms;
             XYSeries line1 = new XYSeries();
             line1.PEs.Add(new PaintElement(SeriesColor));
-            line1.Points.Add(new XYDataPoint(triggerStart_ms, (double)verticalposition, "", false));
-            line1.Points.Add(new XYDataPoint(xpose, (double)verticalposition, MOVABLEPOINTLABEL, false));
+            line1.Points.Add(new XYDataPoint(triggerStart_ms, verticalposition, "", false));
+            line1.Points.Add(new XYDataPoint(xpose, verticalposition, MOVABLEPOINTLABEL, false));
             return line1;            
         }
 
@@ -321,9 +321,9 @@ namespace BellaRex
             double xpose2 = triggerStart_ms + triggerSettling_ms + triggerMeasuring_ms;
             XYSeries line1 = new XYSeries();
             line1.PEs.Add(new PaintElement(SeriesColor));
-            line1.Points.Add(new XYDataPoint(triggerStart_ms, (double)verticalposition, "", false));
-            line1.Points.Add(new XYDataPoint(xpose1, (double)verticalposition, MOVABLEPOINTLABEL, false));
-            line1.Points.Add(new XYDataPoint(xpose2, (double)verticalposition, MOVABLEPOINTLABEL, false));
+            line1.Points.Add(new XYDataPoint(triggerStart_ms, verticalposition, "", false));
+            line1.Points.Add(new XYDataPoint(xpose1, verticalposition, MOVABLEPOINTLABEL, false));
+            line1.Points.Add(new XYDataPoint(xpose2, verticalposition, MOVABLEPOINTLABEL, false));
             return line1;            
         }
 
@@ -409,7 +409,7 @@ namespace BellaRex
         /// </summary>
         private double CalculateChartOffset(int MaxTimeOnBelt)
         {
-            return ((double)MaxTimeOnBelt/0.55) * CHART_TRIGGERSTART_OFFSET_X;
+            return (MaxTimeOnBelt / 0.55) * CHART_TRIGGERSTART_OFFSET_X;
         }
 
         /// <summary>
@@ -447,14 +447,14 @@ namespace BellaRex
         /// </summary>
         public void Paint(int MaxTimeOnBelt, int FilterSettlingTime )
         {
-            triggerTimeOnBelt_ms = (double)MaxTimeOnBelt;
-            triggerFilterSettling_ms = (double)FilterSettlingTime;
+            triggerTimeOnBelt_ms = MaxTimeOnBelt;
+            triggerFilterSettling_ms = FilterSettlingTime;
 
             _chart.CompositeChart.ChartLayers[_idxLayerBackground].Series.Clear();
             _chart.CompositeChart.ChartLayers[_idxLayerBackground2].Series.Clear();
             _chart.CompositeChart.ChartLayers[_idxLayerSettings].Series.Clear();
 
-            triggerFilterSettling_ms = (double)FilterSettlingTime;
+            triggerFilterSettling_ms = FilterSettlingTime;
 
             // The weight signal goes first because it sets the X range that all other series are
             // drawn against. The pulse series use the same offset, so their baselines reach both

@@ -243,7 +243,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get
             {
-                if (_showingNull || _box.Text.Trim().Length == 0) return Nullable ? null : (object)Convert(0);
+                if (_showingNull || _box.Text.Trim().Length == 0) return Nullable ? null : Convert(0);
                 return double.TryParse(_box.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out var d) ? Convert(d) : (Nullable ? null : Convert(0));
             }
             set

@@ -396,7 +396,7 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 case PopupMenuTool popup:
                     ToolStripDropDownItem drop = inMenu || tool.Manager == null || Toolbars.List.Any(t => t.IsMainMenuBar && t.NonInheritedTools.List.Contains(tool))
-                        ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+                        ? new ToolStripMenuItem() : new ToolStripDropDownButton();
                     FillMenu(drop, popup);
                     drop.DropDownOpening += (s, e) => FillMenu(drop, popup);
                     item = drop;
@@ -416,7 +416,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     item = (ToolStripItem)cct.Host ?? new ToolStripLabel();
                     break;
                 default:
-                    item = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
+                    item = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
                     item.Click += (s, e) => { if (tool is StateButtonTool sb) sb.Click(); else tool.RaiseToolClick(); };
                     break;
             }

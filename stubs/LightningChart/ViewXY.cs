@@ -193,7 +193,7 @@ namespace Arction.LightningChartUltimate.Views.ViewXY
         internal void Render(Graphics g, Rectangle r)
         {
             if (!_visible) return;
-            AxisBase axis = _binding == AxisBinding.XAxis ? (AxisBase)_axisX : _axisY;
+            AxisBase axis = _binding == AxisBinding.XAxis ? _axisX : _axisY;
             if (axis == null) return;
             float a = axis.ToCoord(_valueBegin, r), b = axis.ToCoord(_valueEnd, r);
             RectangleF band = _binding == AxisBinding.XAxis

@@ -62,7 +62,7 @@ namespace BellaRex.Tests
         private static int Device(ParameterMember member)
         {
             InstructionResult[] results = null;
-            PanelControl.Run(new InstructionSet(new[] { member }), (CallbackArrayResult)(r => results = r));
+            PanelControl.Run(new InstructionSet(new[] { member }), r => results = r);
             Assert.True(Pump(() => results != null));
             return (int)results[0].Result;
         }

@@ -42,7 +42,7 @@ namespace WT.Tests
         public InstructionResult[] Run(InstructionSet set)
         {
             var done = new TaskCompletionSource<InstructionResult[]>();
-            Controller.Run(set, (CallbackArrayResult)(r => done.TrySetResult(r)));
+            Controller.Run(set, r => done.TrySetResult(r));
             return Wait(done);
         }
 

@@ -203,7 +203,7 @@ namespace WT.Tests
                 var order = new List<string>();
                 var release = new System.Threading.ManualResetEventSlim();
                 // The callback holds the worker, so the next jobs wait in the queue.
-                bus.Controller.Run(new InstructionSet(new[] { ParameterFactory.TRF }), (CallbackArrayResult)(r => release.Wait()));
+                bus.Controller.Run(new InstructionSet(new[] { ParameterFactory.TRF }), r => release.Wait());
                 var initDone = new System.Threading.Tasks.TaskCompletionSource<bool>();
                 bus.Controller.InitDevice(2, r => { order.Add("init"); initDone.TrySetResult(true); });
                 bus.Controller.ChangeDevice(1);

@@ -157,7 +157,7 @@ namespace BellaRex.Utilitys
                 // Only values strictly between these bounds are scaled by Decimals. Values at or
                 // beyond them are copied unscaled.
                 if (Measurements[idx] > -0x800000 && Measurements[idx] < 0x7fffff)
-                    this._measurement[idx] = MUtil.DigitsToDouble((long)Measurements[idx], Decimals);
+                    this._measurement[idx] = MUtil.DigitsToDouble(Measurements[idx], Decimals);
                 else
                     _measurement[idx] = Measurements[idx];
             }

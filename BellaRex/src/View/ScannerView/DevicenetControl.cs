@@ -82,7 +82,7 @@ namespace BellaRex.View.ScannerView
         /// <returns>interfaceparameters</returns>
         public InterfaceBasicSettings GetSettings()
         {
-            return new DeviceNetInterfaceSettings((TDeviceNetBaudrate)Baudrate);
+            return new DeviceNetInterfaceSettings(Baudrate);
         }
 
         /// <summary>

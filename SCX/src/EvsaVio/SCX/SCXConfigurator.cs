@@ -402,7 +402,7 @@ namespace EvsaVio.SCX
                     {
                         XElement xmlGroup = XNode.ReadFrom(xmlReader) as XElement;
                         SCXGroup localGroup = new SCXGroup(xmlGroup, this);
-                        Items.Add(localGroup.Name, (SCXBase)localGroup);
+                        Items.Add(localGroup.Name, localGroup);
 
                         // Only the first group element is parsed; ReadFrom consumes its whole
                         // subtree, and later siblings are ignored.

@@ -11,15 +11,15 @@ namespace SELDAVIK.WT.Framework
         /// <summary>
         /// min CANopen node address
         /// </summary>
-        public override byte MIN_ADDR { get { return (byte) 1; } }
+        public override byte MIN_ADDR { get { return 1; } }
         /// <summary>
         /// max CANopen node address
         /// </summary>
-        public override byte MAX_ADDR { get { return (byte) 127; } }
+        public override byte MAX_ADDR { get { return 127; } }
 
-        public override uint TIMEOUT { get { return (uint) 100; } }
-        public override uint BLOCK_TIMEOUT { get { return (uint) 300000; } }
-        public override uint SCAN_TIMEOUT { get { return (uint) 2000; } }
+        public override uint TIMEOUT { get { return 100; } }
+        public override uint BLOCK_TIMEOUT { get { return 300000; } }
+        public override uint SCAN_TIMEOUT { get { return 2000; } }
 
         private TCANopenBaudrate _baudrate;
 

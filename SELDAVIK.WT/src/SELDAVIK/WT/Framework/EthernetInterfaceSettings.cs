@@ -10,15 +10,15 @@ namespace SELDAVIK.WT.Framework
     [Serializable]
     public class EthernetInterfaceSettings : InterfaceBasicSettings
     {
-        public override byte MIN_ADDR { get { return (byte) 0; } }
-        public override byte MAX_ADDR { get { return (byte) 0; } }
+        public override byte MIN_ADDR { get { return 0; } }
+        public override byte MAX_ADDR { get { return 0; } }
 
         /// <summary>
         /// Response timeout of WTX device
         /// </summary>
-        public override uint TIMEOUT { get { return (uint) 10000; } }
-        public override uint BLOCK_TIMEOUT { get { return (uint) 300000; } }
-        public override uint SCAN_TIMEOUT { get { return (uint) 2000; } }
+        public override uint TIMEOUT { get { return 10000; } }
+        public override uint BLOCK_TIMEOUT { get { return 300000; } }
+        public override uint SCAN_TIMEOUT { get { return 2000; } }
 
         /// <summary>
         /// Ethernet default settings

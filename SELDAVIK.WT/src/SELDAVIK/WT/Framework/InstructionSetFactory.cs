@@ -159,8 +159,8 @@ namespace SELDAVIK.WT.Framework
         {
             InstructionSet ret = new InstructionSet(
                 new IDeviceInstruction[] {
-                        new ParameterWriteINT(ParameterFactory.CWT1, (Int32)1000000),
-                        new ParameterWriteINT(ParameterFactory.LDW, (Int32)Int32.MaxValue),// Inf     
+                        new ParameterWriteINT(ParameterFactory.CWT1, 1000000),
+                        new ParameterWriteINT(ParameterFactory.LDW, int.MaxValue),// Inf     
                         new ParameterWriteINT(ParameterFactory.LWT, LWTval),  
 
                         new ParameterReadINT(ParameterFactory.LDW),
@@ -179,7 +179,7 @@ namespace SELDAVIK.WT.Framework
             return
                 new InstructionSet(
                 new IDeviceInstruction[] {
-                        new ParameterWriteINT(ParameterFactory._6002_01, (Int32)2053923171),
+                        new ParameterWriteINT(ParameterFactory._6002_01, 2053923171),
                     },
                 false, -1, true, false);
         }
@@ -193,7 +193,7 @@ namespace SELDAVIK.WT.Framework
                 new IDeviceInstruction[] {
                         new ParameterWriteINT(ParameterFactory.CWT1, CWTval), 
                         new ParameterWriteINT(ParameterFactory.LDW, LDWval), 
-                        new ParameterWriteINT(ParameterFactory.LWT, (Int32)Int32.MaxValue),  
+                        new ParameterWriteINT(ParameterFactory.LWT, int.MaxValue),  
 
                         new ParameterReadINT(ParameterFactory.LDW),
                         new ParameterReadINT(ParameterFactory.LWT),
@@ -212,7 +212,7 @@ namespace SELDAVIK.WT.Framework
                 new InstructionSet(
                 new IDeviceInstruction[] {
                         new ParameterWriteINT(ParameterFactory._6152_00, CWTval), 
-                        new ParameterWriteINT(ParameterFactory._6002_01, (Int32)1852596579), 
+                        new ParameterWriteINT(ParameterFactory._6002_01, 1852596579), 
                     },
                 false, -1, true, false);
         }
@@ -266,7 +266,7 @@ namespace SELDAVIK.WT.Framework
             InstructionSet ret = new InstructionSet(
                      new IDeviceInstruction[] {
 
-                       new ParameterWriteINT(ParameterFactory.SZA, (Int32)Int32.MaxValue),// Inf 
+                       new ParameterWriteINT(ParameterFactory.SZA, int.MaxValue),// Inf 
                        new ParameterWriteINT(ParameterFactory.SFA, sfa),
 
                     }, false, -1, true, false);
@@ -282,7 +282,7 @@ namespace SELDAVIK.WT.Framework
             InstructionSet ret = new InstructionSet(
                         new IDeviceInstruction[] {
                        new ParameterWriteINT(ParameterFactory.SZA, sza),
-                       new ParameterWriteINT(ParameterFactory.SFA, (Int32)Int32.MaxValue),// Inf 
+                       new ParameterWriteINT(ParameterFactory.SFA, int.MaxValue),// Inf 
                     }, false, -1, true, false);
 
             return ret;
@@ -555,7 +555,7 @@ namespace SELDAVIK.WT.Framework
             return
                 new InstructionSet(
                 new IDeviceInstruction[] {
-						new ParameterWriteINT(ParameterFactory._6002_01, (Int32)1801545072), 
+						new ParameterWriteINT(ParameterFactory._6002_01, 1801545072), 
                     },
                 false, -1, true, false);
         }

@@ -13,24 +13,24 @@ namespace SELDAVIK.WT.Framework
         /// <summary>
         /// min WTX amplifier address
         /// </summary>
-        public override byte MIN_ADDR { get { return (byte) 0; } }
+        public override byte MIN_ADDR { get { return 0; } }
         /// <summary>
         /// max WTX amplifier address
         /// </summary>
-        public override byte MAX_ADDR { get { return (byte) 127; } }
+        public override byte MAX_ADDR { get { return 127; } }
 
         /// <summary>
         /// Response timeout of WTX amplifier
         /// </summary>
-        public override uint TIMEOUT { get { return (uint) 100; } }
+        public override uint TIMEOUT { get { return 100; } }
         /// <summary>
         /// Response timeout of WTX amplifier within a block
         /// </summary>
-        public override uint BLOCK_TIMEOUT { get { return (uint) 300000; } }
+        public override uint BLOCK_TIMEOUT { get { return 300000; } }
         /// <summary>
         /// Response timeout of WTX amplifier while bus scanning
         /// </summary>
-        public override uint SCAN_TIMEOUT { get { return (uint) 2000; } }
+        public override uint SCAN_TIMEOUT { get { return 2000; } }
 
         /// <summary>
         /// Offline user settings

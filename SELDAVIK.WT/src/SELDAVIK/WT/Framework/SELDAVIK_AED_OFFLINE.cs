@@ -192,7 +192,7 @@ namespace SELDAVIK.WT.Framework
                 factor = i / smps;
                 DataBS.measValArray[i] = (int)(100 * Math.Sin(2 * Math.PI * factor * freq));
             }
-            DataBS.dataCount = (ushort)_brdcount;
+            DataBS.dataCount = _brdcount;
             DataBS.progress = 100;
             return 0x00FF;
         }

@@ -13,7 +13,7 @@ namespace SELDAVIK.WT.Framework
         /// <summary>
         /// min WTX amplifier address
         /// </summary>
-        public override byte MIN_ADDR { get { return (byte) 0; } }
+        public override byte MIN_ADDR { get { return 0; } }
         /// <summary>
         /// max WTX amplifier address
         /// </summary>
@@ -24,24 +24,24 @@ namespace SELDAVIK.WT.Framework
                 // The upper address depends on FastScan, so changing FastScan after a BusSession
                 // has been initialised does not move MaxAddress, which was copied at init.
                 if (_fastscan)
-                    return (byte) 31;
+                    return 31;
                 else
-                    return (byte) 99;
+                    return 99;
             }
         }
 
         /// <summary>
         /// Response timeout of WTX amplifier
         /// </summary>
-        public override uint TIMEOUT { get { return (uint) 300; } }
+        public override uint TIMEOUT { get { return 300; } }
         /// <summary>
         /// Response timeout of WTX amplifier within a block
         /// </summary>
-        public override uint BLOCK_TIMEOUT { get { return (uint) 300000; } }
+        public override uint BLOCK_TIMEOUT { get { return 300000; } }
         /// <summary>
         /// Response timeout of WTX amplifier while bus scanning
         /// </summary>
-        public override uint SCAN_TIMEOUT { get { return (uint) 20000; } }
+        public override uint SCAN_TIMEOUT { get { return 20000; } }
 
         /// <summary>
         /// These fields have defaults only in the parameterless constructor, which serialisers rely

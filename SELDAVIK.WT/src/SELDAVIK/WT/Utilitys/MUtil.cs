@@ -39,7 +39,7 @@ namespace SELDAVIK.WT.Utilitys
 
         public static string DigitsToDecimal(int digits, int decimals)
         {
-            return ((decimal)digits / Pow10(decimals)).ToString("F" + decimals, CultureInfo.CurrentCulture);
+            return (digits / Pow10(decimals)).ToString("F" + decimals, CultureInfo.CurrentCulture);
         }
 
         public static int DecimalToDigits(string text, int decimals)
