@@ -113,7 +113,7 @@ namespace BellaRex
             // mode. There is no catch here, so a missing file throws to the caller.
             StringBuilder key = new StringBuilder(FillingControl.FILLING_MODE[PanelControl.Buffer_Get(ParameterFactory.DMD)]);
             key.Append("_Set_CBK_LTC");
-            pbxCoarseSettings.Image = Image.FromFile(Path.Combine(Application.StartupPath, "View/Images/Filling/", key + ".png"));
+            pbxCoarseSettings.Image = Image.FromFile(Path.Combine(Application.StartupPath, FillingControl._image_BaseDir, key + FillingControl._image_Extension));
         }
 
         private void IOField_ValueChanged(object sender = null, EventArgs e = null)
@@ -159,7 +159,7 @@ namespace BellaRex
                 }
 
                 // A missing image or bad index is swallowed and the previous image stays shown.
-                pbxCoarseValve.Image = Image.FromFile(Path.Combine(Application.StartupPath, "View/Images/Filling/", key + ".png"));
+                pbxCoarseValve.Image = Image.FromFile(Path.Combine(Application.StartupPath, FillingControl._image_BaseDir, key + FillingControl._image_Extension));
             }
             catch
             {

@@ -210,7 +210,7 @@ namespace BellaRex
                 if (float.Parse(txtMSW.Text) > 0)
                     image_name.Append("_MSW");
 
-                pbxStart.Image = Image.FromFile(Path.Combine(Application.StartupPath, "View/Images/Filling/", image_name + ".png"));
+                pbxStart.Image = Image.FromFile(Path.Combine(Application.StartupPath, FillingControl._image_BaseDir, image_name + FillingControl._image_Extension));
             }
             catch { }
         }

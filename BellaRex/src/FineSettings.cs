@@ -216,7 +216,7 @@ namespace BellaRex
                 }
                 // For example, VCT 2 with FFL 5 loads "FillUp_Set_VCT2_FFL1.png" from under the
                 // startup folder. If the file is missing, the catch keeps the old image.
-                pbxFineValve.Image = Image.FromFile(Path.Combine(Application.StartupPath, "View/Images/Filling/", resValve + ".png"));
+                pbxFineValve.Image = Image.FromFile(Path.Combine(Application.StartupPath, FillingControl._image_BaseDir, resValve + FillingControl._image_Extension));
 
             }
             catch { }

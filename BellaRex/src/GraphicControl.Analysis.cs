@@ -134,9 +134,9 @@ namespace BellaRex
 
             uint CutOff;
             if (Values.TFC == 1)
-                CutOff = 6103;
+                CutOff = SELDAVIK_Signal.MEASUREMENT_RATE_STANDARD;
             else
-                CutOff = 12207;
+                CutOff = SELDAVIK_Signal.MEASUREMENT_RATE_HIGH;
 
             try
             {

@@ -156,7 +156,7 @@ namespace BellaRex
 			_value = Value;
 			if(_statusprovider.OverflowADC.Active || _statusprovider.OverflowGross.Active 
                || _statusprovider.OverflowNet.Active || _statusprovider.Overflow.Active
-               || Value == 9999999
+               || Value == SELDAVIK.WT.Framework.BusConstants.INVALID_MEASUREMENT_VALUE
                || Value == 8388607
                || Value == -8388608
                || Value == -8388607) {

@@ -1251,8 +1251,8 @@ namespace BellaRex
 
         #region showhelp
 
-        private static string showHelp_BaseDir = "WebHelp_EN";
-        private static string showHelp_Homepage = "PanelX_EN.htm";
+        private static string showHelp_BaseDir = BASEDIR_EN;
+        private static string showHelp_Homepage = HOMEPAGE_EN;
 
         /// <summary>
         /// Show online help with optional link

@@ -16,7 +16,7 @@ namespace SELDAVIK.WT.Framework
             : base(dataInputOutput)
         {
             // Requests above 8192 values are clamped to 8192.
-            _numberOfValues = (numberOfValues <= 8192 ? numberOfValues : (ushort)8192);
+            _numberOfValues = (numberOfValues <= TBlockReadData.MAX_VALUES ? numberOfValues : (ushort)TBlockReadData.MAX_VALUES);
             _diagValue = diagValue;
             _timeout = timeout;
             _interruptEventTime = interruptEventTime;
