@@ -573,7 +573,7 @@ namespace BellaRex
                 // they change combo values.
                 cboPostfilter_ValueChanged(sender, e);
                 Analyze_Postfilter();
-                StoreUserSettings(); // 2.11.2018  #309 sonst bleiben die eingestellten Werte in devicesettings.xml
+                StoreUserSettings(); // sonst bleiben die eingestellten Werte in devicesettings.xml
                 UpdateCursorAnnotations(chtMeasTime.ViewXY.LineSeriesCursors[0]);
                 this._preventPostfilterChangedEvents = false;
             }

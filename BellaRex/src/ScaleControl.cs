@@ -116,7 +116,8 @@ namespace BellaRex
       int oldLinearFunctionMode = PanelControl.Buffer_Get(ParameterFactory.LFT);
       int newLinearFunctionMode = (int)cboLFT.Value;
 
-      // We don't have to send unchanged data to the device
+      // Only a lower mode is sent here, ahead of the fields it unlocks; a higher one is written
+      // with the other fields (GetLFT).
       if (oldLinearFunctionMode <= newLinearFunctionMode)
       {
         return;
