@@ -1202,8 +1202,7 @@ namespace BellaRex
                 else
                 {
                     String origin = (String)Buffer_Get(_parameterMember);
-                    String current = ControlToString();
-                    return ( origin == current );
+                    return origin == ControlToString();
                 }
             }
 

@@ -467,17 +467,13 @@ namespace BellaRex {
 
         private ParameterResource GetICRData(bool HighSpeedMode, int FiterMode_FMD, int FiterSetting_ASF, int FilterType_TFC) {
 
-            ParameterResource res = TextForControls.ICRResource(HighSpeedMode, FiterMode_FMD, FiterSetting_ASF, FilterType_TFC);
-
-            return res;
+            return TextForControls.ICRResource(HighSpeedMode, FiterMode_FMD, FiterSetting_ASF, FilterType_TFC);
             }
 
 
         private ParameterResource GetASFData(bool HighSpeedMode = false, int FiterMode_FMD = 0, int TFC = 0) {
 
-            ParameterResource res = TextForControls.ASFResource(HighSpeedMode, FiterMode_FMD, TFC) ; 
-
-            return res;
+            return TextForControls.ASFResource(HighSpeedMode, FiterMode_FMD, TFC);
             }
 
         /// <summary>

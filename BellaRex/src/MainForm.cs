@@ -258,8 +258,7 @@ namespace BellaRex
          this.theDockManager.ControlPanes["dcpMeasurement"].Pinned = BellaRex.Properties.Settings.Default.MeasControlPinned;
 
          FileVersionInfo myFileVersionInfo = FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location);
-         string strV = myFileVersionInfo.FileVersion;
-         this.Text = "PanelX - BELROFEN Weighing Technology - Version " + strV;
+         this.Text = "PanelX - BELROFEN Weighing Technology - Version " + myFileVersionInfo.FileVersion;
 
          try
          {

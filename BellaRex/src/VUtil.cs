@@ -453,8 +453,7 @@ namespace BellaRex
         public static String GetLogFileName()
         {            
             // For example, an executable named Tool.exe logs to "<log path>\Tool.log".
-            string logFilename = System.IO.Path.Combine(VUtil.GetLogPath(), System.IO.Path.GetFileNameWithoutExtension(Application.ExecutablePath) + ".log");
-            return logFilename;
+            return System.IO.Path.Combine(VUtil.GetLogPath(), System.IO.Path.GetFileNameWithoutExtension(Application.ExecutablePath) + ".log");
         }
 
 #endregion
@@ -994,8 +993,7 @@ namespace BellaRex
 
                 if (attrs != null && attrs.Length > 0)
                 {
-                    DescriptionAttribute desc = ((System.ComponentModel.DescriptionAttribute)attrs[0]);
-                    return desc.Description;
+                    return ((DescriptionAttribute)attrs[0]).Description;
                 }
             }
             return en.ToString();

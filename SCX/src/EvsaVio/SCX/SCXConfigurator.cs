@@ -221,8 +221,7 @@ namespace EvsaVio.SCX
             {
                 using (StreamReader sr = new StreamReader(filePath))
                 {
-                    string Xml = sr.ReadToEnd();
-                    EvaluateXML(Xml);
+                    EvaluateXML(sr.ReadToEnd());
                 }
             }
             catch (IOException e)
@@ -249,10 +248,7 @@ namespace EvsaVio.SCX
 
             foreach (string groupName in Items.Keys)
             {
-                SCXBase item = Items[groupName];
-                SCXGroup group = (SCXGroup)item;
-
-                writeData = writeData + ProcessElement(group);
+                writeData = writeData + ProcessElement((SCXGroup)Items[groupName]);
             }
             writeData = writeData + "</configuration>\r\n" + searchString;
             return writeData;
@@ -400,8 +396,7 @@ namespace EvsaVio.SCX
                 {
                     if (xmlReader.LocalName == "group")
                     {
-                        XElement xmlGroup = XNode.ReadFrom(xmlReader) as XElement;
-                        SCXGroup localGroup = new SCXGroup(xmlGroup, this);
+                        SCXGroup localGroup = new SCXGroup(XNode.ReadFrom(xmlReader) as XElement, this);
                         Items.Add(localGroup.Name, localGroup);
 
                         // Only the first group element is parsed; ReadFrom consumes its whole
