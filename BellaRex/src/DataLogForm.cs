@@ -1548,13 +1548,12 @@ namespace BellaRex
         {
             SaveFileDialog ofd = new SaveFileDialog();
             ofd.Filter = "Log-Files|*.csv";
-            // Callers treat false, which comes only from a cancelled dialog, as a reason to abort
-            // clearing or closing.
+            // Callers treat false, which comes from a cancelled dialog or a failed copy, as a
+            // reason to abort clearing or closing.
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 //Copy hidden log file to user path
-                StoreLogFile(ofd.FileName);
-                return true;
+                return StoreLogFile(ofd.FileName);
             }
             return false;
         }
@@ -1612,17 +1611,19 @@ namespace BellaRex
 
         #region SaveLogData
     
-        private void StoreLogFile(String path)
+        private bool StoreLogFile(String path)
         {
             try
             {
                 // The exported file is a copy of the working log file, not the grid. After an
                 // appended run it holds the earlier rows as well.
                 File.Copy(HIDDEN_LOG_PATH, path, true);
+                return true;
             }
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "ERROR");
+                return false;
             }
         }
         #endregion

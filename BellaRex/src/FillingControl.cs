@@ -422,11 +422,13 @@ namespace BellaRex {
             // nested handlers that the unchecking starts.
             VUtil.SuspendDrawing(this);
             if (ch.Checked) {
-                view.BringToFront();
                 // Unchecking the other buttons runs this handler once for each of them, which
                 // sends their panels to the back. ch is excluded, so it does not re-enter for
-                // itself. Buttons that are already unchecked raise no event.
+                // itself. Buttons that are already unchecked raise no event. The panel is brought
+                // to the front afterwards, so a button that shares it (chkFFL and chkCoarse) does
+                // not send it back.
                 DisabledSettingControls(ch);
+                view.BringToFront();
 
             } else
                 view.SendToBack();

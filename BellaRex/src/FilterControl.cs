@@ -323,11 +323,11 @@ namespace BellaRex {
         void Timer_Tick(object sender, EventArgs e) {
 
            if ((PanelControl.HardwareController != null) && (PanelControl.HardwareController.IsReady && _waitNewData)) {
-                Run(InstructionSetFactory.CreateReadFDA(), ReadFDACallback);
-                // Cleared right after sending. Only ReadFDACallback (no data yet) or
-                // WriteFDACallback (data consumed) set it again, so every tick in between is
-                // skipped.
+                // Cleared before sending, so a reply that comes before Run returns keeps its
+                // re-arm. Only ReadFDACallback (no data yet) or WriteFDACallback (data consumed)
+                // set it again, so every tick in between is skipped.
                 _waitNewData = false;
+                Run(InstructionSetFactory.CreateReadFDA(), ReadFDACallback);
             }
         }
 

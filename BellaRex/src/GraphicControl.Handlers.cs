@@ -732,17 +732,19 @@ namespace BellaRex
                     default: baud_rate = 9600; break;
                 }
 
+                // A character is a start bit, 8 data bits and a stop bit, and the parity bit if
+                // there is one.
                 if (((UARTInterfaceSettings)session.Parameter).Parity == TUARTParity.uaPNone)
-                {
-                    Nettodatenrate = 11 / (double)8;
-                }
-                else
                 {
                     Nettodatenrate = 10 / (double)8;
                 }
-                // Worked example: 115200 Bd without parity gives 115200 / (11/8) / 32 ≈ 2618, so
-                // any rate of 2619 or more counts as too low; with parity, 115200 / (10/8) / 32 =
-                // 2880.
+                else
+                {
+                    Nettodatenrate = 11 / (double)8;
+                }
+                // Worked example: 115200 Bd without parity gives 115200 / (10/8) / 32 = 2880, so
+                // any rate of 2881 or more counts as too low; with parity, 115200 / (11/8) / 32 ≈
+                // 2618.
                 baudrateMax = baud_rate / Nettodatenrate / 32;
 
             }

@@ -469,6 +469,7 @@ namespace BellaRex
                 SetLED(picStateTolPos, (value & 0x20) > 0);
                 SetLED(picStateTolNeg, (value & 0x40) > 0);
                 SetLED(picStateAlert, (value & 0x80) > 0);
+                _sdo = value;
             }
         }
 
@@ -477,7 +478,7 @@ namespace BellaRex
         /// </summary>
         public int RIO
         {
-            get { return _sdo; }
+            get { return _rio; }
             set
             {
                 // Layout and drawing are suspended so the eight lamps change in one repaint. They
@@ -502,7 +503,7 @@ namespace BellaRex
                 tlpIOInterface.ResumeLayout();
                 // The value is stored after the lamps are set, so the getter returns the last bit
                 // pattern shown.
-                _sdo = value;
+                _rio = value;
             }
         }
 

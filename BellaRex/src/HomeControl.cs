@@ -38,6 +38,7 @@ namespace BellaRex
         private int _pva1;
         private int _pva2;
         private int _sdo;
+        private int _rio;
         private int _nds;
         private int _mavstatus;
         private int _trc5;

@@ -298,7 +298,7 @@ namespace BellaRex
                             ShowControlsForIN(PanelControl.DeviceSession.DeviceInfo.IOCounts[1]);
                             break;
                         case "AD104C":
-                        case "PW15AHI":
+                        case "PW15AHi":
 
                             ShowControlsForOUT(PanelControl.DeviceSession.DeviceInfo.IOCounts[0]);
                             ShowControlsForIN(PanelControl.DeviceSession.DeviceInfo.IOCounts[1]);

@@ -301,9 +301,9 @@ namespace BellaRex
 
             string[] data = (string[])e.Data.GetData(DataFormats.FileDrop);
 
-            // With no ready hardware, the app switches to an offline device first. The next check
-            // reads IsReady again.
-            if (PanelControl.HardwareController.IsReady == false)
+            // With no ready hardware, or none at all, the app switches to an offline device first.
+            // The next check reads IsReady again.
+            if (PanelControl.HardwareController == null || PanelControl.HardwareController.IsReady == false)
             {
                 SwitchToOfflineDevice(MessageBoxOfflineReason.NO_HARDWARE);
             }

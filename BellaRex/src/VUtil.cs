@@ -1224,7 +1224,9 @@ namespace BellaRex
                 ImageAttributes attributes = new ImageAttributes();
 
                 // do not recolor the magenta used for transparency
-                attributes.SetColorKey(Color.Magenta, Color.Magenta, ColorAdjustType.Default);
+                // It is set for bitmaps like the matrix: settings for bitmaps replace all default
+                // ones.
+                attributes.SetColorKey(Color.Magenta, Color.Magenta, ColorAdjustType.Bitmap);
                 // The matrix doubles alpha and clamps it at 255: alpha 100 becomes 200, and 200
                 // becomes 255. Colors stay as they are. Pixels exactly magenta become fully
                 // transparent through the color key.

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BellaRex.HardwareControl;
 using BellaRex.Properties;
 using BellaRex.Utilitys;
 using BellaRex.View.PanelView;
@@ -285,6 +286,18 @@ namespace BellaRex.Tests
             Assert.Equal(MUtil.IPToAddress2("127.0.0.254"), device.ParamReadINT(ParameterFactory._4282_17));
             Assert.Equal(1, device.ParamReadINT(ParameterFactory._4282_1F));
             device.DeinitDevice();
+
+            // Text that is no IP address is neither added as a device nor connected to: writing
+            // reports that the change failed.
+            ((UltraCheckEditor)pane.Controls.Find("ckbAddDevice", true)[0]).Checked = true;
+            pane.Controls.Find("txtIPAddress", true)[0].Text = "no address";
+            ((UltraButton)pane.Controls.Find("cmdAddAddress", true)[0]).PerformClick();
+            pane.setCurrentIP("no address");
+            bool reported = false;
+            Answer("OK", _ => reported = true);
+            ((UltraCheckEditor)pane.Controls.Find("chkChangeIP", true)[0]).Checked = true;
+            ((UltraButton)pane.Controls.Find("cmdWriteIP", true)[0]).PerformClick();
+            Assert.True(reported);
             form.Close();
         }
 
@@ -355,6 +368,21 @@ namespace BellaRex.Tests
             Assert.Equal(2, stored.DefaultAddress);
             Assert.Equal(new[] { 1, 2, 3, 4 }, stored.Addresses.OrderBy(a => a));
             Assert.Equal(new[] { 1, 2, 3, 4 }, Assert.IsType<OfflineInterfaceSettings>(Assert.Single(stored.Settings)).Addresses.OrderBy(a => a));
+        }
+
+        [Fact]
+        public void StatusBitFromTheRemoteIOAloneIsNotInverted()
+        {
+            // Gross is an inverted status bit on a WTX. After a switch to CANopen it comes from the
+            // remote I/O alone, and the status words that keep arriving leave it as that gave it.
+            var status = new StatusProvider(InterfaceProtocol.Ethernet);
+            status.Deviceinterface = InterfaceProtocol.CANOpen;
+            status.CurrentRIO = 0x1000;
+            foreach (int word in new[] { 0, 0 })
+            {
+                status.CurrentStatus = word;
+                Assert.True(status.Gross.Active);
+            }
         }
     }
 

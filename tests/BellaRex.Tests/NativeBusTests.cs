@@ -37,6 +37,9 @@ namespace BellaRex.Tests
         [Fact]
         public void ScannerFindsTheDevicesAndChangesAnAddress() => RunWindow(nameof(ChangeAddress));
 
+        [Fact]
+        public void IOScreenShowsThePW15AHiInputOnly() => RunWindow(nameof(ShowPW15AHiIO));
+
         /// <summary>
         /// The window connected, as after the scanner's OK, to the CANopen bus at the rate the
         /// scanner offers first (125 kbit/s), with the given device selected and its screens built.
@@ -144,6 +147,21 @@ namespace BellaRex.Tests
                 if (log == "ErrorLog")
                     Assert.Contains(TRANS_MainForm_Resource.errGroup0x01 + ": " + TRANS_MainForm_Resource.errDesc0x0108, rows.Cast<UltraDataRow>().Select(r => r[2]));
             }
+            Close(form);
+        }
+
+        /// <summary>
+        /// The PW15AHi's I/O screen: its one input, and no outputs pane.
+        /// </summary>
+        internal static void ShowPW15AHiIO()
+        {
+            MainForm form = Connect(3);
+            Click(form, "tcbUserAdministrator");
+            Click(form, "tbcIO");
+            Control screen = Screens(form)["tbcIO"];
+
+            Assert.True(Find<Control>(screen, "tlpInputs").Visible);
+            Assert.False(Find<Control>(screen, "tlpOutputs").Visible);
             Close(form);
         }
 

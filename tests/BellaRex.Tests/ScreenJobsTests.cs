@@ -106,6 +106,26 @@ namespace BellaRex.Tests
         }
 
         [Fact]
+        public void FastFillShowsTheCoarsePanel()
+        {
+            RunWindow(nameof(ShowFastFillPanel));
+        }
+
+        internal static void ShowFastFillPanel()
+        {
+            MainForm form = OpenWindow(out Control.ControlCollection screens);
+            Click(form, "tcbAppFiller");
+            Click(form, "tbcFiller");
+            Control screen = screens["tbcFiller"];
+            // Coarse and fast fill (FFL) share the coarse panel: going from one to the other keeps it in front.
+            Control coarse = Find<UltraPanel>(screen, "pnlFillerExtendet").ClientArea.Controls.OfType<CoarseSettings>().Single();
+            Find<UltraCheckEditor>(screen, "chkCoarse").Checked = true;
+            Find<UltraCheckEditor>(screen, "chkFFL").Checked = true;
+            Assert.Equal(0, coarse.Parent.Controls.GetChildIndex(coarse));
+            Close(form);
+        }
+
+        [Fact]
         public void ScaleFieldThatIsNoNumberIsNotWritten()
         {
             RunWindow(nameof(WriteScaleFieldThatIsNoNumber));
@@ -268,6 +288,38 @@ namespace BellaRex.Tests
         }
 
         [Fact]
+        public void DroppedModuleSettingsAreLoadedWithNoDeviceConnected()
+        {
+            RunWindow(nameof(DropModuleSettings));
+        }
+
+        internal static void DropModuleSettings()
+        {
+            // Module settings exported from the offline device, which then holds another value.
+            MainForm form = OpenWindow(out _);
+            string file = Path.Combine(Path.GetTempPath(), "BellaRex.Tests." + Process.GetCurrentProcess().Id + ".xml");
+            Write(ParameterFactory.LIV13, 1234);
+            DataIO.ExportParamFile(file);
+            Write(ParameterFactory.LIV13, 0);
+            Close(form);
+
+            // The window as a first start shows it, not connected. The file dropped onto it is loaded
+            // into the offline device, once the user has taken note that no hardware is connected.
+            PanelControl.CreateControlManager();
+            PanelControl.DataStorage = new DataStorage();
+            form = new MainForm(PanelControl.DataStorage.Valid);
+            form.Show();
+            Assert.True(Pump(() => form.Visible));
+            Answer("OK");
+            var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
+            typeof(MainForm).GetMethod("MainForm_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, drop });
+            Assert.True(Pump(() => PanelControl.HardwareController != null && PanelControl.HardwareController.IsReady && form.Cursor == Cursors.Default));
+            Assert.Equal(1234, Device(ParameterFactory.LIV13));
+            File.Delete(file);
+            Close(form);
+        }
+
+        [Fact]
         public void DataLogOnModbusTcpLeavesCof()
         {
             RunWindow(nameof(LogOnModbusTcp));
@@ -285,6 +337,17 @@ namespace BellaRex.Tests
             Click(Find<UltraButton>(log, "cmdMeasStart"));
             Assert.Equal(3, Device(ParameterFactory.COF));
             Click(Find<UltraButton>(log, "cmdMeasStop"));
+
+            // A log that can't be saved where the user asked is reported, and the window stays open
+            // with it.
+            Answer("Yes", _ => Answer("Save", dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = "/proc/version";
+                Answer("OK");
+            }));
+            log.Close();
+            Assert.True(Pump(() => Application.OpenForms.Count == 2));
+            Assert.False(log.IsDisposed);
             Answer("No");
             log.Close();
             Close(form);

@@ -74,15 +74,17 @@ namespace BellaRex.HardwareControl
         }
 
         /// <summary>
-        /// Inverse is applied even when the status source is disabled, flipping whatever value was
-        /// stored last.
+        /// Inverse applies to the status word only; with the status source disabled the value
+        /// stored last is kept.
         /// </summary>
         public void SetStatus(int Status)
         {
             if (_StatusEnabled)
+            {
                 _Active = (Status & _BitValue) > 0;
-            if (Inverse)
-                _Active = !_Active;
+                if (Inverse)
+                    _Active = !_Active;
+            }
         }
 
         public void SetStatusWithRIO(int RIO)

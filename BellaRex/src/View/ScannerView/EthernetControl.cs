@@ -130,9 +130,15 @@ namespace BellaRex
 
             private void cmdAddAddress_Click(object sender, EventArgs e)
             {
-                _owner.AddDeviceIfExist(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtIPAddress.Text), true);
-                // Unchecking the toggle runs its handler, which hides the flyout again.
-                ckbAddDevice.Checked = false;
+                // Text that is no address adds nothing, as GetSettings gives no settings for it,
+                // and the flyout stays open.
+                try
+                {
+                    _owner.AddDeviceIfExist(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtIPAddress.Text), true);
+                    // Unchecking the toggle runs its handler, which hides the flyout again.
+                    ckbAddDevice.Checked = false;
+                }
+                catch (FormatException) {}
             }
 
             //Change ip btn clicked
@@ -186,11 +192,11 @@ namespace BellaRex
 
             private void cmdWriteIP_Click(object sender, EventArgs e)
             {
-                // Kept in a field so EvalResult can reach the same session when it retries
-                // authentication.
-                _session = new DeviceSession(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtOldIP.Text));
                 try
                 {
+                    // Kept in a field so EvalResult can reach the same session when it retries
+                    // authentication.
+                    _session = new DeviceSession(InterfaceProtocol.Ethernet, MUtil.IPToAddress(txtOldIP.Text));
                     _session.InitDevice();
                     // Authenticates with "wtx" first; EvalResult asks the user for a password only
                     // if this is not accepted.

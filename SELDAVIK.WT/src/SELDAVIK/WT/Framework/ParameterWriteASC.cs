@@ -24,12 +24,11 @@ namespace SELDAVIK.WT.Framework
         }
 
         /// <summary>
-        /// This overload ignores completed and skips the Valid check; it is not an override of
-        /// UseAsync.
+        /// Skips the Valid check, as ParameterWriteINT.UseAsync does.
         /// </summary>
-        internal void UseAt(DeviceSession session, Action<bool> completed)
+        internal override void UseAsync(DeviceSession session, Action<bool, JToken> completed)
         {
-            session.ParamWriteASC(_DataInputOutput.ParameterMember, _value, null);
+            session.ParamWriteASC(_DataInputOutput.ParameterMember, _value, completed);
             _DataInputOutput.SetResult(_value);
         }
 
